@@ -1,0 +1,672 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.Graphics;
+using Android.OS;
+using Android.Provider;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+using daltato.com.adaptor;
+using daltato.com.strukture;
+using daltato.com.strukture.db;
+using daltato.com.mod;
+using daltato.com.webapi;
+
+using Android.Support.V4.App;
+using Android.Support.V7.Widget;
+
+using System.Net.NetworkInformation;
+
+using System.Net.Mail;
+using tik4net;
+using tik4net.Objects;
+using tik4net.Objects.Ip.Dhcp;
+using tik4net.Objects.Ip.Hotspot;
+using static Android.Widget.ExpandableListView;
+
+namespace daltato.com.hotspot.voucher.multi
+{
+	[Activity(ScreenOrientation = ScreenOrientation.Portrait)]
+   public class act_hotspot_user_voucher_multi : Android.Support.V4.App.Fragment
+   {
+	
+		string sbhs;
+		string smikrouname;
+		string smikropass;
+		string smikrolocal;
+		string smikropublic;
+		string smikroping;
+		MKMan microman;
+
+		public Android.App.Dialog dialog;
+		public Android.App.Dialog dialogiklan;
+		public Android.App.Dialog dialogedit;
+		public Android.App.Dialog masterdialog;
+
+       	List<MasterVoucher> NewList;
+		bool boolsearch;
+
+         List<MasterVoucher> listDataHeader;
+        NewExpandableVoucherAdapter listAdapter;
+        ExpandableListView expListView;
+
+		DBHelper dbman;
+		AppPreferences app;
+
+
+		int igroup = 0;
+		int iactiveall = 0;
+		int itotalall = 0;
+
+		public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        {
+            View view = inflater.Inflate(Resource.Layout.act_hotspot_user_voucher_multi, container, false);
+			app = new AppPreferences(this.Activity);
+			masterdialog = new Android.App.Dialog(view.Context);
+			dialogedit = new Android.App.Dialog(view.Context);
+			dialog = new Android.App.Dialog(view.Context);
+
+			dbman = new DBHelper(this.Activity);
+			microman = new MKMan();
+
+			sbhs =  app.getbahasa();
+			smikrouname = app.getmikrotikusername();
+			smikropass = app.getmikrotikpassword();
+			smikrolocal = app.getmikrotikiplokal();
+			smikropublic = app.getmikrotikippublic();
+			smikroping = app.getmikrotikping();
+
+			Button btn = view.FindViewById<Button>(Resource.Id.btnaddnew);
+			btn.Click += Btn_Click;
+
+			EditText etsearch = view.FindViewById<EditText>(Resource.Id.etsearch);
+			etsearch.TextChanged += EtSearch_TextChanged;
+
+			if(sbhs == "id"){
+				btn.Text = "BUAT USER";
+				etsearch.Hint = "CARI VOUCHER";
+			} else {
+				btn.Text = "CREATE USER";
+				etsearch.Hint = "FIND VOUCHER";
+			}
+
+			expListView = view.FindViewById<ExpandableListView>(Resource.Id.expandableListView1);
+
+		    FnGetListData();
+			return view;
+        }
+
+
+		private void ExpListView_GroupClick(object sender, GroupClickEventArgs e) {
+				bool isExpanded = expListView.IsGroupExpanded(e.GroupPosition);
+				if (!isExpanded) {
+					expListView.ExpandGroup(e.GroupPosition);
+				}
+				else {
+					expListView.CollapseGroup(e.GroupPosition);
+				}
+
+				igroup = e.GroupPosition;
+				showeditdeletedialog();
+
+		}
+
+        private void FnClickEvents()
+        {
+			expListView.ChildClick += delegate (object sender, ExpandableListView.ChildClickEventArgs e) {
+
+				igroup = e.GroupPosition;
+
+				int idcount = listAdapter.GetChildrenCount(e.GroupPosition);
+
+				if (idcount != -1)
+				{
+					String teselemen = (String)listAdapter.GetChild(e.GroupPosition, e.ChildPosition);
+				}
+
+				showeditdeletedialog();
+
+			};
+
+
+		}
+
+
+        //// METHODs /////
+        public void FnGetListData(){
+			showudialog();
+		}
+
+
+		private async void showudialog()
+		{
+			try
+			{
+				dialog.SetContentView(Resource.Layout.progress_dialog2);
+				dialog.SetCancelable(false);
+				dialog.SetTitle("Proses");
+				dialog.Show();
+
+				 await myMethod1();
+
+				expListView.SetAdapter(listAdapter);
+
+				// Every group starts expanded so voucher lines are visible without tapping.
+				for (int i = 0; i < listAdapter.GroupCount; i++)
+					{
+						try{
+						expListView.ExpandGroup(i);
+						} catch (System.Exception ex) {
+							 String anjg = ex.ToString();
+							if(anjg != ""){ }
+						}
+					}
+
+
+				// Each reload adds this handler again, so after several reloads one group tap runs
+				// it several times and opens the dialog repeatedly.
+				expListView.GroupClick += new EventHandler<GroupClickEventArgs>(ExpListView_GroupClick);
+
+				FnClickEvents();
+
+
+
+
+				dialog.Cancel();
+
+			}
+			catch (System.Exception ex)
+			{
+				String anjg = ex.ToString();
+				if(anjg != ""){ }
+			}
+		}
+
+
+        /// <summary>
+        /// Builds one header per voucher batch from the device database, matched against the
+        /// router's user list and active sessions, and runs off the UI thread; it sets
+        /// listDataHeader and listAdapter for the caller to attach.
+        /// </summary>
+        private async Task myMethod1() {
+			await Task.Run(() =>
+			{
+
+
+				listDataHeader = new List<MasterVoucher>();
+
+				// STRUK OVERALL //
+				List<DetailsVoucher> lstdet;
+				MasterVoucher lvoch = new MasterVoucher("","",new List<DetailsVoucher>());
+
+				List<strukusermanager> luser = dbman.getlistuser();
+
+				//// USER //////
+				List<HotspotUser> lIpHotspotUser = new List<HotspotUser>();
+				// User Active //
+				List<HotspotActive> lIpHotspotActive= new List<HotspotActive>();
+
+
+				try
+				{
+				using (ITikConnection conn = ConnectionFactory.CreateConnection(TikConnectionType.Api))
+					{
+					 	if(smikroping == "lokal") {
+						 conn.Open(smikrolocal, smikrouname, smikropass);
+						 if(conn.IsOpened == false){
+							 conn.Open(smikrolocal, smikrouname, smikropass);
+						 }
+					 } else {
+						 conn.Open(smikropublic, smikrouname, smikropass);
+						 if(conn.IsOpened == false){
+							 conn.Open(smikropublic, smikrouname, smikropass);
+						 }
+					 }
+
+					 if (conn.IsOpened)
+					{
+						lIpHotspotUser = microman.loadIPHotspotUsers(conn);
+						lIpHotspotActive = microman.loadIPHotspotActive(conn);
+					}
+					}
+				}
+				 catch (System.Exception ex)
+				 {
+					 String ss = ex.ToString();
+					 if (ss != "") { }
+				}
+
+
+				// Only device users with a non-empty voucher id are counted; batches are grouped
+				// by that id, which also becomes the group key used for search, delete and print.
+				var luservoch = luser.Where(pp => pp.sidvoucher != "").GroupBy(pp => pp.sidvoucher).ToList();
+
+				double x = 0;
+				double z = 0;
+
+				// PROCCESS ITEM
+				 foreach(var ii in luservoch) {
+
+					String strvoch = ii.Key;
+					var strjm = "";
+					var strpinv = "";
+					var sharga = "";
+					var subtpinv = 0.0d;
+					x = 0;
+					z = 0;
+
+					lstdet = new List<DetailsVoucher>();
+
+
+					 foreach(var lff in ii) {
+
+						sharga = lff.dharga+"";
+						String sbybbb = "";
+
+							// A device row flagged as paid counts as sold straight away and skips
+							// the uptime and active-session checks below.
+							if(lff.sbayar == "1"){
+							x = x + 1;
+							if(sbhs == "id"){
+									 sbybbb = " terpakai";
+									} else {
+					                  sbybbb = " used";
+					                }
+							 }
+
+
+						 // A failed or skipped router login leaves both router lists empty, so h
+						 // stays null and the batch shows with empty date and limit, counted from
+						 // device data alone.
+						 var h = lIpHotspotUser.Where(pp => pp.Id == lff.sidmikro).SingleOrDefault();
+
+						String str2 = "";
+
+						if(h != null) {
+
+									DateTime date1a = DateTime.Parse(lff.stanggal);
+									strpinv = date1a.ToString("dd-MM-yyyy HH:mm:ss");
+									strjm = h.LimitUptime;
+								
+								string strname = "";
+								string strpass = "";
+
+								strname = h.Name;
+								strpass = h.Password;
+
+								str2 = "Username= "+strname+", Password= "+strpass;
+
+								if(sbybbb != "") {
+										str2 = str2 +" "+ sbybbb;
+								} else
+								{
+									// A router user with uptime other than "0s" has been used at
+									// least once, so it counts as sold even if the device row is
+									// not flagged paid.
+									if(h.Uptime != "0s"){
+										x = x + 1;
+										if(sbhs == "id"){
+											str2 = str2 + " terpakai";
+										} else {
+											str2 = str2 + " used";
+										}
+									}
+								}
+
+
+						}
+
+						// This runs when the device row is not flagged paid, even if the uptime
+						// check above already counted the user; a user with uptime who is also
+						// online adds to x a second time.
+						if(sbybbb == ""){
+
+								// hotspotactive check
+								try {
+									// h is null when the voucher is not on the router, which
+									// throws here and is swallowed, so such rows never count as
+									// online.
+									var hg = lIpHotspotActive.Where(pp => pp.User == h.Name).SingleOrDefault();
+									if (hg != null)
+									{
+										z = z + 1;
+										x = x + 1;
+										if(sbhs == "id"){
+											str2 = str2 + " terpakai";
+										} else {
+											str2 = str2 + " used";
+										}
+									}
+								}
+								catch (System.Exception ex)
+								 {
+									 String a = ex.ToString();
+									 if (a != "") { }
+								 }
+
+
+						}
+
+
+
+
+						lstdet.Add(new DetailsVoucher(str2));
+
+						}
+
+						strvoch = strvoch + Environment.NewLine;
+					if(sbhs == "id"){
+						strvoch = strvoch + "TANGGAL : "+ strpinv;
+					} else {
+						strvoch = strvoch + "DATE : "+ strpinv;
+					}
+						strvoch = strvoch + Environment.NewLine;
+					if(sbhs == "id"){
+						strvoch = strvoch + "LIMIT UPTIME : "+ strjm;
+					} else {
+						strvoch = strvoch + "LIMIT UPTIME : "+ strjm;
+					}
+						strvoch = strvoch + Environment.NewLine;
+
+
+
+						// One is subtracted from the row count, so a batch of 10 rows shows TOTAL
+						// VOUCHER 9.
+						var detpinv1 = 0;
+				        detpinv1 = lstdet.Count - 1;
+				        // sharga holds the price of the last row in the batch; with price 5000 and
+				        // x = 3 the sold total is 15000. A non-numeric price throws and aborts the
+				        // whole list build.
+				        subtpinv = double.Parse(sharga) * x;
+						// Unsold is derived from the reduced count, so 10 rows with 3 sold shows 9
+						// - 3 = 6 unsold.
+						var totpinv1 = detpinv1 - x;
+
+					if(sbhs == "id"){
+						strvoch = strvoch + "TOTAL VOUCHER : "+ detpinv1 + ", HARGA : "+ sharga +", TOTAL TERJUAL : "+ subtpinv;
+						} else {
+							strvoch = strvoch + "TOTAL VOUCHER : "+ detpinv1 + ", PRICE : "+ sharga +", TOTAL PAID : "+ subtpinv;
+						}
+						strvoch = strvoch + Environment.NewLine;
+					if(sbhs == "id"){
+						strvoch = strvoch + "TERJUAL : "+ x +", BELUM TERJUAL : " +totpinv1 + " , TOTAL ONLINE : " + z;
+					} else {
+						strvoch = strvoch + "PAID : "+ x +", UNPAID : " +totpinv1+ " , TOTAL ONLINE : " + z;
+					}
+						strvoch = strvoch + Environment.NewLine;
+
+
+						 lvoch = new MasterVoucher(strvoch, ii.Key ,lstdet);
+						listDataHeader.Add(lvoch);
+				}
+
+
+
+
+				listAdapter = new NewExpandableVoucherAdapter(this.Activity, listDataHeader);
+
+
+			});
+		}
+
+
+
+		private void EtSearch_TextChanged(object sender, Android.Text.TextChangedEventArgs e)
+		{
+			try
+			{
+
+				NewList = new List<MasterVoucher>();
+
+				foreach (MasterVoucher lll in listDataHeader)
+				{
+					// Only the typed text's case is kept, so a search with capital letters matches
+					// nothing while the key is lowered.
+					if (lll.getKey().ToLower().Contains(e.Text.ToString()))
+					{
+						NewList.Add(lll);
+					}
+				}
+
+				boolsearch = true;
+
+				listAdapter = new NewExpandableVoucherAdapter(this.Activity, NewList);
+
+
+				expListView.SetAdapter(listAdapter);
+
+				for (int i = 0; i < listAdapter.GroupCount; i++)
+					{
+					 try
+					 {
+						expListView.ExpandGroup(i);
+					 }
+					 	catch (System.Exception ex)
+				 		{
+							 String anjg = ex.ToString();
+							if(anjg != ""){ }
+					 	}
+					}
+
+				// Every keystroke adds another group-click handler on top of the earlier ones.
+				expListView.GroupClick += new EventHandler<GroupClickEventArgs>(ExpListView_GroupClick);
+
+
+
+			}
+			catch (System.Exception)
+			{
+			}
+		}
+
+
+		private void Btnmulti_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void Btn_Click(object sender, EventArgs e)
+        {
+			bool blSimpan = false;
+
+			String str = "" ;
+			// The stored value is the last creation time; creating is allowed again only once an
+			// hour has passed since then.
+			String skey = app.getDynamicKey("multi") ;
+			if(skey != "") {
+				Random r33 = new Random();
+				DateTime date1 = DateTime.Parse(skey);
+				DateTime date2 = date1.AddHours(1);
+				DateTime date2a = System.DateTime.Now;
+				if(date2 < date2a){
+					// The new time is stored only when the hour has passed; a first use with no
+					// stored key opens the create screen without saving a time.
+					app.saveDynamicKey("multi", date2a.ToString());
+					blSimpan = true;
+				} else {
+					// Only the minutes part is shown, so 59 minutes 30 seconds left reads as 59.
+					var result = date2 - date2a;
+
+					if(sbhs == "id"){
+						str = result.Minutes+ " Menit";
+					} else {
+						str = result.Minutes+ " Minutes";
+					}
+				}
+			} else{
+				blSimpan = true;
+			}
+
+				if(blSimpan == false){
+					if (sbhs == "id")
+					{
+						 Toast.MakeText(this.Activity, "Kamu baru bisa membuat voucher sekitar "+str+" silahkan donasi untuk menjadi versi pro / premium", ToastLength.Long).Show();
+					}
+					else
+					{
+						 Toast.MakeText(this.Activity, "you can create voucher again next "+str+" , please donate for pro / premium versiono", ToastLength.Long).Show();
+					}
+				} else {
+
+				Intent iAbout = new Intent(this.Activity, typeof(act_hotspot_user_voucher_create_multi));
+				StartActivity(iAbout);
+			}
+
+
+        }
+
+
+
+		private void Listview_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
+		{
+			showeditdeletedialog();
+		}
+
+
+
+		//// DIALOG /////
+		public void showeditdeletedialog()
+		{
+
+			try
+			{
+				if (dialogedit.IsShowing)
+				{
+					dialogedit.Dismiss();
+				}
+			}
+			catch (System.Exception ex)
+			{
+				String anjg = ex.ToString();
+				if(anjg != ""){ }
+			}
+
+
+			try
+			{
+				dialogedit = new Android.App.Dialog(this.Activity);
+				dialogedit.SetContentView(Resource.Layout.progress_dialog4);
+				dialogedit.SetCancelable(true);
+				dialogedit.SetTitle("Informasi");
+
+
+				Button btnproses = (Button) dialogedit.FindViewById(Resource.Id.btnMessage1a);
+				btnproses.Text = "Delete";
+				Button btnproses2 = (Button) dialogedit.FindViewById(Resource.Id.btnMessage3b);
+				btnproses2.Text = "Print Preview";
+
+
+				btnproses.Click += Btnproses1_Click;
+				btnproses2.Click += Btnproses2_Click;
+
+				if (dialogedit.IsShowing == false)
+				{
+					dialogedit.Show();
+				}
+			}
+			catch (System.Exception ex)
+			{
+				String anjg = ex.ToString();
+				if(anjg != ""){ }
+			}
+
+		}
+
+
+		/// <summary>
+		/// Deletes every device row of the selected batch and the matching router users; igroup
+		/// indexes the adapter in use, which after a search is the filtered one.
+		/// </summary>
+		private void Btnproses1_Click(object sender, EventArgs e)
+		{
+			List < strukusermanager > luser = dbman.getlistuser();
+			var mmmmm = listAdapter.GetGroupData(igroup);
+			var llll = luser.Where(pp => pp.sidvoucher == mmmmm.getKey()).ToList();
+
+			try
+			{
+				using (ITikConnection conn = ConnectionFactory.CreateConnection(TikConnectionType.Api))
+				{
+					 if(smikroping == "lokal") {
+						 conn.Open(smikrolocal, smikrouname, smikropass);
+						 if(conn.IsOpened == false){
+							 conn.Open(smikrolocal, smikrouname, smikropass);
+						 }
+					 } else {
+						 conn.Open(smikropublic, smikrouname, smikropass);
+						 if(conn.IsOpened == false){
+							 conn.Open(smikropublic, smikrouname, smikropass);
+						 }
+					 }
+
+					 if (conn.IsOpened)
+					{
+						List<tik4net.Objects.Ip.Hotspot.HotspotUser> lHot = microman.loadIPHotspotUsers(conn);
+							foreach(var lfff in llll) {
+										// remove database
+									dbman.deleteuserbyid(lfff.sid);
+
+									// remove server
+									try
+									{
+										var gg = lHot.Where(k => k.Id == lfff.sidmikro).SingleOrDefault();
+										if (gg != null)
+										{
+											gg.Remove(conn);
+										}
+									}
+									catch (System.Exception ex)
+									{
+										String anjg = ex.ToString();
+										if(anjg != ""){ }
+									}
+
+
+							}
+					}
+				}
+			}
+			catch (System.Exception ex)
+			{
+				String ss = ex.ToString();
+				if(ss != ""){ }
+			}
+
+			// The success toast and reload run even when the router could not be reached.
+			dialogedit.Dismiss();
+
+			Toast.MakeText(this.Activity, "Delete Success / Berhasil" , ToastLength.Long).Show();
+			FnGetListData();
+		}
+
+		private void Btnproses2_Click(object sender, EventArgs e)
+		{
+			try{
+			dialogedit.Dismiss();
+
+			var mmmmm = listAdapter.GetGroupData(igroup);
+
+
+			Intent iAbout = new Intent(this.Activity, typeof(daltato.com.main.act_print));
+			Bundle bndl = new Bundle();
+			// The batch key is passed to the print screen, which does its own lookup of the
+			// vouchers.
+			bndl.PutString("print", mmmmm.getKey());
+			iAbout.PutExtras(bndl);
+			StartActivity(iAbout);
+
+			} catch (System.Exception ex) {
+			 	String anjg = ex.ToString();
+				if(anjg != ""){ }
+			}
+		}
+
+
+
+   }
+}

@@ -1,0 +1,56 @@
+using System;
+using Java.IO;
+using Java.Net;
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+using System.Text;
+namespace daltato.com.mod
+{
+    public class Helper
+    {
+        /// <summary>
+        /// Shared by every Helper instance, so a failed or non-OK request returns whatever text an
+        /// earlier successful call left here, or null if none has succeeded yet.
+        /// </summary>
+        private static String stream = null;        
+        public Helper()
+        {
+        }
+
+        /// <summary>
+        /// Reads the whole response body as one string, joined without line breaks because ReadLine
+        /// strips them; any exception is swallowed.
+        /// </summary>
+        public String GetHTTPData(String urlString)
+        {
+            try
+            {
+                var url = new URL(urlString);
+                using (HttpURLConnection connection = (HttpURLConnection)url.OpenConnection())
+
+                    if (connection.ResponseCode == HttpStatus.Ok)
+                    {
+                        BufferedReader r = new BufferedReader(new InputStreamReader(connection.InputStream));
+                        StringBuilder total = new StringBuilder();
+                        String line;
+                        while ((line = r.ReadLine()) != null)
+                        {
+                            total.Append(line);
+                        }
+                        stream = total.ToString();
+                        // Only reached on HTTP 200; other status codes leave the connection to the
+                        // using block.
+                        connection.Disconnect();
+                    }
+            }
+            catch (Exception)
+            {
+            }
+            return stream;
+        }
+    }
+}

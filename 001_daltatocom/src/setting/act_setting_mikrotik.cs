@@ -1,0 +1,183 @@
+using System;
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.Gms.Ads;
+using Android.Graphics.Drawables;
+using Android.OS;
+using Android.Text;
+using Android.Views;
+using Android.Widget;
+using daltato.com.mod;
+using daltato.com.strukture.db;
+
+namespace daltato.com.setting
+{
+	/// <summary>
+	/// Fragment showing the router's stored local and public address and credentials. The button
+	/// text switches between view mode and edit mode.
+	/// </summary>
+	[Activity (ScreenOrientation = ScreenOrientation.Portrait)]
+	public class act_setting_mikrotik : Android.Support.V4.App.Fragment
+	{
+		protected AdView mAdView;
+		private string sbhs;
+		private string smikrouname;
+		private string smikropass;
+		private string smikrolocal;
+		private string smikropublic;
+		private string smikroping;
+		private MKMan microman;
+		private TextView txtippublic;
+		private TextView txtiplocal;
+		private TextView txtusername;
+		private TextView txtpassword;
+		private EditText edtippublic;
+		private EditText edtiplocal;
+		private EditText edtusername;
+		private EditText edtpassword;
+		private Button btnproses;
+		private DBHelper DBMan;
+		private AppPreferences app;
+
+		public act_setting_mikrotik ()
+		{
+		}
+
+		public override View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+		{
+			View view = inflater.Inflate (2130903099, container, false);
+			app = new AppPreferences (Activity);
+			DBMan = new DBHelper (Activity);
+			microman = new MKMan ();
+			sbhs = app.getbahasa ();
+			smikrouname = app.getmikrotikusername ();
+			smikropass = app.getmikrotikpassword ();
+			smikrolocal = app.getmikrotikiplokal ();
+			smikropublic = app.getmikrotikippublic ();
+			smikroping = app.getmikrotikping ();
+			txtippublic = view.FindViewById<TextView> (2131493059);
+			txtiplocal = view.FindViewById<TextView> (2131493057);
+			txtusername = view.FindViewById<TextView> (2131493061);
+			txtpassword = view.FindViewById<TextView> (2131493063);
+			edtippublic = view.FindViewById<EditText> (2131493060);
+			edtiplocal = view.FindViewById<EditText> (2131493058);
+			edtusername = view.FindViewById<EditText> (2131493062);
+			edtpassword = view.FindViewById<EditText> (2131493064);
+			// Username and password stay hidden until EDIT is pressed.
+			edtusername.Visibility = ViewStates.Gone;
+			edtpassword.Visibility = ViewStates.Gone;
+			btnproses = view.FindViewById<Button> (2131493017);
+			btnproses.Click += Btnproses_Click;
+			if (sbhs == "id") {
+				txtippublic.Text = "IP PUBLIC";
+				txtiplocal.Text = "IP LOKAL";
+				txtusername.Text = "USERNAME";
+				txtpassword.Text = "PASSWORD";
+			} else {
+				txtippublic.Text = "IP PUBLIC";
+				txtiplocal.Text = "IP LOKAL";
+				txtusername.Text = "USERNAME";
+				txtpassword.Text = "PASSWORD";
+			}
+			// The fields are filled from the database, not from the preference values read above.
+			loaddata ();
+			return view;
+		}
+
+		public void loaddata ()
+		{
+			// Clearing first means a failed database read leaves the fields empty instead of
+			// stale.
+			edtiplocal.Text = "";
+			edtippublic.Text = "";
+			edtusername.Text = "";
+			edtpassword.Text = "";
+			try {
+				strukmikrotik data = DBMan.getmikrotik ();
+				edtiplocal.Text = data.siplokal;
+				edtippublic.Text = data.sippublik;
+				edtusername.Text = data.susername;
+				edtpassword.Text = data.spassword;
+			} catch (Exception) {
+			}
+			// Fields stay read-only until EDIT is pressed.
+			edtiplocal.Enabled = false;
+			edtippublic.Enabled = false;
+			edtusername.Enabled = false;
+			edtpassword.Enabled = false;
+		}
+
+		private void Btnproses_Click (object sender, EventArgs e)
+		{
+			// The button label is the only mode state. "EDIT" unlocks the fields and returns; any
+			// other label saves.
+			if (btnproses.Text == "EDIT") {
+				edtiplocal.Enabled = true;
+				edtippublic.Enabled = true;
+				edtusername.Enabled = true;
+				edtpassword.Enabled = true;
+				edtpassword.Visibility = ViewStates.Visible;
+				edtusername.Visibility = ViewStates.Visible;
+				btnproses.Text = "UPDATE";
+				if (sbhs == "id") {
+					Toast.MakeText (Activity, "Silahkan klik tombol update apabila sudah merubah data", ToastLength.Long).Show ();
+					return;
+				}
+				Toast.MakeText (Activity, "Please click button update after change the data", ToastLength.Long).Show ();
+				return;
+			}
+			Drawable errorIcon = Resources.GetDrawable (2130837623);
+			// Checks run in field order and stop at the first empty field, which gets focus and an
+			// error icon.
+			if (TextUtils.IsEmpty (edtiplocal.Text)) {
+				edtiplocal.RequestFocus ();
+				edtiplocal.Focusable = true;
+				edtiplocal.SetError ("Cannot empty", errorIcon);
+				return;
+			}
+			if (TextUtils.IsEmpty (edtippublic.Text)) {
+				edtippublic.RequestFocus ();
+				edtippublic.Focusable = true;
+				edtippublic.SetError ("Cannot empty", errorIcon);
+				return;
+			}
+			if (TextUtils.IsEmpty (edtusername.Text)) {
+				edtusername.RequestFocus ();
+				edtusername.Focusable = true;
+				edtusername.SetError ("Cannot empty", errorIcon);
+				return;
+			}
+			if (TextUtils.IsEmpty (edtpassword.Text)) {
+				edtpassword.RequestFocus ();
+				edtpassword.Focusable = true;
+				edtpassword.SetError ("Cannot empty", errorIcon);
+				return;
+			}
+			// The record is always built with id 0.
+			strukmikrotik data = new strukmikrotik (0, edtusername.Text, edtpassword.Text, edtiplocal.Text, edtippublic.Text);
+			Intent intent;
+			try {
+				// The database and the preferences are written separately. A failure in either is
+				// swallowed, and the success toast shows regardless.
+				DBMan.updatemikrotik (data);
+			} catch (Exception) {
+			}
+			try {
+				app.savemikrotikiplokal (edtiplocal.Text);
+				app.savemikrotikippublic (edtippublic.Text);
+				app.savemikrotikusername (edtusername.Text);
+				app.savemikrotikpassword (edtpassword.Text);
+				// The ping mode is reset to "lokal" on every save.
+				app.savemikrotikping ("lokal");
+			} catch (Exception) {
+			}
+			Toast.MakeText (Activity, "Success Create and Update", ToastLength.Long).Show ();
+			// Restarting the settings tab in a clean task rebuilds this fragment in read-only view
+			// mode.
+			intent = new Intent (Activity, typeof (daltato.com.hotspot.act_setting_tab));
+			intent.SetFlags (ActivityFlags.NewTask | ActivityFlags.ClearTask);
+			StartActivity (intent);
+		}
+	}
+}
