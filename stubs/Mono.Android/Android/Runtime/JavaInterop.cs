@@ -29,3 +29,16 @@ namespace Android.Runtime
         public bool DoNotGenerateAcw { get; set; }
     }
 }
+
+namespace Android.Runtime
+{
+    // Names the app's generated Resource class, as Resource.designer.cs declares it; the host finds
+    // layouts, ids, strings and drawables through it.
+    [AttributeUsage(AttributeTargets.Assembly)]
+    public sealed class ResourceDesignerAttribute : Attribute
+    {
+        public ResourceDesignerAttribute(string fullName) { FullName = fullName; }
+        public string FullName { get; }
+        public bool IsApplication { get; set; }
+    }
+}
