@@ -34,13 +34,13 @@ namespace Org.Jsoup.Helper {
 		/// The JNI signature must match the Java method exactly, or GetMethodID fails at the first
 		/// call. The same signature is repeated in the lookups below and must change with it.
 		/// </summary>
-		[Register ("request", "(Lorg/jsoup/helper/Request;)Lorg/jsoup/Connection;", "GetRequest_Lorg_jsoup_helper_Request_Handler")]
+		[Register ("request", "(Lorg/jsoup/Connection$Request;)Lorg/jsoup/Connection;", "GetRequest_Lorg_jsoup_helper_Request_Handler")]
 		public virtual unsafe global::Org.Jsoup.Helper.IConnection Request (global::Org.Jsoup.Helper.IRequest p0)
 		{
 			// The method ID is looked up once against class_ref and then reused. A race only
 			// repeats the lookup with the same result.
 			if (id_request_Lorg_jsoup_helper_Request_ == IntPtr.Zero)
-				id_request_Lorg_jsoup_helper_Request_ = JNIEnv.GetMethodID (class_ref, "request", "(Lorg/jsoup/helper/Request;)Lorg/jsoup/Connection;");
+				id_request_Lorg_jsoup_helper_Request_ = JNIEnv.GetMethodID (class_ref, "request", "(Lorg/jsoup/Connection$Request;)Lorg/jsoup/Connection;");
 			try {
 
 				JValue* __args = stackalloc JValue [1];
@@ -54,7 +54,7 @@ namespace Org.Jsoup.Helper {
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Org.Jsoup.Helper.IConnection> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_request_Lorg_jsoup_helper_Request_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Org.Jsoup.Helper.IConnection> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "request", "(Lorg/jsoup/helper/Request;)Lorg/jsoup/Connection;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Org.Jsoup.Helper.IConnection> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "request", "(Lorg/jsoup/Connection$Request;)Lorg/jsoup/Connection;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -129,16 +129,16 @@ namespace Org.Jsoup.Helper {
 		/// Reads the current response. Its overload with one argument replaces it and returns the
 		/// connection.
 		/// </summary>
-		[Register ("response", "()Lorg/jsoup/helper/Response;", "GetResponseHandler")]
+		[Register ("response", "()Lorg/jsoup/Connection$Response;", "GetResponseHandler")]
 		public virtual unsafe global::Org.Jsoup.Helper.IResponse Response ()
 		{
 			if (id_response == IntPtr.Zero)
-				id_response = JNIEnv.GetMethodID (class_ref, "response", "()Lorg/jsoup/helper/Response;");
+				id_response = JNIEnv.GetMethodID (class_ref, "response", "()Lorg/jsoup/Connection$Response;");
 			try {
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Org.Jsoup.Helper.IResponse> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_response), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Org.Jsoup.Helper.IResponse> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "response", "()Lorg/jsoup/helper/Response;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Org.Jsoup.Helper.IResponse> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "response", "()Lorg/jsoup/Connection$Response;")), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -164,11 +164,11 @@ namespace Org.Jsoup.Helper {
 		/// Both overloads share the Java name "response" and differ only by signature. Each keeps
 		/// its own cached method ID.
 		/// </summary>
-		[Register ("response", "(Lorg/jsoup/helper/Response;)Lorg/jsoup/Connection;", "GetResponse_Lorg_jsoup_helper_Response_Handler")]
+		[Register ("response", "(Lorg/jsoup/Connection$Response;)Lorg/jsoup/Connection;", "GetResponse_Lorg_jsoup_helper_Response_Handler")]
 		public virtual unsafe global::Org.Jsoup.Helper.IConnection Response (global::Org.Jsoup.Helper.IResponse p0)
 		{
 			if (id_response_Lorg_jsoup_helper_Response_ == IntPtr.Zero)
-				id_response_Lorg_jsoup_helper_Response_ = JNIEnv.GetMethodID (class_ref, "response", "(Lorg/jsoup/helper/Response;)Lorg/jsoup/Connection;");
+				id_response_Lorg_jsoup_helper_Response_ = JNIEnv.GetMethodID (class_ref, "response", "(Lorg/jsoup/Connection$Response;)Lorg/jsoup/Connection;");
 			try {
 
 				JValue* __args = stackalloc JValue [1];
@@ -176,7 +176,7 @@ namespace Org.Jsoup.Helper {
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Org.Jsoup.Helper.IConnection> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_response_Lorg_jsoup_helper_Response_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Org.Jsoup.Helper.IConnection> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "response", "(Lorg/jsoup/helper/Response;)Lorg/jsoup/Connection;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Org.Jsoup.Helper.IConnection> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "response", "(Lorg/jsoup/Connection$Response;)Lorg/jsoup/Connection;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -375,7 +375,7 @@ namespace Org.Jsoup.Helper {
 		}
 
 [global::Java.Interop.JavaTypeParametersAttribute (new string [] {"T extends org.jsoup.helper.Base"})]
-		[global::Android.Runtime.Register ("org/jsoup/helper/HttpConnection$HttpBase", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("org/jsoup/helper/HttpConnection$Base", DoNotGenerateAcw=true)]
 		public partial class HttpBase : global::Java.Lang.Object, global::Org.Jsoup.Helper.IBase {
 
 			internal static IntPtr java_class_handle;
@@ -384,7 +384,7 @@ namespace Org.Jsoup.Helper {
 			// Java class, not against HttpConnection.
 			internal new static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("org/jsoup/helper/HttpConnection$HttpBase", ref java_class_handle);
+					return JNIEnv.FindClass ("org/jsoup/helper/HttpConnection$Base", ref java_class_handle);
 				}
 			}
 
@@ -466,11 +466,11 @@ namespace Org.Jsoup.Helper {
 			// The Java return type is the type parameter T, bound to Base, so the managed side
 			// sees only Java.Lang.Object. The caller must cast it to the concrete request or
 			// response.
-			[Register ("cookie", "(Ljava/lang/String;Ljava/lang/String;)Lorg/jsoup/helper/Base;", "GetCookie_Ljava_lang_String_Ljava_lang_String_Handler")]
+			[Register ("cookie", "(Ljava/lang/String;Ljava/lang/String;)Lorg/jsoup/Connection$Base;", "GetCookie_Ljava_lang_String_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Java.Lang.Object Cookie (string p0, string p1)
 			{
 				if (id_cookie_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
-					id_cookie_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "cookie", "(Ljava/lang/String;Ljava/lang/String;)Lorg/jsoup/helper/Base;");
+					id_cookie_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "cookie", "(Ljava/lang/String;Ljava/lang/String;)Lorg/jsoup/Connection$Base;");
 				// Two local references are created here. Both are deleted in finally, after the
 				// call has used them.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -483,7 +483,7 @@ namespace Org.Jsoup.Helper {
 					if (((object) this).GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_cookie_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "cookie", "(Ljava/lang/String;Ljava/lang/String;)Lorg/jsoup/helper/Base;"), __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "cookie", "(Ljava/lang/String;Ljava/lang/String;)Lorg/jsoup/Connection$Base;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 					JNIEnv.DeleteLocalRef (native_p1);

@@ -20,14 +20,14 @@ namespace Org.Jsoup.Helper
 			/// JNI signature. The name and signature must match the Java method, or the lookup
 			/// fails at runtime.
 			/// </summary>
-			[Register ("create", "(Ljava/lang/String;Ljava/lang/String;)Lorg/jsoup/helper/KeyVal;", "")]
+			[Register ("create", "(Ljava/lang/String;Ljava/lang/String;)Lorg/jsoup/helper/HttpConnection$KeyVal;", "")]
 			public static unsafe IKeyVal Create (string p0, string p1)
 			{
 				// The method ID is resolved once and then cached in a static field. A zero value
 				// means it has not been looked up yet. Two threads racing here both store the same
 				// ID.
 				if (id_create_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
-					id_create_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Ljava/lang/String;Ljava/lang/String;)Lorg/jsoup/helper/KeyVal;");
+					id_create_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Ljava/lang/String;Ljava/lang/String;)Lorg/jsoup/helper/HttpConnection$KeyVal;");
 				// The Java strings are created before the try block. If a later step throws, the
 				// finally block still releases both references, so local references do not build
 				// up while a thread is attached.
@@ -52,11 +52,11 @@ namespace Org.Jsoup.Helper
 				}
 			}
 
-			[Register ("create", "(Ljava/lang/String;Ljava/lang/String;Ljava/io/InputStream;)Lorg/jsoup/helper/KeyVal;", "")]
+			[Register ("create", "(Ljava/lang/String;Ljava/lang/String;Ljava/io/InputStream;)Lorg/jsoup/helper/HttpConnection$KeyVal;", "")]
 			public static unsafe IKeyVal Create (string p0, string p1, Stream p2)
 			{
 				if (id_create_Ljava_lang_String_Ljava_lang_String_Ljava_io_InputStream_ == IntPtr.Zero)
-					id_create_Ljava_lang_String_Ljava_lang_String_Ljava_io_InputStream_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Ljava/lang/String;Ljava/lang/String;Ljava/io/InputStream;)Lorg/jsoup/helper/KeyVal;");
+					id_create_Ljava_lang_String_Ljava_lang_String_Ljava_io_InputStream_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Ljava/lang/String;Ljava/lang/String;Ljava/io/InputStream;)Lorg/jsoup/helper/HttpConnection$KeyVal;");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				IntPtr native_p1 = JNIEnv.NewString (p1);
 				// The .NET stream is wrapped as a Java InputStream local reference. That reference
@@ -137,11 +137,11 @@ namespace Org.Jsoup.Helper
 			/// The third Register argument names the handler getter used when Java calls an
 			/// override. Renaming that getter breaks the callback binding.
 			/// </summary>
-			[Register ("inputStream", "(Ljava/io/InputStream;)Lorg/jsoup/helper/KeyVal;", "GetInputStream_Ljava_io_InputStream_Handler")]
+			[Register ("inputStream", "(Ljava/io/InputStream;)Lorg/jsoup/Connection$KeyVal;", "GetInputStream_Ljava_io_InputStream_Handler")]
 			public virtual unsafe IKeyVal InputStream (Stream p0)
 			{
 				if (id_inputStream_Ljava_io_InputStream_ == IntPtr.Zero)
-					id_inputStream_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "inputStream", "(Ljava/io/InputStream;)Lorg/jsoup/helper/KeyVal;");
+					id_inputStream_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "inputStream", "(Ljava/io/InputStream;)Lorg/jsoup/Connection$KeyVal;");
 				// The stream adapter's local reference is released in finally after the call,
 				// whatever the outcome.
 				IntPtr native_p0 = InputStreamAdapter.ToLocalJniHandle (p0);
@@ -156,7 +156,7 @@ namespace Org.Jsoup.Helper
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<IKeyVal> (JNIEnv.CallObjectMethod  (Handle, id_inputStream_Ljava_io_InputStream_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<IKeyVal> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "inputStream", "(Ljava/io/InputStream;)Lorg/jsoup/helper/KeyVal;"), __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<IKeyVal> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "inputStream", "(Ljava/io/InputStream;)Lorg/jsoup/Connection$KeyVal;"), __args), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
@@ -209,11 +209,11 @@ namespace Org.Jsoup.Helper
 				return __ret;
 			}
 
-			[Register ("key", "(Ljava/lang/String;)Lorg/jsoup/helper/KeyVal;", "GetKey_Ljava_lang_String_Handler")]
+			[Register ("key", "(Ljava/lang/String;)Lorg/jsoup/Connection$KeyVal;", "GetKey_Ljava_lang_String_Handler")]
 			public virtual unsafe IKeyVal Key (string p0)
 			{
 				if (id_key_Ljava_lang_String_ == IntPtr.Zero)
-					id_key_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "key", "(Ljava/lang/String;)Lorg/jsoup/helper/KeyVal;");
+					id_key_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "key", "(Ljava/lang/String;)Lorg/jsoup/Connection$KeyVal;");
 				// A null p0 becomes a null Java string, and DeleteLocalRef on that handle is
 				// harmless.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -224,7 +224,7 @@ namespace Org.Jsoup.Helper
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<IKeyVal> (JNIEnv.CallObjectMethod  (Handle, id_key_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<IKeyVal> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "key", "(Ljava/lang/String;)Lorg/jsoup/helper/KeyVal;"), __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<IKeyVal> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "key", "(Ljava/lang/String;)Lorg/jsoup/Connection$KeyVal;"), __args), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
@@ -274,11 +274,11 @@ namespace Org.Jsoup.Helper
 				return __ret;
 			}
 
-			[Register ("value", "(Ljava/lang/String;)Lorg/jsoup/helper/KeyVal;", "GetValue_Ljava_lang_String_Handler")]
+			[Register ("value", "(Ljava/lang/String;)Lorg/jsoup/Connection$KeyVal;", "GetValue_Ljava_lang_String_Handler")]
 			public virtual unsafe IKeyVal Value (string p0)
 			{
 				if (id_value_Ljava_lang_String_ == IntPtr.Zero)
-					id_value_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "value", "(Ljava/lang/String;)Lorg/jsoup/helper/KeyVal;");
+					id_value_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "value", "(Ljava/lang/String;)Lorg/jsoup/Connection$KeyVal;");
 				// Same ownership rule as Key(string). The new Java string is owned here and
 				// released in finally.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -289,7 +289,7 @@ namespace Org.Jsoup.Helper
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<IKeyVal> (JNIEnv.CallObjectMethod  (Handle, id_value_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<IKeyVal> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "value", "(Ljava/lang/String;)Lorg/jsoup/helper/KeyVal;"), __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<IKeyVal> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "value", "(Ljava/lang/String;)Lorg/jsoup/Connection$KeyVal;"), __args), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
@@ -300,7 +300,7 @@ namespace Org.Jsoup.Helper
 		/// <doc>
 		/// <summary>* HTTP request object of an <seealso cref="Request"/>.
 		/// </summary></doc>
-		[Register ("org/jsoup/helper/HttpConnection$HttpRequest", DoNotGenerateAcw = true)]
+		[Register ("org/jsoup/helper/HttpConnection$Request", DoNotGenerateAcw = true)]
 		public partial class HttpRequest : global::Org.Jsoup.Helper.HttpConnection.HttpBase, IRequest, IBase
 		{
 			/// <summary>
@@ -361,7 +361,7 @@ namespace Org.Jsoup.Helper
 			/// </summary>
 			internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("org/jsoup/helper/HttpConnection$HttpRequest", ref java_class_handle);
+					return JNIEnv.FindClass ("org/jsoup/helper/HttpConnection$Request", ref java_class_handle);
 				}
 			}
 
@@ -441,11 +441,11 @@ namespace Org.Jsoup.Helper
 			/// <summary>* Add a request data parameter. Request parameters are sent in the request query string for GETs, and in the
 			///  request body for POSTs. A request may have multiple values of the same name. </summary><param name="keyval"> data key value pair. </param><returns> this Request, for chaining </returns>
 			/// </summary></doc>
-			[Register ("data", "(Lorg/jsoup/helper/KeyVal;)Lorg/jsoup/helper/Request;", "GetData_Lorg_jsoup_helper_KeyVal_Handler")]
+			[Register ("data", "(Lorg/jsoup/Connection$KeyVal;)Lorg/jsoup/Connection$Request;", "GetData_Lorg_jsoup_helper_KeyVal_Handler")]
 			public virtual unsafe IRequest Data (IKeyVal p0)
 			{
 				if (id_data_Lorg_jsoup_helper_KeyVal_ == IntPtr.Zero)
-					id_data_Lorg_jsoup_helper_KeyVal_ = JNIEnv.GetMethodID (class_ref, "data", "(Lorg/jsoup/helper/KeyVal;)Lorg/jsoup/helper/Request;");
+					id_data_Lorg_jsoup_helper_KeyVal_ = JNIEnv.GetMethodID (class_ref, "data", "(Lorg/jsoup/Connection$KeyVal;)Lorg/jsoup/Connection$Request;");
 				try {
 					JValue* __args = stackalloc JValue [1];
 					// The KeyVal is passed using its existing handle and no new local reference is
@@ -454,7 +454,7 @@ namespace Org.Jsoup.Helper
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<IRequest>  (JNIEnv.CallObjectMethod  (Handle, id_data_Lorg_jsoup_helper_KeyVal_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<IRequest>  (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "data", "(Lorg/jsoup/helper/KeyVal;)Lorg/jsoup/helper/Request;"), __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<IRequest>  (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "data", "(Lorg/jsoup/Connection$KeyVal;)Lorg/jsoup/Connection$Request;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -513,11 +513,11 @@ namespace Org.Jsoup.Helper
 			/// <java-name>
 			/// followRedirects
 			/// </java-name>
-			[Register ("followRedirects", "(Z)Lorg/jsoup/helper/Request;", "GetFollowRedirects_ZHandler")]
+			[Register ("followRedirects", "(Z)Lorg/jsoup/Connection$Request;", "GetFollowRedirects_ZHandler")]
 			public virtual unsafe IRequest FollowRedirects (bool p0)
 			{
 				if (id_followRedirects_Z == IntPtr.Zero)
-					id_followRedirects_Z = JNIEnv.GetMethodID (class_ref, "followRedirects", "(Z)Lorg/jsoup/helper/Request;");
+					id_followRedirects_Z = JNIEnv.GetMethodID (class_ref, "followRedirects", "(Z)Lorg/jsoup/Connection$Request;");
 				try {
 					JValue* __args = stackalloc JValue [1];
 					// A bool is passed by value as a JNI jboolean, so no reference cleanup is
@@ -526,7 +526,7 @@ namespace Org.Jsoup.Helper
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<IRequest>  (JNIEnv.CallObjectMethod  (Handle, id_followRedirects_Z, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<IRequest>  (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "followRedirects", "(Z)Lorg/jsoup/helper/Request;"), __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<IRequest>  (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "followRedirects", "(Z)Lorg/jsoup/Connection$Request;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -584,18 +584,18 @@ namespace Org.Jsoup.Helper
 			/// <java-name>
 			/// ignoreContentType
 			/// </java-name>
-			[Register ("ignoreContentType", "(Z)Lorg/jsoup/helper/Request;", "GetIgnoreContentType_ZHandler")]
+			[Register ("ignoreContentType", "(Z)Lorg/jsoup/Connection$Request;", "GetIgnoreContentType_ZHandler")]
 			public virtual unsafe IRequest IgnoreContentType (bool p0)
 			{
 				if (id_ignoreContentType_Z == IntPtr.Zero)
-					id_ignoreContentType_Z = JNIEnv.GetMethodID (class_ref, "ignoreContentType", "(Z)Lorg/jsoup/helper/Request;");
+					id_ignoreContentType_Z = JNIEnv.GetMethodID (class_ref, "ignoreContentType", "(Z)Lorg/jsoup/Connection$Request;");
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<IRequest>  (JNIEnv.CallObjectMethod  (Handle, id_ignoreContentType_Z, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<IRequest>  (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ignoreContentType", "(Z)Lorg/jsoup/helper/Request;"), __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<IRequest>  (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ignoreContentType", "(Z)Lorg/jsoup/Connection$Request;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -47,13 +47,13 @@ namespace Org.Jsoup.Helper
                 *            the proxy port to use
                 * @return This Connection object, to facilitate chaining.
                 */
-            [Register ("proxy", "(Ljava/lang/String;I)Lorg/jsoup/helper/Request;", "GetProxy_Ljava_lang_String_IHandler")]
+            [Register ("proxy", "(Ljava/lang/String;I)Lorg/jsoup/Connection$Request;", "GetProxy_Ljava_lang_String_IHandler")]
             public virtual unsafe IRequest Proxy (string p0, int p1)
             {
                 // Resolved lazily and cached for the life of the process. The name and signature
                 // must match the Java method exactly, or the lookup fails.
                 if (id_proxy_Ljava_lang_String_I == IntPtr.Zero)
-                    id_proxy_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "proxy", "(Ljava/lang/String;I)Lorg/jsoup/helper/Request;");
+                    id_proxy_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "proxy", "(Ljava/lang/String;I)Lorg/jsoup/Connection$Request;");
                 IntPtr native_p0 = JNIEnv.NewString (p0);
                 try {
                     // The slot count and order must match the JNI signature: the String comes
@@ -70,7 +70,7 @@ namespace Org.Jsoup.Helper
                     // Runs only for managed subclasses. The method ID is looked up on
                     // ThresholdClass rather than taken from the cache, because the cached ID was
                     // resolved against class_ref.
-                    return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "proxy", "(Ljava/lang/String;I)Lorg/jsoup/helper/Request;"), args), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "proxy", "(Ljava/lang/String;I)Lorg/jsoup/Connection$Request;"), args), JniHandleOwnership.TransferLocalRef);
                 } finally {
                     // The Java string made from p0 is a local reference owned here. It is released
                     // in finally so it is freed even when the Java call throws, since local
@@ -104,11 +104,11 @@ namespace Org.Jsoup.Helper
              *            to use in the request
              * @return This Connection object, to facilitate chaining.
              */
-            [Register ("requestBody", "(Ljava/lang/String;)Lorg/jsoup/helper/Request;", "GetRequestBody_Ljava_lang_String_Handler")]
+            [Register ("requestBody", "(Ljava/lang/String;)Lorg/jsoup/Connection$Request;", "GetRequestBody_Ljava_lang_String_Handler")]
             public virtual unsafe IRequest RequestBody (string p0)
             {
                 if (id_requestBody_Ljava_lang_String_ == IntPtr.Zero)
-                    id_requestBody_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "requestBody", "(Ljava/lang/String;)Lorg/jsoup/helper/Request;");
+                    id_requestBody_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "requestBody", "(Ljava/lang/String;)Lorg/jsoup/Connection$Request;");
                 // The body string is marshalled into a Java local reference, which must be freed
                 // in finally below.
                 IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -117,7 +117,7 @@ namespace Org.Jsoup.Helper
                     args [0] = new JValue (native_p0);
                     if (GetType () == ThresholdType)
                         return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallObjectMethod (Handle, id_requestBody_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
-                    return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requestBody", "(Ljava/lang/String;)Lorg/jsoup/helper/Request;"), args), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requestBody", "(Ljava/lang/String;)Lorg/jsoup/Connection$Request;"), args), JniHandleOwnership.TransferLocalRef);
                 } finally {
                     // Freed on every path, including when the Java call throws.
                     JNIEnv.DeleteLocalRef (native_p0);
@@ -183,11 +183,11 @@ namespace Org.Jsoup.Helper
                 *            charset name to encode post data with (<a href="https://docs.oracle.com/javase/7/docs/api/java/net/URLEncoder.html">URLEncoder</a>)
                 * @return this Request, for chaining
                 */
-            [Register ("postDataCharset", "(Ljava/lang/String;)Lorg/jsoup/helper/Request;", "GetPostDataCharset_Ljava_lang_String_Handler")]
+            [Register ("postDataCharset", "(Ljava/lang/String;)Lorg/jsoup/Connection$Request;", "GetPostDataCharset_Ljava_lang_String_Handler")]
             public virtual unsafe IRequest PostDataCharset (string p0)
             {
                 if (id_postDataCharset_Ljava_lang_String_ == IntPtr.Zero)
-                    id_postDataCharset_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "postDataCharset", "(Ljava/lang/String;)Lorg/jsoup/helper/Request;");
+                    id_postDataCharset_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "postDataCharset", "(Ljava/lang/String;)Lorg/jsoup/Connection$Request;");
                 // The charset name, for example "UTF-8", is sent as a Java string. Java resolves
                 // the name when the post data is encoded.
                 IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -196,7 +196,7 @@ namespace Org.Jsoup.Helper
                     args [0] = new JValue (native_p0);
                     if (GetType () == ThresholdType)
                         return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallObjectMethod (Handle, id_postDataCharset_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
-                    return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postDataCharset", "(Ljava/lang/String;)Lorg/jsoup/helper/Request;"), args), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postDataCharset", "(Ljava/lang/String;)Lorg/jsoup/Connection$Request;"), args), JniHandleOwnership.TransferLocalRef);
                 } finally {
                     // Releases the charset string on every path, including when the Java call
                     // throws.
@@ -257,11 +257,11 @@ namespace Org.Jsoup.Helper
              *            timing out connects and reads.
              * @return this Connection, for chaining
              */
-            [Register ("timeout", "(I)Lorg/jsoup/helper/Request;", "GetTimeout_IHandler")]
+            [Register ("timeout", "(I)Lorg/jsoup/Connection$Request;", "GetTimeout_IHandler")]
             public virtual unsafe IRequest Timeout (int p0)
             {
                 if (id_timeout_I == IntPtr.Zero)
-                    id_timeout_I = JNIEnv.GetMethodID (class_ref, "timeout", "(I)Lorg/jsoup/helper/Request;");
+                    id_timeout_I = JNIEnv.GetMethodID (class_ref, "timeout", "(I)Lorg/jsoup/Connection$Request;");
                 // A primitive int fills one JValue slot and creates no local reference, so no
                 // try/finally is needed.
                 JValue* args = stackalloc JValue [1];
@@ -270,7 +270,7 @@ namespace Org.Jsoup.Helper
                 args [0] = new JValue (p0);
                 if (GetType () == ThresholdType)
                     return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallObjectMethod (Handle, id_timeout_I, args), JniHandleOwnership.TransferLocalRef);
-                return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "timeout", "(I)Lorg/jsoup/helper/Request;"), args), JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "timeout", "(I)Lorg/jsoup/Connection$Request;"), args), JniHandleOwnership.TransferLocalRef);
             }
 
             static Delegate GetTimeoutHandler ()
@@ -362,18 +362,18 @@ namespace Org.Jsoup.Helper
              * @param p0 a <a href="https://docs.oracle.com/javase/7/docs/api/java/net/Proxy.html">proxy</a> configuration.
              * @return this connection
              */
-            [Register ("proxy", "(Ljava/net/Proxy;)Lorg/jsoup/helper/Request;", "GetProxy_Ljava_net_Proxy_Handler")]
+            [Register ("proxy", "(Ljava/net/Proxy;)Lorg/jsoup/Connection$Request;", "GetProxy_Ljava_net_Proxy_Handler")]
             public virtual unsafe IRequest Proxy (Java.Net.Proxy p0)
             {
                 if (id_proxy_Ljava_net_Proxy_ == IntPtr.Zero)
-                    id_proxy_Ljava_net_Proxy_ = JNIEnv.GetMethodID (class_ref, "proxy", "(Ljava/net/Proxy;)Lorg/jsoup/helper/Request;");
+                    id_proxy_Ljava_net_Proxy_ = JNIEnv.GetMethodID (class_ref, "proxy", "(Ljava/net/Proxy;)Lorg/jsoup/Connection$Request;");
                 // The Proxy wrapper's handle is passed as is. No new local reference is created,
                 // so there is nothing to free afterwards.
                 JValue* args = stackalloc JValue [1];
                 args [0] = new JValue (p0);
                 if (GetType () == ThresholdType)
                     return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallObjectMethod (Handle, id_proxy_Ljava_net_Proxy_, args), JniHandleOwnership.TransferLocalRef);
-                return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "proxy", "(Ljava/net/Proxy;)Lorg/jsoup/helper/Request;"), args), JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "proxy", "(Ljava/net/Proxy;)Lorg/jsoup/Connection$Request;"), args), JniHandleOwnership.TransferLocalRef);
             }
 
             static Delegate GetMaxBodySize_IHandler ()
@@ -400,18 +400,18 @@ namespace Org.Jsoup.Helper
              * @return this Connection, for chaining
              * @see #maxBodySize()
              */
-            [Register ("maxBodySize", "(I)Lorg/jsoup/helper/Request;", "GetMaxBodySize_IHandler")]
+            [Register ("maxBodySize", "(I)Lorg/jsoup/Connection$Request;", "GetMaxBodySize_IHandler")]
             public virtual unsafe IRequest MaxBodySize (int p0)
             {
                 if (id_maxBodySize_I == IntPtr.Zero)
-                    id_maxBodySize_I = JNIEnv.GetMethodID (class_ref, "maxBodySize", "(I)Lorg/jsoup/helper/Request;");
+                    id_maxBodySize_I = JNIEnv.GetMethodID (class_ref, "maxBodySize", "(I)Lorg/jsoup/Connection$Request;");
                 // A primitive argument occupies one slot, and there is no reference to clean up.
                 JValue* args = stackalloc JValue [1];
                 // For example, 1048576 cuts the body off after 1 MiB, and 0 leaves it uncapped.
                 args [0] = new JValue (p0);
                 if (GetType () == ThresholdType)
                     return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallObjectMethod (Handle, id_maxBodySize_I, args), JniHandleOwnership.TransferLocalRef);
-                return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "maxBodySize", "(I)Lorg/jsoup/helper/Request;"), args), JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "maxBodySize", "(I)Lorg/jsoup/Connection$Request;"), args), JniHandleOwnership.TransferLocalRef);
             }
 
             static Delegate GetIgnoreHttpErrors_ZHandler ()
@@ -436,18 +436,18 @@ namespace Org.Jsoup.Helper
              * @return this Connection, for chaining
              * @see #ignoreHttpErrors()
              */
-            [Register ("ignoreHttpErrors", "(Z)Lorg/jsoup/helper/Request;", "GetIgnoreHttpErrors_ZHandler")]
+            [Register ("ignoreHttpErrors", "(Z)Lorg/jsoup/Connection$Request;", "GetIgnoreHttpErrors_ZHandler")]
             public virtual unsafe IRequest IgnoreHttpErrors (bool p0)
             {
                 if (id_ignoreHttpErrors_Z == IntPtr.Zero)
-                    id_ignoreHttpErrors_Z = JNIEnv.GetMethodID (class_ref, "ignoreHttpErrors", "(Z)Lorg/jsoup/helper/Request;");
+                    id_ignoreHttpErrors_Z = JNIEnv.GetMethodID (class_ref, "ignoreHttpErrors", "(Z)Lorg/jsoup/Connection$Request;");
                 JValue* args = stackalloc JValue [1];
                 // With false, a status outside 2xx makes Java throw an HttpStatusException when
                 // the request runs. With true, such responses are returned like any other.
                 args [0] = new JValue (p0);
                 if (GetType () == ThresholdType)
                     return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallObjectMethod (Handle, id_ignoreHttpErrors_Z, args), JniHandleOwnership.TransferLocalRef);
-                return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ignoreHttpErrors", "(Z)Lorg/jsoup/helper/Request;"), args), JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ignoreHttpErrors", "(Z)Lorg/jsoup/Connection$Request;"), args), JniHandleOwnership.TransferLocalRef);
             }
 
             static Delegate GetParser_Lorg_jsoup_parser_Parser_Handler ()
@@ -473,18 +473,18 @@ namespace Org.Jsoup.Helper
              * @param p0 the new parser.
              * @return this Request, for chaining
              */
-            [Register ("parser", "(Lorg/jsoup/parser/Parser;)Lorg/jsoup/helper/Request;", "GetParser_Lorg_jsoup_parser_Parser_Handler")]
+            [Register ("parser", "(Lorg/jsoup/parser/Parser;)Lorg/jsoup/Connection$Request;", "GetParser_Lorg_jsoup_parser_Parser_Handler")]
             public virtual unsafe IRequest Parser (Org.Jsoup.Parser.Parser p0)
             {
                 if (id_parser_Lorg_jsoup_parser_Parser_ == IntPtr.Zero)
-                    id_parser_Lorg_jsoup_parser_Parser_ = JNIEnv.GetMethodID (class_ref, "parser", "(Lorg/jsoup/parser/Parser;)Lorg/jsoup/helper/Request;");
+                    id_parser_Lorg_jsoup_parser_Parser_ = JNIEnv.GetMethodID (class_ref, "parser", "(Lorg/jsoup/parser/Parser;)Lorg/jsoup/Connection$Request;");
                 // Passes the Parser's handle directly, so no extra local reference is created and
                 // none needs freeing.
                 JValue* args = stackalloc JValue [1];
                 args [0] = new JValue (p0);
                 if (GetType () == ThresholdType)
                     return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallObjectMethod (Handle, id_parser_Lorg_jsoup_parser_Parser_, args), JniHandleOwnership.TransferLocalRef);
-                return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "parser", "(Lorg/jsoup/parser/Parser;)Lorg/jsoup/helper/Request;"), args), JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "parser", "(Lorg/jsoup/parser/Parser;)Lorg/jsoup/Connection$Request;"), args), JniHandleOwnership.TransferLocalRef);
             }
 
             static Delegate GetParserHandler ()

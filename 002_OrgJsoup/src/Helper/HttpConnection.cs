@@ -213,11 +213,11 @@ namespace Org.Jsoup.Helper
         /// This overload returns a key/value entry rather than the connection, so it cannot be
         /// chained like the other data overloads.
         /// </summary>
-        [Register("data", "(Ljava/lang/String;)Lorg/jsoup/helper/KeyVal;", "GetData_Ljava_lang_String_Handler")]
+        [Register("data", "(Ljava/lang/String;)Lorg/jsoup/Connection$KeyVal;", "GetData_Ljava_lang_String_Handler")]
         public virtual unsafe IKeyVal Data(string p0)
         {
             if (id_data_Ljava_lang_String_ == IntPtr.Zero)
-                id_data_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "data", "(Ljava/lang/String;)Lorg/jsoup/helper/KeyVal;");
+                id_data_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "data", "(Ljava/lang/String;)Lorg/jsoup/Connection$KeyVal;");
             IntPtr native_p0 = JNIEnv.NewString(p0);
             try
             {
@@ -227,7 +227,7 @@ namespace Org.Jsoup.Helper
                     return Java.Lang.Object.GetObject<IKeyVal>(JNIEnv.CallObjectMethod(Handle, 
 				                                                   id_data_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
                 else
-                    return Java.Lang.Object.GetObject<IKeyVal>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "data", "(Ljava/lang/String;)Lorg/jsoup/helper/KeyVal;"), __args), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<IKeyVal>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "data", "(Ljava/lang/String;)Lorg/jsoup/Connection$KeyVal;"), __args), JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -478,18 +478,18 @@ namespace Org.Jsoup.Helper
         }
 
         static IntPtr id_execute;
-        [Register("execute", "()Lorg/jsoup/helper/Response;", "GetExecuteHandler")]
+        [Register("execute", "()Lorg/jsoup/Connection$Response;", "GetExecuteHandler")]
         public virtual IResponse Execute()
         {
             if (id_execute == IntPtr.Zero)
-                id_execute = JNIEnv.GetMethodID(class_ref, "execute", "()Lorg/jsoup/helper/Response;");
+                id_execute = JNIEnv.GetMethodID(class_ref, "execute", "()Lorg/jsoup/Connection$Response;");
             // The try/finally frees nothing, because Execute has no arguments that need local
             // reference cleanup.
             try {
                 if (GetType() == ThresholdType)
                     return Java.Lang.Object.GetObject<IResponse>(JNIEnv.CallObjectMethod(Handle, id_execute), JniHandleOwnership.TransferLocalRef);
                 else
-                    return Java.Lang.Object.GetObject<IResponse>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "execute", "()Lorg/jsoup/helper/Response;")), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<IResponse>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "execute", "()Lorg/jsoup/Connection$Response;")), JniHandleOwnership.TransferLocalRef);
             } finally {
             }
         }

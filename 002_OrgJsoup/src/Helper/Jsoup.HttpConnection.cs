@@ -555,19 +555,19 @@ namespace Org.Jsoup.Helper {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.jsoup.helper']/class[@name='HttpConnection']/method[@name='request' and count(parameter)=0]"
-		[Register ("request", "()Lorg/jsoup/helper/Request;", "GetRequestHandler")]
+		[Register ("request", "()Lorg/jsoup/Connection$Request;", "GetRequestHandler")]
 		public virtual unsafe IRequest Request ()
 		{
 			// The signature string used here must match the Register attribute exactly. If they
 			// differ, the lookup will fail at runtime.
 			if (id_request == IntPtr.Zero)
-				id_request = JNIEnv.GetMethodID (class_ref, "request", "()Lorg/jsoup/helper/Request;");
+				id_request = JNIEnv.GetMethodID (class_ref, "request", "()Lorg/jsoup/Connection$Request;");
 			try {
 
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallObjectMethod (Handle, id_request), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "request", "()Lorg/jsoup/helper/Request;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "request", "()Lorg/jsoup/Connection$Request;")), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

@@ -42,3 +42,22 @@ namespace Android.Runtime
         public bool IsApplication { get; set; }
     }
 }
+
+namespace Android.Runtime
+{
+    // One JNI argument (jvalue): 8 bytes, the value in its low bytes (little-endian).
+    public struct JValue
+    {
+        readonly long j;
+        public JValue(bool value) { j = value ? 1 : 0; }
+        public JValue(int value) { j = value; }
+        public JValue(IntPtr value) { j = (long)value; }
+        public JValue(IJavaObject value) { j = (long)(value?.Handle ?? IntPtr.Zero); }
+    }
+
+    // Java never calls back into managed code here (no Java subclasses), so the delegate is used as it is.
+    public static class JNINativeWrapper
+    {
+        public static Delegate CreateDelegate(Delegate dlg) => dlg;
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for Java.Lang.Throwable of Mono.Android: a .NET exception carrying a Java exception (message from its toString()).
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+    [Register("java/lang/Throwable", DoNotGenerateAcw = true)]
+    public class Throwable : System.Exception, IJavaObject, IDisposable
+    {
+        public Throwable(IntPtr handle, JniHandleOwnership transfer) : base(JNIEnv.ToString(handle))
+        {
+            Handle = JNIEnv.NewGlobalRef(handle, transfer);
+        }
+
+        public IntPtr Handle { get; private set; }
+
+        public void Dispose()
+        {
+            if (Handle != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef(Handle);
+            Handle = IntPtr.Zero;
+        }
+    }
+}
