@@ -120,7 +120,35 @@ namespace tik4net.Objects.Ip.hotspot
 
 namespace tik4net.Objects.System
 {
-    [TikEntity("/system/resource")] public class SystemResource { }
+    [TikEntity("/system/resource")]
+    public class SystemResource
+    {
+        [TikProperty("free-memory")] public long FreeMemory { get; private set; }
+        [TikProperty("total-memory")] public long TotalMemory { get; private set; }
+        [TikProperty("free-hdd-space")] public long FreeHddSpace { get; private set; }
+        [TikProperty("total-hdd-space")] public long TotalHddSpace { get; private set; }
+        [TikProperty("board-name")] public string BoardName { get; private set; }
+    }
+
+    [TikEntity("/system/identity")]
+    public class SystemIdentity
+    {
+        [TikProperty("name")] public string Name { get; set; }
+    }
+}
+
+namespace tik4net.Objects.Ppp
+{
+    [TikEntity("/ppp/active")]
+    public class PppActive
+    {
+        [TikProperty(".id")] public string Id { get; private set; }
+        [TikProperty("name")] public string Name { get; private set; }
+        [TikProperty("service")] public string Service { get; private set; }
+        [TikProperty("caller-id")] public string CallerId { get; private set; }
+        [TikProperty("address")] public string Address { get; private set; }
+        [TikProperty("uptime")] public string Uptime { get; private set; }
+    }
 }
 
 namespace tik4net.Objects.Tool

@@ -167,7 +167,7 @@ namespace daltato.com.home
                                             .Take(taketop);
                         foreach (Log a in newlog)
                         {
-                            struc_log newa = new struc_log(a.Id, a.Topics, a.Message, a.Time);
+                            struc_log newa = new struc_log(a.Id, a.Message, a.Topics, a.Time);
                             LFix.Add(newa);
                             System.Threading.Tasks.Task.Delay(50).Wait();
                         }

@@ -12,8 +12,6 @@ using Android.Text;
 using daltato.com.mod;
 using Android.Content;
 using daltato.com.strukture.db;
-using tik4net.objects.queue;
-using tik4net.objects;
 using tik4net;
 
 using System.Linq;
@@ -21,12 +19,9 @@ using System.Collections.Generic;
 using daltato.com.strukture;
 using daltato.com.adaptor;
 using System.Threading.Tasks;
-using daltato.com.lib.grc;
 
-using tik4net.api;
 
 using Java.Net;
-using tik4net.objects.ip;
 
 namespace daltato.com.home
 {

@@ -12,7 +12,6 @@ namespace daltato.com.report
     using daltato.com.mod;
     using daltato.com.adaptor;
     using daltato.com.strukture;
-    using daltato.com.strukture.api;
     
     [global::Android.App.ActivityAttribute(ScreenOrientation = global::Android.Content.PM.ScreenOrientation.Portrait)]
     public class act_report_generate : global::Android.Support.V4.App.Fragment

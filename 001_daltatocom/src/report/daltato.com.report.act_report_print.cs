@@ -17,7 +17,6 @@ namespace daltato.com.report
     using daltato.com.adaptor;
     using daltato.com.mod;
     using daltato.com.strukture;
-    using daltato.com.strukture.api;
     using daltato.com.strukture.db;
 
     [global::Android.App.ActivityAttribute(ScreenOrientation = global::Android.Content.PM.ScreenOrientation.Landscape)]
@@ -170,17 +169,16 @@ namespace daltato.com.report
                     string shg = "";
                     string ssalah = "";
 
-                    // Labels are flipped: "id" gets the English headings and every other value the
-                    // Indonesian ones.
+                    // "id" gets the Indonesian headings and every other value the English ones.
                     if (sbhs == "id")
-                    {
-                        shg = "PRICE";
-                        ssalah = "QUANTITY";
-                    }
-                    else
                     {
                         shg = "HARGA";
                         ssalah = "KUANTITAS";
+                    }
+                    else
+                    {
+                        shg = "PRICE";
+                        ssalah = "QUANTITY";
                     }
 
                     List<struklaporan> slap =dbhelper.getlistlaporan();

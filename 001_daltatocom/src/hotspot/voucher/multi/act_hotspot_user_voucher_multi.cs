@@ -16,7 +16,6 @@ using daltato.com.adaptor;
 using daltato.com.strukture;
 using daltato.com.strukture.db;
 using daltato.com.mod;
-using daltato.com.webapi;
 
 using Android.Support.V4.App;
 using Android.Support.V7.Widget;
@@ -26,7 +25,6 @@ using System.Net.NetworkInformation;
 using System.Net.Mail;
 using tik4net;
 using tik4net.Objects;
-using tik4net.Objects.Ip.Dhcp;
 using tik4net.Objects.Ip.Hotspot;
 using static Android.Widget.ExpandableListView;
 

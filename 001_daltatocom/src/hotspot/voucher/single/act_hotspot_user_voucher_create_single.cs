@@ -14,7 +14,6 @@ using Android.Widget;
 
 using daltato.com.strukture;
 using daltato.com.strukture.db;
-using daltato.com.host;
 using daltato.com.mod;
 
 using tik4net;
@@ -22,16 +21,11 @@ using tik4net.Objects;
 using tik4net.Objects.Interface;
 using tik4net.Objects.Ip.Hotspot;
 using tik4net.Objects.Ip.Firewall;
-using tik4net.Objects.User;
 using tik4net.Objects.Tool;
-using tik4net.Objects.Queue;
 using Android.Gms.Ads.Mediation;
 using Android.Gms.Ads.Mediation.Customevent;
 
-using Jsoup;
 using daltato.com.adaptor;
-using SQLite.Net;
-using daltato.com.activity;
 using tik4net.Objects.System;
 
 namespace daltato.com.hotspot.voucher.single
