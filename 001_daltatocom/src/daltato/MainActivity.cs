@@ -75,9 +75,9 @@ namespace daltato
                 }
                 else
                 {
-                    // This branch records the time under "iklan" rather than "update", so "update"
-                    // stays empty and every launch takes this path and queries the store.
-                    app.saveDynamicKey("iklan", System.DateTime.Now.ToString());
+                    // First check: the time is recorded under "update", so the next launches
+                    // wait five hours before querying the store again.
+                    app.saveDynamicKey("update", System.DateTime.Now.ToString());
                     asynccekserverversi();
                 }
             }

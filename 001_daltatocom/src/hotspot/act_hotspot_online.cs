@@ -17,10 +17,8 @@ using Android.Support.V4.Widget;
 using Android.Views;
 using Android.Widget;
 using Android.Gms.Ads;
-using Android.Gms.Ads.Purchase;
 
 using daltato.com.mod;
-using daltato.com.m;
 using daltato.com.strukture;
 using daltato.com.adaptor;
 

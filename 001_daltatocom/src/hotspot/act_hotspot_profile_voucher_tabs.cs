@@ -285,7 +285,7 @@ namespace daltato.com.hotspot
                     }
                     else if (selectedItem == "Setting")
                     {
-                        var activity2 = new Intent(this, typeof(daltato.com.mod.act_setting_tab));
+                        var activity2 = new Intent(this, typeof(daltato.com.hotspot.act_setting_tab));
                         activity2.SetFlags(ActivityFlags.ClearTop | ActivityFlags.NewTask);
                         this.StartActivity(activity2);
                     }

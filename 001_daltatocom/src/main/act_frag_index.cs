@@ -23,7 +23,6 @@ using daltato.com.monitor;
 using daltato.com.sms;
 using daltato.com.report;
 using daltato.com.strukture.db;
-using Android.OS.Storage;
 using Android.Support.V4.App;
 using daltato.com.home;
 

@@ -12,16 +12,13 @@ using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
 using Android.Gms.Ads;
-using Android.Gms.Ads.Purchase;
 
 using daltato.com.mod;
-using daltato.com.m;
 using daltato.com.strukture;
 using daltato.com.adaptor;
 
 using tik4net;
 using tik4net.Objects;
-using Java.Nio.Channels;
 
 namespace daltato.com.main
 {

@@ -12,9 +12,7 @@ using Android.Support.V7.App;
 using Android.Gms.Ads;
 using daltato.com.adaptor;
 using daltato.com.mod;
-using daltato.com.service;
 using daltato.com.strukture;
-using tik4net.Api;
 using tik4net;
 using tik4net.Objects;
 using Android.Support.V4.Widget;
@@ -280,7 +278,7 @@ namespace daltato.com.main
 						List <Log>fixItems = Loglist.OrderByDescending(i => i.Time).ToList();
 						fixItems = fixItems.Take (50).ToList ();
 						foreach(Log u in fixItems){
-							struc_log sh = new struc_log (u.Id,u.Topics,u.Message,u.Time);
+							struc_log sh = new struc_log (u.Id,u.Message,u.Topics,u.Time);
 							LFix.Add(sh);
 						}
 

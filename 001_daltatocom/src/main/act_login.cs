@@ -13,7 +13,6 @@ using daltato.com.strukture.db;
 using daltato.com.mod;
 using Android.Content.PM;
 using Android.Net;
-using Android.Net.Wifi;
 using Android.Database;
 using Android.Provider;
 using Android.Views.InputMethods;

@@ -15,7 +15,6 @@ using System.Linq;
 using Android.Content.PM;
 using Android.Print;
 using Android.Text;
-using Android.Util;
 using Android.Content;
 
 namespace daltato.com.main

@@ -9,7 +9,6 @@ using Android.Content.PM;
 using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Text;
-using Android.Util;
 using Android.Widget;
 using daltato.com.adaptor;
 using daltato.com.mod;
@@ -19,7 +18,6 @@ using tik4net;
 using tik4net.Objects;
 using tik4net.Objects.Interface;
 using tik4net.Objects.Ip.hotspot;
-using tik4net.Objects.Ppp;
 
 namespace daltato.com.hotspot.statik
 {

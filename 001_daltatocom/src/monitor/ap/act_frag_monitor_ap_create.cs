@@ -11,20 +11,14 @@ using Android.Graphics;
 using Android.Graphics.Drawables;
 using System.Threading.Tasks;
 using daltato.com.mod;
-using Android.Util;
-using Java.Security;
-using SQLite.Net.Platform.XamarinAndroid;
 using System;
 using Widget = Android.Widget;
 using System.Collections.Generic;
 using Android.Views.InputMethods;
 using Android.Support.Design.Widget;
-using Android.Text.Method;
 using tik4net;
-using tik4net.Api;
 using tik4net.Objects;
 using tik4net.Objects.Ip;
-using tik4net.Objects.Ip.Dhcp;
 using tik4net.Objects.Interface;
 using Android.Text;
 using Android.Locations;
@@ -190,10 +184,7 @@ namespace daltato.com.monitor.ap
                 int indexcode = itemmerk.FindIndex(pp => pp.EN == (masterdata.smerk));
                 spnmerk.SetSelection(indexcode);
 
-                // This matches the monitor list against smerk, the brand value, not the monitor
-                // flag. Only "YES" or "NO" can match, so a stored "MIKROTIK" or "TPLINK" gives -1
-                // here.
-                int indexcode2 = itemmonitor.FindIndex(pp => pp.EN == (masterdata.smerk));
+                int indexcode2 = itemmonitor.FindIndex(pp => pp.EN == (masterdata.smonitor));
                 spnmonitor.SetSelection(indexcode2);
 
                 dialog.Cancel();
@@ -314,9 +305,9 @@ namespace daltato.com.monitor.ap
                 sell2 = "NO";
             }
 
-            // The id argument is always 0, including on the edit path that calls updateaksespoint,
-            // and the last field (the ping text) is stored empty.
-            daltato.com.strukture.db.strukap instans = new daltato.com.strukture.db.strukap(0, (edtname).Text, sell, (edtip).Text,
+            // The id is the one being edited (0 when creating), and the last field (the ping
+            // text) is stored empty.
+            daltato.com.strukture.db.strukap instans = new daltato.com.strukture.db.strukap(int.TryParse(itext, out int eid) ? eid : 0, (edtname).Text, sell, (edtip).Text,
                (edtusername).Text, (edtpassword).Text, (edtport).Text, sell2,"");
 
 

@@ -5,7 +5,6 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Support.V4.App;
-using Android.Util;
 using Android.Views;
 using Android.Widget;
 using daltato.com.adaptor;
@@ -373,7 +372,7 @@ namespace daltato.com.monitor.modem
         /// </summary>
         private void Btnproses2_Click(object sender, EventArgs e)
         {
-            DBMAN.deleteaksespoint(iid.ToString());
+            DBMAN.deletemodem(DBMAN.getsinglemodem(iid.ToString()));
             dialogedit.Dismiss();
             Toast.MakeText(Activity, "Delete Success / Berhasil", ToastLength.Long).Show();
             loaddata();

@@ -14,7 +14,6 @@ using daltato.com.mod;
 using daltato.com.strukture;
 using daltato.com.strukture.db;
 using tik4net.Objects;
-using tik4net.Objects.User;
 using tik4net.Objects.Tool;
 using System.Threading.Tasks;
 
@@ -150,9 +149,7 @@ namespace daltato.com.monitor.modem
                 int bid = itemmerk.FindIndex(pp => pp.EN == masterdata.smerk);
                 spnmerk.SetSelection(bid);
 
-                // Also matched against smerk, so this finds an index only when the stored brand
-                // text is "YES" or "NO".
-                int bmid = itemmonitor.FindIndex(pp => pp.EN == masterdata.smerk);
+                int bmid = itemmonitor.FindIndex(pp => pp.EN == masterdata.smonitor);
                 spnmonitor.SetSelection(bmid);
 
                 dialog.Cancel();
@@ -243,8 +240,8 @@ namespace daltato.com.monitor.modem
                 smonitor = "NO";
             }
 
-            // Built with id 0 and an empty ping value for both insert and update.
-            strukap sval = new strukap(0, edtname.Text, smerk, edtip.Text, edtusername.Text, edtpassword.Text, edtport.Text, smonitor, "");
+            // Built with the edited id (0 when creating) and an empty ping value.
+            strukap sval = new strukap(int.TryParse(itext, out int eid) ? eid : 0, edtname.Text, smerk, edtip.Text, edtusername.Text, edtpassword.Text, edtport.Text, smonitor, "");
             if (itext == "err")
             {
                 try { DBMan.insertmodem(sval); }

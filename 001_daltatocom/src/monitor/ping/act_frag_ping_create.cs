@@ -277,9 +277,9 @@ namespace daltato.com.monitor.ping
                 return;
             }
 
-            // The update uses id 0 and a fixed "ok" field, and the spinner choice is not saved, so
-            // an edit relies on DBHelper finding the row by other fields.
-            strukping mpppoemanis = new strukping(0, edtname.Text, edtip.Text,"ok",edtminimum.Text,"");
+            // The update uses the edited id (0 when creating) and a fixed "ok" field, so the
+            // spinner choice is not saved.
+            strukping mpppoemanis = new strukping(int.TryParse(itext, out int eid) ? eid : 0, edtname.Text, edtip.Text,"ok",edtminimum.Text,"");
             if (itext == "err")
             {
                 try

@@ -59,6 +59,7 @@ namespace Java.Lang
         }
 
         public static implicit operator Object(string value) => value == null ? null : new String(value);
+        public static implicit operator Object(int value) => new Integer(value);
 
         public static explicit operator string(Object value) => value?.ToString();
     }

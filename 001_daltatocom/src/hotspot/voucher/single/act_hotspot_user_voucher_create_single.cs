@@ -7,7 +7,6 @@ using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;
-using Android.Speech;
 using Android.Text;
 using Android.Webkit;
 using Android.Widget;
@@ -22,8 +21,6 @@ using tik4net.Objects.Interface;
 using tik4net.Objects.Ip.Hotspot;
 using tik4net.Objects.Ip.Firewall;
 using tik4net.Objects.Tool;
-using Android.Gms.Ads.Mediation;
-using Android.Gms.Ads.Mediation.Customevent;
 
 using daltato.com.adaptor;
 using tik4net.Objects.System;

@@ -1,0 +1,7 @@
+// Stand-in for Android.App.PendingIntent of Mono.Android (SmsManager.SendTextMessage takes one).
+namespace Android.App
+{
+    public sealed class PendingIntent : Java.Lang.Object
+    {
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for the support library's DrawerLayout (Android.Support.V4.Widget): the first child is the content, the others the drawer.
+using Android.Content;
+using Android.Views;
+
+namespace Android.Support.V4.Widget
+{
+    public class DrawerLayout : ViewGroup
+    {
+        bool open;
+
+        public DrawerLayout(Context context) : base(context) { }
+
+        public void SetDrawerListener(IDrawerListener listener) { }
+        public void OpenDrawer(int gravity) => open = true;
+        public void CloseDrawer(int gravity) => open = false;
+        public bool IsDrawerOpen(int gravity) => open;
+
+        public interface IDrawerListener { }
+    }
+}
