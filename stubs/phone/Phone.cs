@@ -13,6 +13,7 @@ using Android.Support.Design.Widget;
 using Android.Support.V4.View;
 using Android.Support.V4.Widget;
 using Android.Support.V7.App;
+using Android.Telephony;
 using AlertDialog = Android.App.AlertDialog;
 using Android.Views;
 using Android.Webkit;
@@ -23,7 +24,7 @@ namespace Phone
     public class Phone
     {
         Assembly app;
-        int errorsSeen, intentsSeen;
+        int errorsSeen, intentsSeen, smsSeen;
 
         public Phone(string dataDir = null) { DataDir = dataDir ?? Path.Combine(Path.GetTempPath(), "phone-" + Guid.NewGuid().ToString("N").Substring(0, 8)); }
 
@@ -38,6 +39,7 @@ namespace Phone
             app = Assembly.Load("daltato");
             lock (Host.Errors) errorsSeen = Host.Errors.Count;
             lock (Host.Intents) intentsSeen = Host.Intents.Count;
+            lock (SmsManager.Sent) smsSeen = SmsManager.Sent.Count;
             Host.TakeToasts();
             Host.Start(app.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true));
             return Settle(null);
@@ -162,9 +164,11 @@ namespace Phone
         {
             var sb = new StringBuilder();
             var a = Host.Current;
-            sb.Append("== ").AppendLine(a == null ? "(home screen)" : a.GetType().FullName + " \"" + ((a as AppCompatActivity)?.SupportActionBar?.Title ?? a.GetType().GetCustomAttribute<ActivityAttribute>()?.Label) + "\"");
+            string title = a == null ? null : (a as AppCompatActivity)?.SupportActionBar?.Title ?? a.GetType().GetCustomAttribute<ActivityAttribute>()?.Label;
+            sb.Append("== ").AppendLine(a == null ? "(home screen)" : a.GetType().FullName + (string.IsNullOrEmpty(title) ? "" : " \"" + title + "\""));
             foreach (var t in Host.TakeToasts()) sb.Append("toast: ").AppendLine(t.Text);
             lock (Host.Intents) for (; intentsSeen < Host.Intents.Count; intentsSeen++) sb.Append("intent: ").AppendLine(Host.Intents[intentsSeen].ToString());
+            lock (SmsManager.Sent) for (; smsSeen < SmsManager.Sent.Count; smsSeen++) sb.Append("sms to ").Append(SmsManager.Sent[smsSeen].To).Append(": ").AppendLine(Esc(SmsManager.Sent[smsSeen].Text));
             lock (Host.Errors) for (; errorsSeen < Host.Errors.Count; errorsSeen++) sb.Append("error: ").AppendLine(Brief(Host.Errors[errorsSeen]));
             foreach (var d in Host.Dialogs)
             {

@@ -3,14 +3,16 @@ using System;
 
 int at = Array.IndexOf(args, "--data");
 var phone = new Phone.Phone(at >= 0 && at + 1 < args.Length ? args[at + 1] : null);
+var screen = Console.Out;
+Console.SetOut(Console.Error); // what the app writes to the console is its log, not the screen
 bool piped = Console.IsInputRedirected;
-Console.WriteLine(phone.Start());
+screen.WriteLine(phone.Start());
 string line;
 while (!phone.Done && (piped || Prompt()) && (line = Console.ReadLine()) != null)
 {
     if (line.Trim() == "") continue;
-    if (piped) Console.WriteLine("> " + line);
-    Console.WriteLine(phone.Run(line));
+    if (piped) screen.WriteLine("> " + line);
+    screen.WriteLine(phone.Run(line));
 }
 
-static bool Prompt() { Console.Write("> "); return true; }
+bool Prompt() { screen.Write("> "); return true; }

@@ -20,7 +20,7 @@ namespace daltato.com.adaptor
             Set(view, Resource.Id.txt_voucher_profile, item.sprofile);
             Set(view, Resource.Id.txt_voucher_device, item.sipaddress + " " + item.smacaddress);
             Set(view, Resource.Id.txt_voucher_comment, item.scomment);
-            Set(view, Resource.Id.txt_voucher_online, item.sonline);
+            Set(view, Resource.Id.txt_voucher_online, "Online " + item.sonline);
             Set(view, Resource.Id.txt_voucher_limit, "Limit " + item.slimituptime + " UL " + item.slimitul + " / DL " + item.slimitdl);
             Set(view, Resource.Id.txt_voucher_usage, "Uptime " + item.suptime + " UL " + item.sul + " / DL " + item.sdl);
         }

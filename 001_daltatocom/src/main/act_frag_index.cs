@@ -15,7 +15,6 @@ using Android.Support.Design.Widget;
 using daltato.com.adaptor;
 using daltato.com.mod;
 using Android.Provider;
-using Android.Locations;
 using Android.Gms.Ads;
 using daltato.com.hotspot.statik;
 using daltato.com.hotspot;

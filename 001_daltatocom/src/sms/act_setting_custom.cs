@@ -19,7 +19,6 @@ using Android.Content.PM;
 using Android.Net;
 using Android.Support.V4.Content;
 using Android.Text;
-using Android.Locations;
 using tik4net.Objects;
 using tik4net.Objects.Ip;
 using tik4net.Objects.Ip.Hotspot;

@@ -21,7 +21,6 @@ using tik4net.Objects;
 using tik4net.Objects.Ip;
 using tik4net.Objects.Interface;
 using Android.Text;
-using Android.Locations;
 using Android.Preferences;
 
 namespace daltato.com.monitor.ap

@@ -9,11 +9,10 @@ namespace Android.App
     public partial class Activity : ContextThemeWrapper
     {
         View content;
-        bool resumed;
+        bool resumed, destroyed;
 
         public Intent Intent { get; set; }
         public bool IsFinishing { get; private set; }
-        public bool IsDestroyed { get; private set; }
         public View ContentView => content;
         public LayoutInflater LayoutInflater => LayoutInflater.From(this);
         public Application Application => Application.Instance;
@@ -50,7 +49,7 @@ namespace Android.App
 
         internal void PerformResume()
         {
-            if (resumed || IsDestroyed) return;
+            if (resumed || destroyed) return;
             resumed = true;
             OnResume();
             DispatchFragments(2);
@@ -68,7 +67,7 @@ namespace Android.App
         {
             PerformPause();
             DispatchFragments(0);
-            IsDestroyed = true;
+            destroyed = true;
             OnDestroy();
         }
 
@@ -78,7 +77,6 @@ namespace Android.App
     public partial class Application : ContextWrapper
     {
         internal static readonly Application Instance = new Application();
-        public static Context Context => Instance;
     }
 
     [AttributeUsage(AttributeTargets.Class)]

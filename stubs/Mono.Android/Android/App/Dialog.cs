@@ -47,11 +47,10 @@ namespace Android.App
         protected internal AlertDialog(Context context) : base(context) { }
 
         public string Message { get; private set; }
-        public int Icon { get; private set; }
         public IEnumerable<string> Buttons { get { foreach (var b in buttons) yield return b.Text; } }
 
         public void SetMessage(string message) => Message = message;
-        public void SetIcon(int iconId) => Icon = iconId;
+        public void SetIcon(int iconId) { }
         public void SetButton(string text, EventHandler<DialogClickEventArgs> handler) => SetButton(ButtonPositive, text, handler);
 
         void SetButton(int which, string text, EventHandler<DialogClickEventArgs> handler)

@@ -71,9 +71,9 @@ sealed class SharedPreferences : ISharedPreferences
                     changes.Clear();
                 }
                 Directory.CreateDirectory(Path.GetDirectoryName(prefs.file));
-                new XDocument(new XElement("map", map.Select(kv => kv.Value is bool
+                File.WriteAllText(prefs.file, new XElement("map", map.Select(kv => kv.Value is bool
                     ? new XElement("boolean", new XAttribute("name", kv.Key), new XAttribute("value", kv.Value))
-                    : new XElement("string", new XAttribute("name", kv.Key), kv.Value)))).Save(prefs.file);
+                    : new XElement("string", new XAttribute("name", kv.Key), kv.Value))).ToString());
             }
             return true;
         }

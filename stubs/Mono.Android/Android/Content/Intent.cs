@@ -16,11 +16,11 @@ namespace Android.Content
         public Android.Net.Uri Data { get; set; }
         public Type ComponentType { get; set; }
         public ActivityFlags Flags { get; set; }
-        public Bundle Extras { get; private set; }
+        Bundle extras;
 
         public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
-        public Intent PutExtras(Bundle extras) { (Extras ??= new Bundle()).PutAll(extras); return this; }
-        public string GetStringExtra(string name) => Extras?.GetString(name);
+        public Intent PutExtras(Bundle extras) { (this.extras ??= new Bundle()).PutAll(extras); return this; }
+        public string GetStringExtra(string name) => extras?.GetString(name);
 
         public override string ToString() => "Intent { " + (Action != null ? "act=" + Action + " " : "") + (Data != null ? "dat=" + Data + " " : "") + (ComponentType != null ? "cmp=" + ComponentType.FullName + " " : "") + "}";
     }

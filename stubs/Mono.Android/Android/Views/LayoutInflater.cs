@@ -27,13 +27,14 @@ namespace Android.Views
         {
             var name = ResourceNames.NameOf("Layout", resource) ?? throw new InvalidOperationException("no layout resource 0x" + resource.ToString("x"));
             var xml = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "Resources", "layout", name + ".axml")).Root;
-            var v = Build(xml);
+            var v = Build(xml, root != null);
             if (!attachToRoot || root == null) return v;
             root.AddView(v);
             return root;
         }
 
-        View Build(XElement e)
+        // As on Android, a view gets layout params from its parent: every child, and the root only if a root was given.
+        View Build(XElement e, bool withParams)
         {
             var v = (View)Activator.CreateInstance(TypeOf(e.Name.LocalName), context);
             foreach (var at in e.Attributes().Where(a => a.Name.Namespace == A))
@@ -48,9 +49,12 @@ namespace Android.Views
                     case "hint": if (v is TextView h) h.Hint = Text(s); break;
                 }
             }
-            if (v is ViewGroup g) foreach (var c in e.Elements()) g.AddView(Build(c));
+            if (withParams) v.LayoutParameters = new ViewGroup.LayoutParams(Dim(e, "layout_width"), Dim(e, "layout_height"));
+            if (v is ViewGroup g) foreach (var c in e.Elements()) g.AddView(Build(c, true));
             return v;
         }
+
+        static int Dim(XElement e, string name) => (string)e.Attribute(A + name) == "wrap_content" ? ViewGroup.LayoutParams.WrapContent : ViewGroup.LayoutParams.MatchParent;
 
         string Text(string s) => s.StartsWith("@string/") ? context.GetString(Ref(s, "String")) : s;
 

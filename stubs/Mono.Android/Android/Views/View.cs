@@ -55,7 +55,6 @@ namespace Android.Views
         public ViewGroup(Context context) : base(context) { }
 
         public IReadOnlyList<View> Children => children;
-        public int ChildCount => children.Count;
         public View GetChildAt(int index) => index >= 0 && index < children.Count ? children[index] : null;
 
         public virtual void AddView(View child)
@@ -66,7 +65,6 @@ namespace Android.Views
         }
 
         public virtual void RemoveView(View child) { if (children.Remove(child)) child.Parent = null; }
-        public virtual void RemoveAllViews() { foreach (var c in children) c.Parent = null; children.Clear(); }
 
         internal override View Find(int id)
         {
@@ -81,11 +79,6 @@ namespace Android.Views
             public LayoutParams(int width, int height) { Width = width; Height = height; }
             public int Width { get; set; }
             public int Height { get; set; }
-        }
-
-        public class MarginLayoutParams : LayoutParams
-        {
-            public MarginLayoutParams(int width, int height) : base(width, height) { }
         }
     }
 

@@ -1,5 +1,4 @@
 // Stand-in for the adapter types of Android.Widget in Mono.Android.
-using System;
 using System.Collections.Generic;
 using Android.Content;
 using Android.Views;
@@ -38,8 +37,6 @@ namespace Android.Widget
         public abstract long GetItemId(int position);
         public abstract View GetView(int position, View convertView, ViewGroup parent);
         public virtual View GetDropDownView(int position, View convertView, ViewGroup parent) => GetView(position, convertView, parent);
-        public virtual bool HasStableIds => false;
-        public virtual void NotifyDataSetChanged() { }
     }
 
     public abstract class BaseAdapter<T> : BaseAdapter
@@ -52,11 +49,11 @@ namespace Android.Widget
     {
         readonly Context context;
         readonly IList<T> items;
-        int resource, dropDownResource;
+        readonly int resource;
 
         public ArrayAdapter(Context context, int textViewResourceId, IList<T> objects)
         {
-            this.context = context; items = objects; resource = dropDownResource = textViewResourceId;
+            this.context = context; items = objects; resource = textViewResourceId;
         }
 
         public ArrayAdapter(Context context, int textViewResourceId, T[] objects) : this(context, textViewResourceId, (IList<T>)objects) { }
@@ -64,13 +61,10 @@ namespace Android.Widget
         public override T this[int position] => items[position];
         public override int Count => items.Count;
         public override long GetItemId(int position) => position;
-        public void SetDropDownViewResource(int resource) => dropDownResource = resource;
-        public override View GetView(int position, View convertView, ViewGroup parent) => Row(resource, position, convertView, parent);
-        public override View GetDropDownView(int position, View convertView, ViewGroup parent) => Row(dropDownResource, position, convertView, parent);
 
-        View Row(int layout, int position, View convertView, ViewGroup parent)
+        public override View GetView(int position, View convertView, ViewGroup parent)
         {
-            var v = convertView ?? LayoutInflater.From(context).Inflate(layout, parent, false);
+            var v = convertView ?? LayoutInflater.From(context).Inflate(resource, parent, false);
             First(v).Text = items[position]?.ToString();
             return v;
         }
@@ -95,6 +89,5 @@ namespace Android.Widget
         public abstract View GetGroupView(int groupPosition, bool isExpanded, View convertView, ViewGroup parent);
         public abstract View GetChildView(int groupPosition, int childPosition, bool isLastChild, View convertView, ViewGroup parent);
         public abstract bool IsChildSelectable(int groupPosition, int childPosition);
-        public virtual void NotifyDataSetChanged() { }
     }
 }

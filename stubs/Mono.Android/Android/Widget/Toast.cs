@@ -8,12 +8,11 @@ namespace Android.Widget
 
     public class Toast : Java.Lang.Object
     {
-        Toast(string text, ToastLength duration) { Text = text; Duration = duration; }
+        Toast(string text) { Text = text; }
 
         public string Text { get; }
-        public ToastLength Duration { get; }
 
-        public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast(text, duration);
+        public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast(text);
         public void Show() => Host.AddToast(this);
     }
 }

@@ -1,7 +1,6 @@
 // Stand-in for the design library's TabLayout, NavigationView and TextInputLayout (Android.Support.Design.Widget).
 using Android.Content;
 using Android.Support.V4.View;
-using Android.Views;
 using Android.Widget;
 
 namespace Android.Support.Design.Widget

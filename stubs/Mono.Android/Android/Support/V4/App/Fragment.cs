@@ -15,7 +15,6 @@ namespace Android.Support.V4.App
         internal ViewGroup container;
 
         public FragmentActivity Activity { get; internal set; }
-        public Context Context => Activity;
         public View View { get; private set; }
         internal string Tag { get; set; }
         internal FragmentManager FragmentManager { get; set; }
@@ -74,7 +73,6 @@ namespace Android.Support.V4.App
 
         internal Fragment Parent { get; }
         internal int State => Parent != null ? Parent.state : host.fragmentState;
-        public IList<Fragment> Fragments => fragments;
         public Fragment FindFragmentByTag(string tag) => fragments.Find(f => f.Tag == tag);
 
         internal void MoveAll() { foreach (var f in fragments.ToArray()) f.MoveTo(State); }
