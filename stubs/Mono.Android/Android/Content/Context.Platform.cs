@@ -1,7 +1,6 @@
 // Platform members of Android.Content.Context: resources, assets, the package, system services, the content resolver.
 using Android.Content.PM;
 using Android.Content.Res;
-using Android.Locations;
 using Android.Print;
 using Android.Telephony;
 using Android.Views;
@@ -11,7 +10,6 @@ namespace Android.Content;
 public abstract partial class Context
 {
     public const string TelephonyService = "phone";
-    public const string LocationService = "location";
     public const string PrintService = "print";
     public const string LayoutInflaterService = "layout_inflater";
 
@@ -26,7 +24,6 @@ public abstract partial class Context
     public Java.Lang.Object GetSystemService(string name) => name switch
     {
         TelephonyService => new TelephonyManager(),
-        LocationService => new LocationManager(),
         PrintService => new PrintManager(),
         LayoutInflaterService => LayoutInflater.From(this),
         _ => null,
