@@ -263,7 +263,7 @@ namespace Phone
             try
             {
                 var v = row();
-                return v == null ? "" : string.Join(" | ", Visible(v, 0).Select(x => (x.View as TextView)?.Text).Where(s => !string.IsNullOrEmpty(s)).Select(Esc));
+                return v == null ? "" : string.Join(" | ", Visible(v, 0).Select(x => (x.View as TextView)?.Text).Where(s => !string.IsNullOrWhiteSpace(s)).Select(Esc));
             }
             catch (Exception e) { return "error: " + Brief(e); }
         }

@@ -44,7 +44,8 @@ namespace daltato.com.adaptor
     }
 
     /// <summary>
-    /// A list adapter whose rows raise ItemClick with their position when tapped.
+    /// A list adapter whose rows carry an edit button that raises ItemClick with the row's
+    /// position; a tap elsewhere on the row stays the list's own ItemClick.
     /// </summary>
     public abstract class ClickRowAdapter<T> : RowAdapter<T>
     {
@@ -58,7 +59,7 @@ namespace daltato.com.adaptor
         {
             // A new row each time, so each row's handler carries its own position.
             View view = base.GetView(position, null, parent);
-            view.Click += (sender, e) => ItemClick?.Invoke(this, position);
+            view.FindViewById(Resource.Id.btn_row_edit).Click += (sender, e) => ItemClick?.Invoke(this, position);
             return view;
         }
     }
