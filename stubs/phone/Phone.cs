@@ -72,7 +72,7 @@ namespace Phone
                 case "quit": Done = true; return null;
                 case "back": Host.Back(); return null;
                 case "start":
-                    var t = app.GetType(rest);
+                    var t = rest == "" ? null : app.GetType(rest);
                     if (t == null || !typeof(Activity).IsAssignableFrom(t)) return "no activity " + rest;
                     Host.Start(t);
                     return null;
@@ -170,7 +170,7 @@ namespace Phone
             lock (Host.Intents) for (; intentsSeen < Host.Intents.Count; intentsSeen++) sb.Append("intent: ").AppendLine(Host.Intents[intentsSeen].ToString());
             lock (SmsManager.Sent) for (; smsSeen < SmsManager.Sent.Count; smsSeen++) sb.Append("sms to ").Append(SmsManager.Sent[smsSeen].To).Append(": ").AppendLine(Esc(SmsManager.Sent[smsSeen].Text));
             lock (Host.Errors) for (; errorsSeen < Host.Errors.Count; errorsSeen++) sb.Append("error: ").AppendLine(Brief(Host.Errors[errorsSeen]));
-            foreach (var d in Host.Dialogs)
+            foreach (var d in Host.Dialogs.Where(Host.OnScreen))
             {
                 sb.Append("-- dialog \"").Append(d.Title).AppendLine("\"");
                 if (d is AlertDialog ad && ad.Message != null) sb.Append("  ").AppendLine(ad.Message);

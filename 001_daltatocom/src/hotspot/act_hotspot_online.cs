@@ -49,8 +49,8 @@ namespace daltato.com.hotspot
         NewExpandableVoucherAdapter listAdapter;
 
         /// <summary>
-        /// The counters and totals are fields summed inside myMethod1. Nothing in this class resets
-        /// them between loads.
+        /// The counters and totals are fields summed inside myMethod1, which resets them at each
+        /// load that reaches the router.
         /// </summary>
         string stotaldl = "", stotalul = "";
         long ltotaldl, ltotalul;
@@ -205,6 +205,7 @@ namespace daltato.com.hotspot
                         // and the totals unchanged.
                         if (_connection.IsOpened)
                         {
+                            itotalall = 0; iidle = 0; itidaklogin = 0; ltotaldl = 0; ltotalul = 0;
                             List<tik4net.Objects.Ip.Hotspot.HotspotActive> ls = microman.loadIPHotspotActive(_connection);
                             List<tik4net.Objects.Ip.Hotspot.HotspotUser> lu = microman.loadIPHotspotUsers(_connection);
                             // All four lists are fetched up front and then matched in memory by

@@ -342,6 +342,7 @@ namespace daltato.com.hotspot
                                         if (day1 < day2)
                                         {
                                             dservergetuser.sbayar = "0";
+                                            dbman.updateuser(dservergetuser);
                                         }
                                     }
                                     else if (day1 == day2)

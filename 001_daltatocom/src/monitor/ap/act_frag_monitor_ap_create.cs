@@ -179,12 +179,13 @@ namespace daltato.com.monitor.ap
                 edtport.Text = masterdata.sport;
 
 
-                // FindIndex returns -1 when the stored value is not in the list.
+                // FindIndex returns -1 when the stored value is not in the list (creating); the
+                // spinner then keeps its first entry.
                 int indexcode = itemmerk.FindIndex(pp => pp.EN == (masterdata.smerk));
-                spnmerk.SetSelection(indexcode);
+                if (indexcode >= 0) spnmerk.SetSelection(indexcode);
 
                 int indexcode2 = itemmonitor.FindIndex(pp => pp.EN == (masterdata.smonitor));
-                spnmonitor.SetSelection(indexcode2);
+                if (indexcode2 >= 0) spnmonitor.SetSelection(indexcode2);
 
                 dialog.Cancel();
             }

@@ -145,12 +145,12 @@ namespace daltato.com.monitor.modem
                 edtport.Text = masterdata.sport;
 
                 // Selects the spinner entry whose text equals the stored brand; FindIndex gives -1
-                // when nothing matches.
+                // when nothing matches (creating), and the spinner then keeps its first entry.
                 int bid = itemmerk.FindIndex(pp => pp.EN == masterdata.smerk);
-                spnmerk.SetSelection(bid);
+                if (bid >= 0) spnmerk.SetSelection(bid);
 
                 int bmid = itemmonitor.FindIndex(pp => pp.EN == masterdata.smonitor);
-                spnmonitor.SetSelection(bmid);
+                if (bmid >= 0) spnmonitor.SetSelection(bmid);
 
                 dialog.Cancel();
             }

@@ -31,8 +31,7 @@ namespace daltato.com.monitor.ping
         public Dialog dialog;
         TextView txtmasterdialog;
         /// <summary>
-        /// Last computed average in ms. It is kept between runs, so a failed ping shows the
-        /// previous value, or 0 on the first run.
+        /// Last computed average in ms, or NaN when the last ping failed.
         /// </summary>
         double ave;
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
@@ -95,8 +94,8 @@ namespace daltato.com.monitor.ping
         }
 
         /// <summary>
-        /// The result panel is shown once the background ping returns, even if the ping failed, in
-        /// which case ave is unchanged.
+        /// The result panel is shown once the background ping returns, with the timeout text if the
+        /// ping failed.
         /// </summary>
         private async void showudialog()
         {
@@ -112,7 +111,7 @@ namespace daltato.com.monitor.ping
 
                 dialog.Cancel();
                 lylresult.Visibility = ViewStates.Visible;
-                txtresult.Text = ave.ToString() + " ms";
+                txtresult.Text = double.IsNaN(ave) ? "TIMEOUT / RTO / DOWN" : ave.ToString() + " ms";
             }
             catch (Exception gh)
             {
@@ -130,6 +129,7 @@ namespace daltato.com.monitor.ping
         {
             await System.Threading.Tasks.Task.Run(() =>
             {
+                ave = double.NaN;
                 try
                 {
                     using (ITikConnection connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))

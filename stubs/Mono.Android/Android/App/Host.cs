@@ -23,7 +23,9 @@ namespace Android.App
         public static readonly List<Intent> Intents = new List<Intent>();
         public static readonly List<Exception> Errors = new List<Exception>();
         public static Activity Current => Stack.Count > 0 ? Stack[Stack.Count - 1] : null;
-        public static Dialog TopDialog => Dialogs.Count > 0 ? Dialogs[Dialogs.Count - 1] : null;
+        public static Dialog TopDialog => Dialogs.FindLast(OnScreen);
+        // A dialog shows over its own activity only: one left open stays behind the activity started over it.
+        public static bool OnScreen(Dialog d) => d.Context is not Activity a || a == Current;
         public static bool IsUiThread => Thread.CurrentThread == thread;
 
         static Host()
