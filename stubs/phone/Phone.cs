@@ -97,15 +97,17 @@ namespace Phone
                     if (r < 0 || r >= l.Count) return "no row " + r;
                     Host.Send(() => l.ClickItem(r));
                     return null;
-                case "group" when v is ExpandableListView e:
-                    int g = N(2);
-                    if (g < 0 || g >= Groups(e)) return "no group " + g;
-                    Host.Send(() => e.ClickGroup(g));
-                    return null;
-                case "child" when v is ExpandableListView e:
-                    int cg = N(2), c = N(3);
-                    if (cg < 0 || cg >= Groups(e) || c < 0 || c >= Host.Send(() => e.ExpandableListAdapter.GetChildrenCount(cg))) return "no child " + cg + " " + c;
-                    Host.Send(() => e.ClickChild(cg, c));
+                case "group" or "child" when v is ExpandableListView e:
+                    int[] at = w.Skip(2).Select(x => int.TryParse(x, out int n) ? n : -1).ToArray();
+                    int k = cmd == "group" ? 1 : 2, i = 0;
+                    if (at.Length < k || (at.Length - k) % 2 == 1) throw new ArgumentException("a number is missing");
+                    // Leading "g c" pairs lead into the list that a child row holds.
+                    for (; i < at.Length - k; i += 2)
+                        if (!HasChild(e, at[i], at[i + 1]) || (e = Host.Send(() => e.ChildView(at[i], at[i + 1])) as ExpandableListView) == null) return "no list in child " + at[i] + " " + at[i + 1];
+                    int g = at[i], c = k == 2 ? at[i + 1] : 0;
+                    if (k == 1 && (g < 0 || g >= Groups(e))) return "no group " + g;
+                    if (k == 2 && !HasChild(e, g, c)) return "no child " + g + " " + c;
+                    Host.Send(() => { if (k == 1) e.ClickGroup(g); else e.ClickChild(g, c); });
                     return null;
                 case "tab" when v is TabLayout tl:
                     var tab = Host.Send(() => tl.GetTabAt(N(2)));
@@ -129,6 +131,8 @@ namespace Phone
         }
 
         static int Groups(ExpandableListView e) => Host.Send(() => e.ExpandableListAdapter?.GroupCount ?? 0);
+
+        static bool HasChild(ExpandableListView e, int g, int c) => g >= 0 && g < Groups(e) && c >= 0 && c < Host.Send(() => e.ExpandableListAdapter.GetChildrenCount(g));
 
         static bool ClickButton(string text)
         {
@@ -197,14 +201,8 @@ namespace Phone
         {
             switch (v)
             {
-                case ExpandableListView e when e.ExpandableListAdapter is IExpandableListAdapter ea:
-                    for (int g = 0; g < ea.GroupCount; g++)
-                    {
-                        bool open = e.IsGroupExpanded(g);
-                        sb.Append(pad).Append(open ? "- " : "+ ").Append('[').Append(g).Append("] ").AppendLine(Texts(() => ea.GetGroupView(g, open, null, e)));
-                        if (open) for (int c = 0, n = ea.GetChildrenCount(g); c < n; c++)
-                            sb.Append(pad).Append("    [").Append(g).Append(' ').Append(c).Append("] ").AppendLine(Texts(() => ea.GetChildView(g, c, c == n - 1, null, e)));
-                    }
+                case ExpandableListView e when e.ExpandableListAdapter != null:
+                    Expandable(sb, e, pad, "");
                     break;
                 case Spinner s when s.Adapter != null:
                     for (int i = 0; i < s.Adapter.Count; i++)
@@ -217,6 +215,28 @@ namespace Phone
                 case WebView wv when wv.Html != null:
                     foreach (var l in HtmlText(wv.Html)) sb.Append(pad).AppendLine(l);
                     break;
+            }
+        }
+
+        // Groups, and the children of the open ones; a child row that holds a list shows that list, its rows led by "g c".
+        static void Expandable(StringBuilder sb, ExpandableListView e, string pad, string path)
+        {
+            var ea = e.ExpandableListAdapter;
+            for (int g = 0; g < ea.GroupCount; g++)
+            {
+                bool open = e.IsGroupExpanded(g);
+                sb.Append(pad).Append(open ? "- [" : "+ [").Append(path).Append(g).Append("] ").AppendLine(Texts(() => ea.GetGroupView(g, open, null, e)));
+                if (open) for (int c = 0, n = ea.GetChildrenCount(g); c < n; c++)
+                {
+                    string at = pad + "    [" + path + g + " " + c + "] ";
+                    try
+                    {
+                        var cv = e.ChildView(g, c);
+                        if (cv is ExpandableListView inner && inner.ExpandableListAdapter != null) Expandable(sb, inner, pad + "    ", path + g + " " + c + " ");
+                        else sb.Append(at).AppendLine(Texts(() => cv));
+                    }
+                    catch (Exception x) { sb.Append(at).AppendLine("error: " + Brief(x)); }
+                }
             }
         }
 

@@ -6,6 +6,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
+using Android.App;
 using Xunit;
 
 namespace daltato.Tests
@@ -40,6 +41,7 @@ namespace daltato.Tests
             Assert.Equal("1.5\n", Example("div[itemprop=softwareVersion]"));
             Assert.Equal("one\ntwo bold\n", Example("p"));
             Assert.Equal("", Example("table"));
+            File.Delete(file);
         }
 
         [Fact]
@@ -67,9 +69,11 @@ namespace daltato.Tests
         [Fact]
         public void StoreCheckFailsQuietlyAndTheProcessSurvivesNullReferences()
         {
+            int errors;
+            lock (Host.Errors) errors = Host.Errors.Count;
             using var app = new TestApp(login: false);
             Assert.Contains("== daltato.com.main.act_login", app.Screen);
-            lock (Android.App.Host.Errors) Assert.Empty(Android.App.Host.Errors);
+            lock (Host.Errors) Assert.Equal(errors, Host.Errors.Count);
             Assert.Contains("name=\"update\"", File.ReadAllText(Directory.GetFiles(Path.Combine(app.Phone.DataDir, "shared_prefs"))[0]));
             string none = null;
             Assert.Throws<NullReferenceException>(() => none.Length);

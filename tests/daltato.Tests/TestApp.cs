@@ -2,6 +2,7 @@
 // app joins them (the app's own login through the phone).
 using System;
 using System.IO;
+using System.Reflection;
 using routeros;
 using tik4net;
 using Xunit;
@@ -20,6 +21,9 @@ namespace daltato.Tests
         {
             Router.Seed(Path.Combine(AppContext.BaseDirectory, "seed.rsc"));
             ConnectionFactory.ApiPort = Router.Start(0);
+            // As in a new process: DBHelper keeps the database folder of the first launch in a static.
+            typeof(daltato.com.mod.DBHelper).GetField("DB_PATH", BindingFlags.NonPublic | BindingFlags.Static)
+                .SetValue(null, Path.GetFullPath(Path.Combine(Phone.DataDir, "Documents")));
             Screen = Phone.Start();
             if (login) Login();
         }

@@ -158,14 +158,15 @@ namespace daltato.com.main
             }
 
             /// <summary>
-            /// Returns -1 if the lookup throws, for example when the group has no second-level
+            /// One child row, which holds the whole second level (none when it is empty). Returns -1
+            /// if the lookup throws, for example when the group has no second-level
             /// list.
             /// </summary>
             public override int GetChildrenCount(int groupPosition)
             {
                 try
                 {
-                    return lstHeaders[groupPosition].LstSecondLevel.Count;
+                    return Math.Min(1, lstHeaders[groupPosition].LstSecondLevel.Count);
                 }
                 catch (Exception ex)
                 {
@@ -258,13 +259,14 @@ namespace daltato.com.main
             }
 
             /// <summary>
-            /// Returns -1 if the lookup throws, for example when the host has no third-level list.
+            /// One child row, which holds the whole third level (none when it is empty). Returns -1 if
+            /// the lookup throws, for example when the host has no third-level list.
             /// </summary>
             public override int GetChildrenCount(int groupPosition)
             {
                 try
                 {
-                    return lstSubItems[groupPosition].LstThirdLevel.Count;
+                    return Math.Min(1, lstSubItems[groupPosition].LstThirdLevel.Count);
                 }
                 catch (Exception ex)
                 {

@@ -765,6 +765,8 @@ namespace daltato.com.hotspot.statik
                                 // the payment time.
                                 struklaporan structlaporan = new struklaporan(0, queriesdb.sidmikro, queriesdb.sidvoucher, queriesdb.stipe, dt, queriesdb.dharga);
                                 dbman.insertlaporan(structlaporan);
+                                queriesdb.sbayar = "1";
+                                dbman.updateuser(queriesdb);
                             }
 
                         }

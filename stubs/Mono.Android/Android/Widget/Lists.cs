@@ -85,11 +85,21 @@ namespace Android.Widget
     public class ExpandableListView : ListView
     {
         readonly HashSet<int> expanded = new HashSet<int>();
+        // Child rows on screen: kept, as Android keeps them, until the list lays out anew.
+        readonly Dictionary<(int, int), View> rows = new Dictionary<(int, int), View>();
 
         public ExpandableListView(Context context) : base(context) { }
 
         public IExpandableListAdapter ExpandableListAdapter { get; private set; }
-        public void SetAdapter(IExpandableListAdapter adapter) { ExpandableListAdapter = adapter; expanded.Clear(); }
+        public void SetAdapter(IExpandableListAdapter adapter) { ExpandableListAdapter = adapter; expanded.Clear(); rows.Clear(); }
+
+        public View ChildView(int groupPosition, int childPosition)
+        {
+            if (!rows.TryGetValue((groupPosition, childPosition), out var v))
+                rows[(groupPosition, childPosition)] = v = ExpandableListAdapter.GetChildView(groupPosition, childPosition,
+                    childPosition == ExpandableListAdapter.GetChildrenCount(groupPosition) - 1, null, this);
+            return v;
+        }
 
         public event EventHandler<GroupClickEventArgs> GroupClick;
         public event EventHandler<ChildClickEventArgs> ChildClick;
@@ -101,6 +111,7 @@ namespace Android.Widget
         public bool ExpandGroup(int groupPosition)
         {
             if (!expanded.Add(groupPosition)) return false;
+            rows.Clear();
             GroupExpand?.Invoke(this, new GroupExpandEventArgs(groupPosition));
             return true;
         }
@@ -108,6 +119,7 @@ namespace Android.Widget
         public bool CollapseGroup(int groupPosition)
         {
             if (!expanded.Remove(groupPosition)) return false;
+            rows.Clear();
             GroupCollapse?.Invoke(this, new GroupCollapseEventArgs(groupPosition));
             return true;
         }

@@ -268,7 +268,7 @@ namespace daltato.com.hotspot.voucher.multi
 						String sbybbb = "";
 
 							// A device row flagged as paid counts as sold straight away and skips
-							// the uptime and active-session checks below.
+							// the uptime check below.
 							if(lff.sbayar == "1"){
 							x = x + 1;
 							if(sbhs == "id"){
@@ -320,10 +320,9 @@ namespace daltato.com.hotspot.voucher.multi
 
 						}
 
-						// This runs when the device row is not flagged paid, even if the uptime
-						// check above already counted the user; a user with uptime who is also
-						// online adds to x a second time.
-						if(sbybbb == ""){
+						// An online voucher counts as online even when paid; it counts as sold here
+						// only if neither the paid flag nor its uptime counted it above.
+						if(h != null){
 
 								// hotspotactive check
 								try {
@@ -334,11 +333,13 @@ namespace daltato.com.hotspot.voucher.multi
 									if (hg != null)
 									{
 										z = z + 1;
+										if(sbybbb == "" && h.Uptime == "0s"){
 										x = x + 1;
 										if(sbhs == "id"){
 											str2 = str2 + " terpakai";
 										} else {
 											str2 = str2 + " used";
+										}
 										}
 									}
 								}
@@ -374,16 +375,12 @@ namespace daltato.com.hotspot.voucher.multi
 
 
 
-						// One is subtracted from the row count, so a batch of 10 rows shows TOTAL
-						// VOUCHER 9.
 						var detpinv1 = 0;
-				        detpinv1 = lstdet.Count - 1;
+				        detpinv1 = lstdet.Count;
 				        // sharga holds the price of the last row in the batch; with price 5000 and
 				        // x = 3 the sold total is 15000. A non-numeric price throws and aborts the
 				        // whole list build.
 				        subtpinv = double.Parse(sharga) * x;
-						// Unsold is derived from the reduced count, so 10 rows with 3 sold shows 9
-						// - 3 = 6 unsold.
 						var totpinv1 = detpinv1 - x;
 
 					if(sbhs == "id"){
@@ -424,9 +421,7 @@ namespace daltato.com.hotspot.voucher.multi
 
 				foreach (MasterVoucher lll in listDataHeader)
 				{
-					// Only the typed text's case is kept, so a search with capital letters matches
-					// nothing while the key is lowered.
-					if (lll.getKey().ToLower().Contains(e.Text.ToString()))
+					if (lll.getKey().ToLower().Contains(e.Text.ToString().ToLower()))
 					{
 						NewList.Add(lll);
 					}

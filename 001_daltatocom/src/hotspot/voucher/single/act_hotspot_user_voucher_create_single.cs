@@ -157,12 +157,15 @@ namespace daltato.com.hotspot.voucher.single
                     if (masterdata.Name == masterdata.Password) { edtpassword.Text = edtusername.Text; }
                     else { edtpassword.Text = masterdata.Password; }
                     edtcomment.Text = masterdata.Comment;
-                    // Price and phone exist only in the local database. They are filled only when
-                    // a local record for this router id was found.
+                    spinprofile.SetSelection(Math.Max(0, itemprofile.FindIndex(k => k.EN == masterdata.Profile)));
+                    // Price, phone, role and due day exist only in the local database. They are
+                    // filled only when a local record for this router id was found.
                     if (this.masteruser != null)
                     {
                         edtharga.Text = this.masteruser.dharga.ToString();
                         edtnohp.Text = this.masteruser.shp;
+                        spinadmin.SetSelection(Math.Max(0, itemadmin.FindIndex(k => k.EN == this.masteruser.sadmin)));
+                        spinmati.SetSelection(Math.Max(0, itemnotif.FindIndex(k => k.EN == this.masteruser.stanggalmati)));
                     }
                 }
                 else { edtcomment.Text = ""; edtharga.Text = ""; edtnohp.Text = ""; }

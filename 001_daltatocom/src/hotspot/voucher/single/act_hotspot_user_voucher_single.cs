@@ -136,9 +136,8 @@ namespace daltato.com.hotspot.voucher.single
                 NewList = new List<struc_user_hotspot>();
                 foreach(var strs in LFix)
                 {
-                    // The name is lowercased but the typed text is not, so a query containing
-                    // capitals matches nothing. An empty query matches every row.
-                    if(strs.sname.ToLower().Contains(e.Text.ToString()))
+                    // An empty query matches every row.
+                    if(strs.sname.ToLower().Contains(e.Text.ToString().ToLower()))
                     {
                         NewList.Add(strs);
                     }
@@ -673,6 +672,8 @@ namespace daltato.com.hotspot.voucher.single
                                 // and type stored with the user at creation.
                                 struklaporan slaporan = new struklaporan(0, itemQry.sidmikro, itemQry.sidvoucher, itemQry.stipe, currentTime, itemQry.dharga);
                                 dbman.insertlaporan(slaporan);
+                                itemQry.sbayar = "1";
+                                dbman.updateuser(itemQry);
                             }
                            
                         }
