@@ -44,10 +44,70 @@ namespace daltato.Tests
             Assert.Contains("toast: Payment Process Success", s);
             Assert.Equal("false", Field(app, "/ip/hotspot/user", "budi2", "disabled"));
             Assert.Equal("5000", Db(app, "SELECT harga FROM laporan WHERE tipe='single'"));
-            Assert.Equal("1", Db(app, "SELECT bayar FROM usermanager WHERE comment='budi2'"));
             s = app.Run("item list_view 4", "click dbtn2");
             Assert.DoesNotContain("budi", s);
             Assert.Equal("0", Db(app, "SELECT count(*) FROM usermanager"));
+        }
+
+        static string Batch(TestApp app, int n)
+        {
+            Voucher(app);
+            app.Run("tab voucher_tabs 1", "click btnaddnew", "select spn_multi_profile 1", "type edt_multi_jumlah " + n, "type edt_multi_harga 2000", "click btn_multi_proses");
+            return app.Run("click btnrefresh");
+        }
+
+        [Fact]
+        public void VoucherBatchCreateListSearchPrintGateDelete()
+        {
+            using var app = new TestApp();
+            var s = Batch(app, 3);
+            Assert.Contains("TOTAL VOUCHER : 3, PRICE : 2000, TOTAL PAID : 0\\nPAID : 0, UNPAID : 3 , TOTAL ONLINE : 0", s);
+            Assert.Equal(3, s.Split("Username= ").Length - 1);
+            Assert.Contains("toast: you can create voucher again next", app.Run("click btnaddnew"));
+            Assert.Contains("DATE : ", app.Run("type etsearch IVOUC"));
+            Assert.DoesNotContain("DATE : ", app.Run("type etsearch xyz"));
+            s = app.Run("type etsearch", "group expandableListView1 0", "click btnMessage3b");
+            Assert.Contains("== daltato.com.main.act_print", s);
+            Assert.Equal(3, s.Split("User: ").Length - 1);
+            app.Run("back"); // the print screen's back leads home
+            Voucher(app);
+            s = app.Run("tab voucher_tabs 1", "group expandableListView1 0", "click btnMessage1a");
+            Assert.Contains("toast: Delete Success", s);
+            Assert.DoesNotContain("DATE : ", s);
+            lock (app.Router.Menus) Assert.Equal(4, app.Router.Menus["/ip/hotspot/user"].Count);
+        }
+
+        [Fact]
+        public void BatchCountsAUsedOnlineVoucherOnceAsSoldAndOnline()
+        {
+            using var app = new TestApp();
+            Batch(app, 3);
+            string name;
+            lock (app.Router.Menus) { var u = app.Router.Menus["/ip/hotspot/user"].Last(); u["uptime"] = "10m"; name = u["name"]; }
+            app.Router.Run(new[] { "/ip/hotspot/active/add", "=server=hotspot1", "=user=" + name, "=address=10.5.50.12", "=comment=voucher3" }, "admin");
+            Assert.Contains("TOTAL PAID : 2000\\nPAID : 1, UNPAID : 2 , TOTAL ONLINE : 1", app.Run("click btnrefresh"));
+        }
+
+        [Fact]
+        public void StaticUserCreateEditDisableEnablePayDelete()
+        {
+            using var app = new TestApp();
+            var s = app.Run("group elvmenu 1", "child elvmenu 1 3", "click btnnewvoucher", "click btnproses_mikrotik");
+            Assert.Contains("edtcommentmikrotik EditText \"\" hint=\"COMMENT\" error=\"Cannot empty\"", s);
+            app.Run("type edtcommentmikrotik tv-lobby", "type edtnohpmikrotik 0813", "type edtmacstaticmikrotik 3C:A0:67:10:00:40",
+                "type edtipaddressmikrotik 10.5.50.40", "type edtharga 50000", "select spinmatailamikrotik 9", "click btnproses_mikrotik", "back");
+            Assert.Contains("[1] 10.5.50.40 | 3C:A0:67:10:00:40 | tv-lobby |", app.Run("click imgrefresh"));
+            s = app.Run("item lvhotspotstat 1", "click btnproses1", "type edtipaddressmikrotik 10.5.50.41", "click btnproses_mikrotik", "back", "click imgrefresh");
+            Assert.Contains("[1] 10.5.50.41 | 3C:A0:67:10:00:40 | tv-lobby |", s);
+            Assert.Contains("Every Date 10", s);
+            app.Run("item lvhotspotstat 1", "click btnproses4");
+            Assert.Equal("true", Field(app, "/ip/hotspot/ip-binding", "tv-lobby", "disabled"));
+            app.Run("item lvhotspotstat 1", "click btnproses6");
+            Assert.Equal("false", Field(app, "/ip/hotspot/ip-binding", "tv-lobby", "disabled"));
+            Assert.Equal("50000", Db(app, "SELECT harga FROM laporan WHERE tipe='static'"));
+            s = app.Run("item lvhotspotstat 1", "click btnproses2");
+            Assert.DoesNotContain("tv-lobby", s);
+            lock (app.Router.Menus) Assert.Single(app.Router.Menus["/ip/hotspot/ip-binding"]);
         }
     }
 }

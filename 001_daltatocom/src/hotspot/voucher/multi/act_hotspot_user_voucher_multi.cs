@@ -326,9 +326,7 @@ namespace daltato.com.hotspot.voucher.multi
 
 								// hotspotactive check
 								try {
-									// h is null when the voucher is not on the router, which
-									// throws here and is swallowed, so such rows never count as
-									// online.
+									// A voucher not on the router (h null) never counts as online.
 									var hg = lIpHotspotActive.Where(pp => pp.User == h.Name).SingleOrDefault();
 									if (hg != null)
 									{
