@@ -3,7 +3,6 @@ using Android.App;
 using Android.OS;
 using Android.Content.PM;
 using Android.Support.V4.App;
-using Android.Support.V4.Content;
 using Android.Support.V4.Widget;
 using Android.Support.V7.App;
 using Android.Views;

@@ -15,7 +15,6 @@ using Android.Content.PM;
 using Android.Net;
 using Android.Database;
 using Android.Provider;
-using Android.Views.InputMethods;
 
 namespace daltato.com.main
 {

@@ -6,7 +6,6 @@ namespace daltato.com.report
     using Android.Runtime;
     using Android.Views;
     using Android.Widget;
-    using Android.Views.InputMethods;
     using Android.Support.V4.App;
     using System.Collections.Generic;
     using daltato.com.mod;

@@ -14,7 +14,6 @@ using daltato.com.mod;
 using System;
 using Widget = Android.Widget;
 using System.Collections.Generic;
-using Android.Views.InputMethods;
 using Android.Support.Design.Widget;
 using tik4net;
 using tik4net.Objects;

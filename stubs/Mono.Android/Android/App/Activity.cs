@@ -27,7 +27,6 @@ namespace Android.App
         public virtual void InvalidateOptionsMenu() { }
 
         public virtual void SetContentView(int layoutResID) => content = LayoutInflater.Inflate(layoutResID, null);
-        public virtual void SetContentView(View view) => content = view;
         public View FindViewById(int id) => content?.FindViewById(id);
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
 
@@ -70,8 +69,6 @@ namespace Android.App
             destroyed = true;
             OnDestroy();
         }
-
-        internal bool IsResumed => resumed;
     }
 
     public partial class Application : ContextWrapper

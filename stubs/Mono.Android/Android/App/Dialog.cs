@@ -6,7 +6,7 @@ using Android.Views;
 
 namespace Android.App
 {
-    public class Dialog : Java.Lang.Object, IDialogInterface
+    public class Dialog : Java.Lang.Object
     {
         public Dialog(Context context) { Context = context; }
 
@@ -19,7 +19,6 @@ namespace Android.App
         public void SetTitle(string title) => Title = title;
         public void SetCancelable(bool flag) => Cancelable = flag;
         public void SetContentView(int layoutResID) => ContentView = LayoutInflater.From(Context).Inflate(layoutResID, null);
-        public void SetContentView(View view) => ContentView = view;
         public View FindViewById(int id) => ContentView?.FindViewById(id);
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
 
@@ -41,7 +40,7 @@ namespace Android.App
 
     public class AlertDialog : Dialog
     {
-        public const int ButtonPositive = -1, ButtonNegative = -2, ButtonNeutral = -3;
+        public const int ButtonPositive = -1;
         readonly List<(int Which, string Text, EventHandler<DialogClickEventArgs> Handler)> buttons = new List<(int, string, EventHandler<DialogClickEventArgs>)>();
 
         protected internal AlertDialog(Context context) : base(context) { }
@@ -64,7 +63,7 @@ namespace Android.App
         {
             var b = buttons.Find(x => x.Text == text);
             if (b.Text == null) throw new ArgumentException("no button " + text);
-            b.Handler?.Invoke(this, new DialogClickEventArgs(b.Which));
+            b.Handler?.Invoke(this, new DialogClickEventArgs());
             Dismiss();
         }
 
@@ -78,10 +77,7 @@ namespace Android.App
             public Builder SetMessage(string message) { dialog.SetMessage(message); return this; }
             public Builder SetIcon(int iconId) { dialog.SetIcon(iconId); return this; }
             public Builder SetCancelable(bool cancelable) { dialog.SetCancelable(cancelable); return this; }
-            public Builder SetView(View view) { dialog.SetContentView(view); return this; }
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton(ButtonPositive, text, handler); return this; }
-            public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton(ButtonNegative, text, handler); return this; }
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton(ButtonNeutral, text, handler); return this; }
             public AlertDialog Create() => dialog;
             public AlertDialog Show() { dialog.Show(); return dialog; }
         }

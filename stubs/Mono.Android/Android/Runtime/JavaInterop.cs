@@ -21,11 +21,9 @@ namespace Android.Runtime
         public RegisterAttribute(string name) { Name = name; }
         public RegisterAttribute(string name, string signature, string connector)
         {
-            Name = name; Signature = signature; Connector = connector;
+            Name = name;
         }
         public string Name { get; }
-        public string Signature { get; }
-        public string Connector { get; }
         public bool DoNotGenerateAcw { get; set; }
     }
 }

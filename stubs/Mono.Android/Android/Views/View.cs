@@ -76,15 +76,14 @@ namespace Android.Views
         public class LayoutParams : Java.Lang.Object
         {
             public const int MatchParent = -1, WrapContent = -2;
-            public LayoutParams(int width, int height) { Width = width; Height = height; }
-            public int Width { get; set; }
+            public LayoutParams(int width, int height) { Height = height; }
             public int Height { get; set; }
         }
     }
 
     public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 
-    public enum MeasureSpecMode { Unspecified = 0, Exactly = 0x40000000, AtMost = int.MinValue }
+    public enum MeasureSpecMode { Exactly = 0x40000000, AtMost = int.MinValue }
 
     public class ContextThemeWrapper : ContextWrapper
     {

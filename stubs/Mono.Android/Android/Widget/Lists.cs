@@ -120,40 +120,33 @@ namespace Android.Widget
         {
             if (!expanded.Remove(groupPosition)) return false;
             rows.Clear();
-            GroupCollapse?.Invoke(this, new GroupCollapseEventArgs(groupPosition));
+            GroupCollapse?.Invoke(this, new GroupCollapseEventArgs());
             return true;
         }
 
         // A tap on a group row: GroupClick if handled, else the group expands or collapses.
         public void ClickGroup(int groupPosition)
         {
-            var e = new GroupClickEventArgs(this, null, groupPosition, groupPosition);
+            var e = new GroupClickEventArgs(groupPosition);
             if (GroupClick != null) { GroupClick(this, e); if (e.Handled) return; }
             if (!CollapseGroup(groupPosition)) ExpandGroup(groupPosition);
         }
 
         public void ClickChild(int groupPosition, int childPosition) =>
-            ChildClick?.Invoke(this, new ChildClickEventArgs(this, null, groupPosition, childPosition, childPosition));
+            ChildClick?.Invoke(this, new ChildClickEventArgs(groupPosition, childPosition));
 
         public class GroupClickEventArgs : EventArgs
         {
-            public GroupClickEventArgs(ExpandableListView parent, View clickedView, int groupPosition, long id) { Parent = parent; ClickedView = clickedView; GroupPosition = groupPosition; Id = id; }
+            public GroupClickEventArgs(int groupPosition) { GroupPosition = groupPosition; }
             public bool Handled { get; set; } = true;
-            public ExpandableListView Parent { get; }
-            public View ClickedView { get; }
             public int GroupPosition { get; }
-            public long Id { get; }
         }
 
         public class ChildClickEventArgs : EventArgs
         {
-            public ChildClickEventArgs(ExpandableListView parent, View clickedView, int groupPosition, int childPosition, long id) { Parent = parent; ClickedView = clickedView; GroupPosition = groupPosition; ChildPosition = childPosition; Id = id; }
-            public bool Handled { get; set; } = true;
-            public ExpandableListView Parent { get; }
-            public View ClickedView { get; }
+            public ChildClickEventArgs(int groupPosition, int childPosition) { GroupPosition = groupPosition; ChildPosition = childPosition; }
             public int GroupPosition { get; }
             public int ChildPosition { get; }
-            public long Id { get; }
         }
 
         public class GroupExpandEventArgs : EventArgs
@@ -164,8 +157,6 @@ namespace Android.Widget
 
         public class GroupCollapseEventArgs : EventArgs
         {
-            public GroupCollapseEventArgs(int groupPosition) { GroupPosition = groupPosition; }
-            public int GroupPosition { get; }
         }
     }
 }

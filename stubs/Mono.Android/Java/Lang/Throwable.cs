@@ -5,20 +5,13 @@ using Android.Runtime;
 namespace Java.Lang
 {
     [Register("java/lang/Throwable", DoNotGenerateAcw = true)]
-    public class Throwable : System.Exception, IJavaObject, IDisposable
+    public class Throwable : System.Exception, IJavaObject
     {
         public Throwable(IntPtr handle, JniHandleOwnership transfer) : base(JNIEnv.ToString(handle))
         {
             Handle = JNIEnv.NewGlobalRef(handle, transfer);
         }
 
-        public IntPtr Handle { get; private set; }
-
-        public void Dispose()
-        {
-            if (Handle != IntPtr.Zero)
-                JNIEnv.DeleteGlobalRef(Handle);
-            Handle = IntPtr.Zero;
-        }
+        public IntPtr Handle { get; }
     }
 }

@@ -17,7 +17,6 @@ namespace Android.Support.V4.App
         public FragmentActivity Activity { get; internal set; }
         public View View { get; private set; }
         internal string Tag { get; set; }
-        internal FragmentManager FragmentManager { get; set; }
         public FragmentManager ChildFragmentManager => child ??= new FragmentManager(Activity, this);
 
         public virtual void OnCreate(Bundle savedInstanceState) { }
@@ -79,7 +78,7 @@ namespace Android.Support.V4.App
 
         internal void Add(Fragment f, ViewGroup container, string tag)
         {
-            f.Activity = host; f.FragmentManager = this; f.Tag = tag; f.container = container; f.state = 0;
+            f.Activity = host; f.Tag = tag; f.container = container; f.state = 0;
             fragments.Add(f);
             f.MoveTo(State);
         }

@@ -6,14 +6,9 @@ namespace Android.Support.V4.Widget
 {
     public class DrawerLayout : ViewGroup
     {
-        bool open;
-
         public DrawerLayout(Context context) : base(context) { }
 
         public void SetDrawerListener(IDrawerListener listener) { }
-        public void OpenDrawer(int gravity) => open = true;
-        public void CloseDrawer(int gravity) => open = false;
-        public bool IsDrawerOpen(int gravity) => open;
 
         public interface IDrawerListener { }
     }
