@@ -15,16 +15,10 @@ namespace daltato.com.home
     /// Home tab "INTERFACE": the router's interfaces with their total traffic, as on the Interface
     /// screen.
     /// </summary>
-    public class act_frag_interface_home : Android.Support.V4.App.Fragment
+    public class act_frag_interface_home : act_frag_router_home
     {
         private ListView Listview;
-        private string smikrouname;
-        private string smikropass;
-        private string smikrolocal;
-        private string smikropublic;
-        private string smikroping;
 
-        private MKMan microman;
         private AdapterInterface listvadapter;
 
         public Android.App.Dialog dialog;
@@ -32,14 +26,8 @@ namespace daltato.com.home
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             View view = inflater.Inflate(Resource.Layout.frag_interface_home, container, false);
-            AppPreferences appsp = new AppPreferences(Activity);
             dialog = new Android.App.Dialog(view.Context);
-            microman = new MKMan();
-            smikrouname = appsp.getmikrotikusername();
-            smikropass = appsp.getmikrotikpassword();
-            smikrolocal = appsp.getmikrotikiplokal();
-            smikropublic = appsp.getmikrotikippublic();
-            smikroping = appsp.getmikrotikping();
+            readsetting();
             Listview = view.FindViewById<ListView>(Resource.Id.list_interface_home);
             createinfoadapter();
             return view;
@@ -70,38 +58,18 @@ namespace daltato.com.home
         /// <summary>
         /// The adapter is built even when the connection fails, with no rows then.
         /// </summary>
-        private Task myMethod1()
+        private async Task myMethod1()
         {
-            return Task.Run(() =>
+            List<struc_interface> LFix = new List<struc_interface>();
+            await withrouter(connection =>
             {
-                List<struc_interface> LFix = new List<struc_interface>();
-                try
+                // The rates are not read, so they are "0" as on the Interface screen.
+                foreach (var a in microman.loadinterfaceInterface(connection))
                 {
-                    using (ITikConnection connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))
-                    {
-                        // Only the exact value "lokal" selects the local address; a failed open is
-                        // tried once more.
-                        string shost = smikroping == "lokal" ? smikrolocal : smikropublic;
-                        connection.Open(shost, smikrouname, smikropass);
-                        if (!connection.IsOpened)
-                        {
-                            connection.Open(shost, smikrouname, smikropass);
-                        }
-                        if (connection.IsOpened)
-                        {
-                            // The rates are not read, so they are "0" as on the Interface screen.
-                            foreach (var a in microman.loadinterfaceInterface(connection))
-                            {
-                                LFix.Add(new struc_interface(a.Id, a.Name, a.Type, "0", "0", microman.FormatBytes(a.TxByte), microman.FormatBytes(a.RxByte)));
-                            }
-                        }
-                    }
+                    LFix.Add(new struc_interface(a.Id, a.Name, a.Type, "0", "0", microman.FormatBytes(a.TxByte), microman.FormatBytes(a.RxByte)));
                 }
-                catch (Exception)
-                {
-                }
-                listvadapter = new AdapterInterface(Activity, LFix);
             });
+            listvadapter = new AdapterInterface(Activity, LFix);
         }
     }
 }

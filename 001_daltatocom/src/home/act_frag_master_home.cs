@@ -11,15 +11,8 @@ namespace daltato.com.home
     /// <summary>
     /// Home tab "HOTSPOT": how many hotspot users the router has and how many sessions are active.
     /// </summary>
-    public class act_frag_master_home : Android.Support.V4.App.Fragment
+    public class act_frag_master_home : act_frag_router_home
     {
-        private string smikrouname;
-        private string smikropass;
-        private string smikrolocal;
-        private string smikropublic;
-        private string smikroping;
-
-        private MKMan microman;
 
         private TextView txtuser;
         private TextView txtactive;
@@ -29,13 +22,7 @@ namespace daltato.com.home
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             View view = inflater.Inflate(Resource.Layout.frag_master_home, container, false);
-            AppPreferences appsp = new AppPreferences(Activity);
-            microman = new MKMan();
-            smikrouname = appsp.getmikrotikusername();
-            smikropass = appsp.getmikrotikpassword();
-            smikrolocal = appsp.getmikrotikiplokal();
-            smikropublic = appsp.getmikrotikippublic();
-            smikroping = appsp.getmikrotikping();
+            readsetting();
             txtuser = view.FindViewById<TextView>(Resource.Id.txt_hs_user);
             txtactive = view.FindViewById<TextView>(Resource.Id.txt_hs_active);
             loaddata();
@@ -60,32 +47,12 @@ namespace daltato.com.home
         /// </summary>
         private Task myMethod1()
         {
-            return Task.Run(() =>
+            suser = "";
+            sactive = "";
+            return withrouter(connection =>
             {
-                suser = "";
-                sactive = "";
-                try
-                {
-                    using (ITikConnection connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))
-                    {
-                        // Only the exact value "lokal" selects the local address; a failed open is
-                        // tried once more.
-                        string shost = smikroping == "lokal" ? smikrolocal : smikropublic;
-                        connection.Open(shost, smikrouname, smikropass);
-                        if (!connection.IsOpened)
-                        {
-                            connection.Open(shost, smikrouname, smikropass);
-                        }
-                        if (connection.IsOpened)
-                        {
-                            suser = microman.loadIPHotspotUsers(connection).Count.ToString();
-                            sactive = microman.loadIPHotspotActive(connection).Count.ToString();
-                        }
-                    }
-                }
-                catch (Exception)
-                {
-                }
+                suser = microman.loadIPHotspotUsers(connection).Count.ToString();
+                sactive = microman.loadIPHotspotActive(connection).Count.ToString();
             });
         }
     }

@@ -14,16 +14,8 @@ namespace daltato.com.home
     /// <summary>
     /// Home tab "NAME & TYPE": the router's identity and its board.
     /// </summary>
-    public class act_frag_rb_home : Android.Support.V4.App.Fragment
+    public class act_frag_rb_home : act_frag_router_home
     {
-        private string sbhs;
-        private string smikrouname;
-        private string smikropass;
-        private string smikrolocal;
-        private string smikropublic;
-        private string smikroping;
-
-        private MKMan microman;
 
         private TextView txtname;
         private TextView txtboard;
@@ -33,14 +25,7 @@ namespace daltato.com.home
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             View view = inflater.Inflate(Resource.Layout.frag_rb_home, container, false);
-            AppPreferences appsp = new AppPreferences(Activity);
-            microman = new MKMan();
-            sbhs = appsp.getbahasa();
-            smikrouname = appsp.getmikrotikusername();
-            smikropass = appsp.getmikrotikpassword();
-            smikrolocal = appsp.getmikrotikiplokal();
-            smikropublic = appsp.getmikrotikippublic();
-            smikroping = appsp.getmikrotikping();
+            readsetting();
             txtname = view.FindViewById<TextView>(Resource.Id.txt_rb_name);
             txtboard = view.FindViewById<TextView>(Resource.Id.txt_rb_board);
             loaddata();
@@ -73,32 +58,12 @@ namespace daltato.com.home
         /// </summary>
         private Task myMethod1()
         {
-            return Task.Run(() =>
+            sname = "";
+            sboard = "";
+            return withrouter(connection =>
             {
-                sname = "";
-                sboard = "";
-                try
-                {
-                    using (ITikConnection connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))
-                    {
-                        // Only the exact value "lokal" selects the local address; a failed open is
-                        // tried once more.
-                        string shost = smikroping == "lokal" ? smikrolocal : smikropublic;
-                        connection.Open(shost, smikrouname, smikropass);
-                        if (!connection.IsOpened)
-                        {
-                            connection.Open(shost, smikrouname, smikropass);
-                        }
-                        if (connection.IsOpened)
-                        {
-                            sname = connection.LoadList<SystemIdentity>().Single().Name;
-                            sboard = microman.loadSystemResources(connection).BoardName;
-                        }
-                    }
-                }
-                catch (Exception)
-                {
-                }
+                sname = connection.LoadList<SystemIdentity>().Single().Name;
+                sboard = microman.loadSystemResources(connection).BoardName;
             });
         }
     }

@@ -12,16 +12,8 @@ namespace daltato.com.home
     /// <summary>
     /// Home tab "RAM & HDD": free and total memory and disk of the router (/system/resource).
     /// </summary>
-    public class act_frag_rb_info_home : Android.Support.V4.App.Fragment
+    public class act_frag_rb_info_home : act_frag_router_home
     {
-        private string sbhs;
-        private string smikrouname;
-        private string smikropass;
-        private string smikrolocal;
-        private string smikropublic;
-        private string smikroping;
-
-        private MKMan microman;
 
         private TextView txtram;
         private TextView txthdd;
@@ -31,14 +23,7 @@ namespace daltato.com.home
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             View view = inflater.Inflate(Resource.Layout.frag_rb_info_home, container, false);
-            AppPreferences appsp = new AppPreferences(Activity);
-            microman = new MKMan();
-            sbhs = appsp.getbahasa();
-            smikrouname = appsp.getmikrotikusername();
-            smikropass = appsp.getmikrotikpassword();
-            smikrolocal = appsp.getmikrotikiplokal();
-            smikropublic = appsp.getmikrotikippublic();
-            smikroping = appsp.getmikrotikping();
+            readsetting();
             txtram = view.FindViewById<TextView>(Resource.Id.txt_rb_ram);
             txthdd = view.FindViewById<TextView>(Resource.Id.txt_rb_hdd);
             loaddata();
@@ -63,35 +48,15 @@ namespace daltato.com.home
         /// </summary>
         private Task myMethod1()
         {
-            return Task.Run(() =>
+            sram = "";
+            shdd = "";
+            return withrouter(connection =>
             {
-                sram = "";
-                shdd = "";
-                try
-                {
-                    using (ITikConnection connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))
-                    {
-                        // Only the exact value "lokal" selects the local address; a failed open is
-                        // tried once more.
-                        string shost = smikroping == "lokal" ? smikrolocal : smikropublic;
-                        connection.Open(shost, smikrouname, smikropass);
-                        if (!connection.IsOpened)
-                        {
-                            connection.Open(shost, smikrouname, smikropass);
-                        }
-                        if (connection.IsOpened)
-                        {
-                            SystemResource res = microman.loadSystemResources(connection);
-                            // For example "12.5 MB free of 64 MB" ("tersisa dari" in Indonesian).
-                            string sof = sbhs == "id" ? " tersisa dari " : " free of ";
-                            sram = microman.FormatBytes(res.FreeMemory) + sof + microman.FormatBytes(res.TotalMemory);
-                            shdd = microman.FormatBytes(res.FreeHddSpace) + sof + microman.FormatBytes(res.TotalHddSpace);
-                        }
-                    }
-                }
-                catch (Exception)
-                {
-                }
+                SystemResource res = microman.loadSystemResources(connection);
+                // For example "12.5 MB free of 64 MB" ("tersisa dari" in Indonesian).
+                string sof = sbhs == "id" ? " tersisa dari " : " free of ";
+                sram = microman.FormatBytes(res.FreeMemory) + sof + microman.FormatBytes(res.TotalMemory);
+                shdd = microman.FormatBytes(res.FreeHddSpace) + sof + microman.FormatBytes(res.TotalHddSpace);
             });
         }
     }
