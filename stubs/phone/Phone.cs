@@ -26,6 +26,10 @@ namespace Phone
         Assembly app;
         int errorsSeen, intentsSeen, smsSeen;
 
+        // As on a phone, an activity that isn't exported can't be started from outside: `start` takes the
+        // launcher and the activities that nothing in the app starts.
+        static readonly string[] Exported = { "daltato.com.main.act_new", "daltato.com.main.ThreeLevelExpandableListView", "daltato.com.hotspot.act_hotspot_user_tabs" };
+
         public Phone(string dataDir = null) { DataDir = dataDir ?? Path.Combine(Path.GetTempPath(), "phone-" + Guid.NewGuid().ToString("N").Substring(0, 8)); }
 
         public string DataDir { get; }
@@ -74,6 +78,7 @@ namespace Phone
                 case "start":
                     var t = rest == "" ? null : app.GetType(rest);
                     if (t == null || !typeof(Activity).IsAssignableFrom(t)) return "no activity " + rest;
+                    if (!Exported.Contains(rest) && t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher != true) return rest + " is not exported: only the app starts it";
                     Host.Start(t);
                     return null;
             }

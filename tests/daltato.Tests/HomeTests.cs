@@ -30,7 +30,7 @@ namespace daltato.Tests
         public void HomeShowsRouterTabsAndLogAndRefreshReloads()
         {
             using var app = new TestApp();
-            Sql(app, "INSERT INTO laporan (idmikro,tipe,voucher,tanggal,harga) VALUES ('*9','voucher','v1',$d,5000),('*A','voucher','v1',$d,5000)");
+            Sql(app, "INSERT INTO laporan (idmikro,tipe,voucher,tanggal,harga) VALUES ('*9','voucher','v1',$d,5000),('*A','voucher','v1',$d,5000),('*B','static','',$d,20000)");
             var s = Home(app);
             Assert.Contains("== daltato.com.main.act_frag_index", s);
             Assert.Contains("NAME : MikroTik", s);
@@ -41,7 +41,9 @@ namespace daltato.Tests
             Assert.Contains("RAM : 14.12 MB free of 32 MB", s);
             Assert.Contains("HDD : 8.81 MB free of 16 MB", s);
             Assert.Contains("ether1 | ether | TX 1.72 GB | RX 9.05 GB", app.Run("tab tabs 1"));
-            Assert.Contains("VOUCHER : 5000\\nPRICE : 5000 SOLD : 2\\nTOTAL : 10000", app.Run("tab tabs 2"));
+            s = app.Run("tab tabs 2");
+            Assert.Contains("VOUCHER : 5000\\nPRICE : 5000 SOLD : 2\\nTOTAL : 10000", s);
+            Assert.Contains("STATIC : 20000\\nPRICE : 20000 SOLD : 1", s);
             Assert.Contains("pppoe-budi (pppoe)", app.Run("tab tabs 3"));
             Assert.Contains("| system,info,account | user admin logged in from 127.0.0.1 via api", app.Run("tab tablajout2 1"));
             OnRouter(app, "/system/identity/set", "=name=Gateway");
@@ -62,7 +64,8 @@ namespace daltato.Tests
                 (3, -1, "report.act_report_tab"), (0, -1, "main.act_frag_index") };
             foreach (var (g, c, screen) in targets)
             {
-                var s = app.Run("start daltato.com.main.act_frag_index", "group expandableListView " + g,
+                // From the launcher, as a user reopens the app: it logs in again and shows home.
+                var s = app.Run("start daltato.MainActivity", "wait", "group expandableListView " + g,
                     c < 0 ? "wait" : $"child expandableListView {g} {c}", "wait");
                 Assert.StartsWith("== daltato.com." + screen + " ", s);
             }
@@ -131,7 +134,7 @@ namespace daltato.Tests
             Assert.Contains("== daltato.com.hotspot.act_setting_tab", app.Screen);
             Assert.Contains("== daltato.com.main.act_frag_index", Home(app));
             Sql(app, "UPDATE admin SET namawifi=NULL WHERE id=1");
-            Assert.Contains("== daltato.com.hotspot.act_setting_tab", app.Run("start daltato.com.main.act_frag_index"));
+            Assert.Contains("== daltato.com.hotspot.act_setting_tab", app.Run("group expandableListView 0", "wait"));
         }
     }
 }

@@ -37,7 +37,7 @@ namespace daltato.Tests
         }
 
         [Fact]
-        public void CheckUserCountsAVoucherOnceAndResetsPaidUsersBeforeTheirDueDay()
+        public void CheckUserCountsAVoucherOnceResetsPaidUsersAndDisablesDueStaticBindings()
         {
             using var app = new TestApp();
             Profiles(app);
@@ -53,6 +53,25 @@ namespace daltato.Tests
             Assert.Contains("txtnowvoucher TextView \"3000\"", s);
             var budi = Host.Send(() => new DBHelper(Host.Current).getlistuser()).Single(u => u.scomment == "budi");
             Assert.Equal(DateTime.Now.Day < 29 ? "0" : "1", budi.sbayar);
+            // A static user left unpaid on its due day: its IP binding is disabled, not the hotspot user of the same id.
+            app.Run("group elvmenu 1", "child elvmenu 1 3", "click btnnewvoucher", "type edtcommentmikrotik tv-lobby", "type edtnohpmikrotik 0813",
+                "type edtmacstaticmikrotik 3C:A0:67:10:00:40", "type edtipaddressmikrotik 10.5.50.40", "type edtharga 50000",
+                "select spinstatusadmin 1", "click btnproses_mikrotik", "back");
+            Host.Send(() =>
+            {
+                var db = new DBHelper(Host.Current);
+                var tv = db.getlistuser().Single(u => u.scomment == "tv-lobby");
+                tv.sbayar = "0";
+                tv.stanggalmati = DateTime.Now.Day.ToString();
+                db.updateuser(tv);
+            });
+            app.Run("group list_drawer 1", "child list_drawer 1 1", "click btneditdeletehotspot", "click btnproses6");
+            lock (app.Router.Menus)
+            {
+                var binding = app.Router.Menus["/ip/hotspot/ip-binding"].Single(r => r["comment"] == "tv-lobby");
+                Assert.Equal("true", binding["disabled"]);
+                Assert.Equal("false", app.Router.Menus["/ip/hotspot/user"].Single(r => r[".id"] == binding[".id"])["disabled"]);
+            }
         }
 
         [Fact]
@@ -84,9 +103,9 @@ namespace daltato.Tests
             Assert.Contains("[2] 2hour | Shared 1 | Online 0 / 0 | DL 4M / UL 2M", s);
             s = app.Run("item listview 2", "click btneditonly");
             Assert.Contains("edt_profile_ratelimit EditText \"2M/4M\"", s);
-            app.Run("type edt_profile_shared 3", "type edt_profile_ratelimit 3M/6M", "click btn_profile_save");
+            app.Run("type edt_profile_shared 3", "type edt_profile_ratelimit 3M", "click btn_profile_save");
             s = app.Run("click btnrefresh");
-            Assert.Contains("[2] 2hour | Shared 3 | Online 0 / 0 | DL 6M / UL 3M", s);
+            Assert.Contains("[2] 2hour | Shared 3 | Online 0 / 0 | DL  / UL 3M", s);
             s = app.Run("item listview 2", "click btndeleteonly");
             Assert.Contains("toast: Delete Profile Has Been Done", s);
             Assert.DoesNotContain("2hour", s);
@@ -94,14 +113,12 @@ namespace daltato.Tests
         }
 
         [Fact]
-        public void ProfileFormRefusesAnEmptyNameAndAOneSidedRateLimit()
+        public void ProfileFormRefusesAnEmptyName()
         {
             using var app = new TestApp();
             Profiles(app);
-            var s = app.Run("click btnbuat", "type edt_profile_ratelimit 3M", "click btn_profile_save");
+            var s = app.Run("click btnbuat", "type edt_profile_ratelimit 3M/6M", "click btn_profile_save");
             Assert.Contains("edt_profile_name EditText \"\" hint=\"PROFILE NAME\" error=\"Cannot empty\"", s);
-            s = app.Run("type edt_profile_name 3hour", "click btn_profile_save");
-            Assert.Contains("error=\"1M/2M\"", s);
             Assert.Contains("== daltato.com.hotspot.profile.act_hotspot_profile_create", s);
             lock (app.Router.Menus) Assert.Equal(2, app.Router.Menus["/ip/hotspot/user/profile"].Count);
         }

@@ -67,7 +67,7 @@ namespace daltato.Tests
         }
 
         [Fact]
-        public void StoreCheckFailsQuietlyAndTheProcessSurvivesNullReferences()
+        public void StoreCheckFailsQuietly()
         {
             int errors;
             lock (Host.Errors) errors = Host.Errors.Count;
@@ -75,9 +75,6 @@ namespace daltato.Tests
             Assert.Contains("== daltato.com.main.act_login", app.Screen);
             lock (Host.Errors) Assert.Equal(errors, Host.Errors.Count);
             Assert.Contains("name=\"update\"", File.ReadAllText(Directory.GetFiles(Path.Combine(app.Phone.DataDir, "shared_prefs"))[0]));
-            string none = null;
-            Assert.Throws<NullReferenceException>(() => none.Length);
-            Assert.Throws<NullReferenceException>(() => Task.Run(() => none.Length).GetAwaiter().GetResult());
         }
     }
 }

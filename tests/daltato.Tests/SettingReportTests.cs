@@ -67,7 +67,7 @@ namespace daltato.Tests
         }
 
         [Fact]
-        public void ReportPrintShowsTheMonthRangeWithIndonesianLabels()
+        public void ReportPrintShowsTheMonthRangeAndChosenKindWithIndonesianLabels()
         {
             using var app = new TestApp(login: false);
             app.Run("select spnrbahasa 1");
@@ -79,6 +79,10 @@ namespace daltato.Tests
             Assert.Contains("voucher 3000 | voucher 3000 | 3000 | 2 | 6000", s);
             Assert.Contains("single 7000 | single 7000 | 7000 | 1 | 7000", s);
             Assert.Contains("TOTAL | 68000", s);
+            s = app.Run("back", "select spn_report_tipe 1", "click btn_report");
+            Assert.Contains("static 50000 | static 50000 | 50000 | 1 | 50000", s);
+            Assert.DoesNotContain("voucher 3000", s);
+            Assert.Contains("TOTAL | 50000", s);
         }
 
         [Fact]

@@ -36,15 +36,19 @@ namespace daltato.Tests
             app.Run("type txtcomment budi", "type txtharga 5000", "type txtnohp 0812", "select txtprofile 1", "click btn_update_vsused", "back");
             s = app.Run("click btnrefresh");
             Assert.Contains("[4] budi / budi | 1hour | budi", s);
-            s = app.Run("item list_view 4", "click dbtn1", "type txtcomment budi2", "click btn_update_vsused", "back", "back", "click btnrefresh");
+            s = app.Run("item list_view 4", "click dbtn1", "type txtcomment budi2", "type txtnohp 0899", "click btn_update_vsused", "back", "back", "click btnrefresh");
             Assert.Contains("[4] budi / budi | 1hour | budi2", s);
+            Assert.Equal("0899", Db(app, "SELECT hp FROM usermanager"));
             app.Run("item list_view 4", "click dbtn4");
             Assert.Equal("true", Field(app, "/ip/hotspot/user", "budi2", "disabled"));
-            s = app.Run("item list_view 4", "click dbtn6");
+            // andi has no local record: the dialog acts on him, not on the user tapped before.
+            app.Run("item list_view 4", "back", "item list_view 0", "click dbtn2");
+            lock (app.Router.Menus) Assert.DoesNotContain(app.Router.Menus["/ip/hotspot/user"], u => u["name"] == "andi");
+            s = app.Run("item list_view 3", "click dbtn6");
             Assert.Contains("toast: Payment Process Success", s);
             Assert.Equal("false", Field(app, "/ip/hotspot/user", "budi2", "disabled"));
             Assert.Equal("5000", Db(app, "SELECT harga FROM laporan WHERE tipe='single'"));
-            s = app.Run("item list_view 4", "click dbtn2");
+            s = app.Run("item list_view 3", "click dbtn2");
             Assert.DoesNotContain("budi", s);
             Assert.Equal("0", Db(app, "SELECT count(*) FROM usermanager"));
         }
@@ -78,7 +82,7 @@ namespace daltato.Tests
         }
 
         [Fact]
-        public void BatchCountsAUsedOnlineVoucherOnceAsSoldAndOnline()
+        public void BatchCountsAUsedOnlineVoucherOnceAndPaidOnesOutOfTheOnlineCheck()
         {
             using var app = new TestApp();
             Batch(app, 3);
@@ -86,6 +90,10 @@ namespace daltato.Tests
             lock (app.Router.Menus) { var u = app.Router.Menus["/ip/hotspot/user"].Last(); u["uptime"] = "10m"; name = u["name"]; }
             app.Router.Run(new[] { "/ip/hotspot/active/add", "=server=hotspot1", "=user=" + name, "=address=10.5.50.12", "=comment=voucher3" }, "admin");
             Assert.Contains("TOTAL PAID : 2000\\nPAID : 1, UNPAID : 2 , TOTAL ONLINE : 1", app.Run("click btnrefresh"));
+            // Once CHECK USER flags it paid, it skips the active-session check as the list is written.
+            app.Run("group elvmenu 1", "child elvmenu 1 1", "click btneditdeletehotspot", "click btnproses6");
+            Voucher(app);
+            Assert.Contains("PAID : 1, UNPAID : 2 , TOTAL ONLINE : 0", app.Run("tab voucher_tabs 1", "click btnrefresh"));
         }
 
         [Fact]

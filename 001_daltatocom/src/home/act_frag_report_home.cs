@@ -267,9 +267,7 @@ namespace daltato.com.home
                         }
                         else
                         {
-                            // In English, static groups are labelled "VOUCHER", so English text
-                            // alone cannot tell them apart from voucher groups.
-                            header = header + "VOUCHER : " + item.Key;
+                            header = header + "STATIC : " + item.Key;
                         }
 
                         header += System.Environment.NewLine;

@@ -348,9 +348,18 @@ namespace daltato.com.hotspot
                                     else if (day1 == day2)
                                     {
                                         dservergetuser.sbayar = "0";
-                                        // When IServer is null, this throws after sbayar has been
-                                        // changed in memory, and the per-user catch swallows it.
-                                        IServer.Disable(con);
+                                        // A static row's router id is its IP binding's, and that
+                                        // binding is what gets disabled. When nothing matches,
+                                        // this throws after sbayar has been changed in memory,
+                                        // and the per-user catch swallows it.
+                                        if (dservergetuser.stipe == "static")
+                                        {
+                                            microman.loadIPHotspotIPBindings(con).Where(pp => pp.ID == dservergetuser.sidmikro).SingleOrDefault().Disable(con);
+                                        }
+                                        else
+                                        {
+                                            IServer.Disable(con);
+                                        }
                                     }
                                 }
                                 catch (Exception ex)

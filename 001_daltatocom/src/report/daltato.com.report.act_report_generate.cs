@@ -64,19 +64,21 @@ namespace daltato.com.report
             // Only the current year is sent; the print screen moves the start into the prior year
             // when the start month comes after the end month.
             string syear = date.Year.ToString();
+            // The chosen kind (ALL, STATIC, SINGLE or VOUCHER) goes on as a fourth part.
+            string stipe = itemtipe[spntipe.SelectedItemPosition].EN;
 
             Intent intent = new Intent(this.Activity, typeof(act_report_print));
             Bundle extras = new Bundle();
 
-            // Both branches build the same "start!end!year" string, split on '!' by
+            // Both branches build the same "start!end!year!kind" string, split on '!' by
             // act_report_print; a month name must never contain '!'.
             if (ss == se)
             {
-                extras.PutString("report", ss + "!" + se + "!" + syear);
+                extras.PutString("report", ss + "!" + se + "!" + syear + "!" + stipe);
             }
             else
             {
-                extras.PutString("report", ss + "!" + se + "!" + syear);
+                extras.PutString("report", ss + "!" + se + "!" + syear + "!" + stipe);
             }
 
 
@@ -149,8 +151,8 @@ namespace daltato.com.report
             itemtipe = new List<spinnerdata>();
             spinnerdata sobj = null;
 
-            // Built in the order ALL, STATIC, SINGLE, VOUCHER; the selection is not read when the
-            // report is requested.
+            // Built in the order ALL, STATIC, SINGLE, VOUCHER; the EN name of the selection is sent
+            // with the report request.
             for (int index = 0; index < 4; index++)
             {
                 sobj = new spinnerdata();

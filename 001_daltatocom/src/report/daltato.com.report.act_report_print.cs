@@ -103,7 +103,7 @@ namespace daltato.com.report
                 string sdata = Intent.GetStringExtra("report");
                 if (sdata != null)
                 {
-                    // Expects "start!end!year" from act_report_generate; fewer than three parts
+                    // Expects "start!end!year!kind" from act_report_generate; fewer than four parts
                     // throws and the empty catch leaves the page blank.
                     string[] Words = sdata.Split('!');
 
@@ -218,6 +218,11 @@ namespace daltato.com.report
                             }
                         }
                     }
+
+                    // Only the chosen kind's rows are printed; ALL prints every kind.
+                    if (Words[3] != "ALL" && Words[3] != "VOUCHER") { svlaps.Clear(); }
+                    if (Words[3] != "ALL" && Words[3] != "STATIC") { ver.Clear(); }
+                    if (Words[3] != "ALL" && Words[3] != "SINGLE") { vrs.Clear(); }
 
                     // Each group restarts numbering at 1, so sid values repeat across voucher,
                     // static and single rows.

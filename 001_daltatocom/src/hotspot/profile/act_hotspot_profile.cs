@@ -185,12 +185,11 @@ namespace daltato.com.hotspot.profile
                                 {
                                     // RateLimit is split on '/'. For "2M/4M", smaxbyt gets "2M"
                                     // and srouty gets "4M", and struc_profile receives them in the
-                                    // order srouty, smaxbyt. A value without '/' throws on ar[1].
-                                    // That exception reaches the outer catch, and the profiles
-                                    // after it are not added.
+                                    // order srouty, smaxbyt. A value without '/' leaves srouty
+                                    // empty.
                                     string[] ar = interf.RateLimit.Split('/');
                                     smaxbyt = ar[0];
-                                    srouty = ar[1];
+                                    srouty = ar.Length > 1 ? ar[1] : "";
                                 }
                                 else if(interf.IncomingPacketMark != "" && interf.OutgoingPacketMark != "")
                                 {

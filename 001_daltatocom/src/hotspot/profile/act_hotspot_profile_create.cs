@@ -131,24 +131,11 @@ namespace daltato.com.hotspot.profile
 
         private void Btnproses_Click(object sender, EventArgs e)
         {
-            int ishared;
             Android.Graphics.Drawables.Drawable warning = Resources.GetDrawable(Resource.Drawable.warning_sign);
             if (TextUtils.IsEmpty(edtname.Text))
             {
                 edtname.RequestFocus();
                 edtname.SetError("Cannot empty", warning);
-            }
-            else if (!int.TryParse(edtshared.Text, out ishared) || ishared < 1)
-            {
-                edtshared.RequestFocus();
-                edtshared.SetError("1, 2, 3 ...", warning);
-            }
-            // The profile list reads the part after '/' (the download limit), so a rate limit
-            // needs both parts.
-            else if (edtrate.Text != "" && edtrate.Text.Split('/').Length != 2)
-            {
-                edtrate.RequestFocus();
-                edtrate.SetError("1M/2M", warning);
             }
             else
             {

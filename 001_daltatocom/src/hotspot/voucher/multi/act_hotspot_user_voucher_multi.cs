@@ -268,7 +268,7 @@ namespace daltato.com.hotspot.voucher.multi
 						String sbybbb = "";
 
 							// A device row flagged as paid counts as sold straight away and skips
-							// the uptime check below.
+							// the uptime and active-session checks below.
 							if(lff.sbayar == "1"){
 							x = x + 1;
 							if(sbhs == "id"){
@@ -320,18 +320,20 @@ namespace daltato.com.hotspot.voucher.multi
 
 						}
 
-						// An online voucher counts as online even when paid; it counts as sold here
-						// only if neither the paid flag nor its uptime counted it above.
-						if(h != null){
+						// This runs when the device row is not flagged paid; a user with uptime was
+						// already counted as sold above, so being online doesn't count it again.
+						if(sbybbb == ""){
 
 								// hotspotactive check
 								try {
-									// A voucher not on the router (h null) never counts as online.
+									// h is null when the voucher is not on the router, which
+									// throws here and is swallowed, so such rows never count as
+									// online.
 									var hg = lIpHotspotActive.Where(pp => pp.User == h.Name).SingleOrDefault();
 									if (hg != null)
 									{
 										z = z + 1;
-										if(sbybbb == "" && h.Uptime == "0s"){
+										if(h.Uptime == "0s"){
 										x = x + 1;
 										if(sbhs == "id"){
 											str2 = str2 + " terpakai";

@@ -413,6 +413,7 @@ namespace daltato.com.hotspot.voucher.single
                                     {
                                         masteruser.dharga = ddharga;
                                         masteruser.sadmin = sadmin;
+                                        masteruser.shp = shp;
                                         // The local active flag follows the router Disabled flag:
                                         // "1" when enabled, "0" when disabled.
                                         if (!masterdata.Disabled) { masteruser.saktif = "1"; } else { masteruser.saktif = "0"; }

@@ -353,7 +353,7 @@ namespace daltato.com.hotspot.voucher.single
         {
             var slist = boolsearch ? NewList : LFix;
             // Same lookup as the adapter click, but here a row with no local record still opens
-            // the dialog, keeping whatever iid the last matched click left behind.
+            // the dialog, on the tapped row's router id.
             var itemQry = (from pp in LUser where pp.sidmikro == slist[e.Position].sid select pp).SingleOrDefault();
             if (itemQry != null)
             {
@@ -376,6 +376,7 @@ namespace daltato.com.hotspot.voucher.single
             }
             else
             {
+                iid = slist[e.Position].sid;
                 this.showeditdeletedialog();
             }
 
