@@ -419,12 +419,14 @@ namespace daltato.com.hotspot
         private int previousGroup = -1;
 
         /// <summary>
-        /// Listener that only passes events to the base class. Reloading happens in OnResume.
+        /// Listener that shows the interstitial the first time one finishes loading. Reloading
+        /// happens in OnResume.
         /// </summary>
         private class somAdListener : AdListener
         {
 
             private Android.App.Activity that;
+            private bool shown;
 
             public somAdListener(Android.App.Activity t)
             {
@@ -434,6 +436,11 @@ namespace daltato.com.hotspot
             public override void OnAdLoaded()
             {
                 base.OnAdLoaded();
+                if (!shown)
+                {
+                    shown = true;
+                    ((act_hotspot_tab)that).sommInterstitialAd.Show();
+                }
 
             }
 

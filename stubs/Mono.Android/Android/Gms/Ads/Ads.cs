@@ -36,4 +36,5 @@ public sealed class InterstitialAd : Java.Lang.Object
     public bool IsLoaded => false;
 
     public void LoadAd(AdRequest request) { }
+    public void Show() { }
 }
