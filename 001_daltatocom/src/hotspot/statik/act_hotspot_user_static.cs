@@ -454,6 +454,7 @@ namespace daltato.com.hotspot.statik
                 txtupload.Text = stotalul;
                 txtdownload.Text = stotaldl;
 
+                boolsearch = false;
                 Listview.Adapter = listvadapter;
                 setListViewHeightBasedOnChildren(Listview);
                 dialog.Cancel();
@@ -644,8 +645,8 @@ namespace daltato.com.hotspot.statik
 
         private void Listview_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
-            // boolsearch picks which list the tapped position indexes into; once any search text
-            // has been typed it stays true, so positions map into NewList.
+            // boolsearch picks which list the tapped position indexes into; it is true while the
+            // filtered list is shown, so positions map into NewList.
             if (boolsearch)
             {
                 iid = NewList[e.Position].sid;
@@ -721,10 +722,12 @@ namespace daltato.com.hotspot.statik
         /// Payment re-enables the binding and then records a report row priced from the local user
         /// entry.
         /// </summary>
-        private void Btnproses6_Click(object sender, EventArgs e)
+        private async void Btnproses6_Click(object sender, EventArgs e)
         {
             try
             {
+                await Task.Run(() =>
+                {
                 using (ITikConnection _connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))
                 {
                     if (smikroping == "lokal")
@@ -776,13 +779,16 @@ namespace daltato.com.hotspot.statik
 
                     }
                 }
+                });
 
             }
             catch (Exception)
             {
+                dialogedit.Dismiss();
+                Toast.MakeText(this, "Payment Process Failed / Pembayaran gagal", ToastLength.Long).Show();
+                return;
             }
-            // Dismiss, the success toast and the reload run whatever happened above, so the toast
-            // shows even when the router call failed.
+            // Dismiss, the success toast and the reload run only after the router call succeeded.
             dialogedit.Dismiss();
             Toast.MakeText(this, "Payment Process Success / Pembayaran sudah di berhasil", ToastLength.Long).Show();
             loaddata();
@@ -792,10 +798,12 @@ namespace daltato.com.hotspot.statik
         {
         }
 
-        private void Btnproses4_Click(object sender, EventArgs e)
+        private async void Btnproses4_Click(object sender, EventArgs e)
         {
             try
             {
+                await Task.Run(() =>
+                {
                 using (ITikConnection _connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))
                 {
                     if (smikroping == "lokal")
@@ -823,19 +831,25 @@ namespace daltato.com.hotspot.statik
                         saveduser.Disable(_connection);
                     }
                 }
+                });
             }
             catch (Exception)
             {
+                dialogedit.Dismiss();
+                Toast.MakeText(this, "Process Failed / Proses gagal", ToastLength.Long).Show();
+                return;
             }
             dialogedit.Dismiss();
             Toast.MakeText(this, "User Has Been Non Actived / User telah di matikan", ToastLength.Long).Show();
             loaddata();
         }
 
-        private void Btnproses3_Click(object sender, EventArgs e)
+        private async void Btnproses3_Click(object sender, EventArgs e)
         {
             try
             {
+                await Task.Run(() =>
+                {
                 using (ITikConnection _connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))
                 {
                     if (smikroping == "lokal")
@@ -863,9 +877,13 @@ namespace daltato.com.hotspot.statik
                         saveduser.Enable(_connection);
                     }
                 }
+                });
             }
             catch (Exception)
             {
+                dialogedit.Dismiss();
+                Toast.MakeText(this, "Process Failed / Proses gagal", ToastLength.Long).Show();
+                return;
             }
             dialogedit.Dismiss();
             Toast.MakeText(this, "User Has Been Actived / User telah di aktifkan", ToastLength.Long).Show();
@@ -892,10 +910,12 @@ namespace daltato.com.hotspot.statik
             }
         }
 
-        private void Btnproses2_Click(object sender, EventArgs e)
+        private async void Btnproses2_Click(object sender, EventArgs e)
         {
             try
             {
+                await Task.Run(() =>
+                {
                 using (ITikConnection _connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))
                 {
                     if (smikroping == "lokal")
@@ -927,9 +947,13 @@ namespace daltato.com.hotspot.statik
                         dbman.deleteuserbyidmikro(iid);
                     }
                 }
+                });
             }
             catch (Exception)
             {
+                dialogedit.Dismiss();
+                Toast.MakeText(this, "Delete Failed / Gagal", ToastLength.Long).Show();
+                return;
             }
             dialogedit.Dismiss();
             Toast.MakeText(this, "Delete Success / Berhasil", ToastLength.Long).Show();
