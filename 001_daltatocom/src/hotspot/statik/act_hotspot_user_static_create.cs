@@ -91,8 +91,8 @@ namespace daltato.com.hotspot.statik
             edtharga = FindViewById<EditText>(Resource.Id.edtharga);
             Button btnproses = FindViewById<Button>(Resource.Id.btnproses_mikrotik);
 
-            // The handler connects to the router on the UI thread, so the screen does not respond
-            // until the save finishes or fails.
+            // The handler connects to the router on a worker thread, so the screen stays responsive
+            // while the save runs.
             btnproses.Click += Btnproses_Click; ;
 
             // The spinners must be filled before loaddatafrommikrotikanddbase runs, because
@@ -255,7 +255,7 @@ namespace daltato.com.hotspot.statik
         }
 
 
-        private void Btnproses_Click(object sender, EventArgs e)
+        private async void Btnproses_Click(object sender, EventArgs e)
         {
             Drawable errorIcon = this.Resources.GetDrawable(Resource.Drawable.ic_dialog_alert);
             Drawable entry = this.Resources.GetDrawable(Resource.Drawable.add);
@@ -311,7 +311,10 @@ namespace daltato.com.hotspot.statik
             // Double.Parse throws on text that is not a number. This happens before any try block,
             // so bad price input stops the click handler.
             Double temps = Double.Parse(edtharga.Text);
+            bool sukses = false;
 
+            await Task.Run(() =>
+            {
             if (sidmikro == null)
             {
                 try
@@ -353,9 +356,8 @@ namespace daltato.com.hotspot.statik
 
                             // The new binding is found again by its comment text so the
                             // router-assigned ID can be stored locally. If two bindings share this
-                            // comment, SingleOrDefault throws and no local row is written,
-                            // although the router entry already exists.
-                            HotspotIPBinding master = con.LoadList<HotspotIPBinding>().Where(k => k.Comment == edtcomment.Text).SingleOrDefault();
+                            // comment, the last one listed, the newest, is taken.
+                            HotspotIPBinding master = con.LoadList<HotspotIPBinding>().Where(k => k.Comment == edtcomment.Text).LastOrDefault();
                             if (master != null)
                             {
                                 try
@@ -365,6 +367,7 @@ namespace daltato.com.hotspot.statik
                                     // for a new record.
                                     strukusermanager masterdata = new strukusermanager(0, master.ID, "", "static", edtnohp.Text, "1", "1", sstatusadmin, edtcomment.Text, "", snotif, temps);
                                     dbman.insertuser(masterdata);
+                                    sukses = true;
 
                                 }
                                 catch (Exception em)
@@ -424,7 +427,7 @@ namespace daltato.com.hotspot.statik
                         if (con.IsOpened)
                         {
                             // When the edit load failed, masteruser is null and nothing is saved,
-                            // yet the form still reports success.
+                            // and the form reports the failure.
                             if (masteruser != null)
                             {
                                 masteruser.Comment = edtcomment.Text;
@@ -444,8 +447,14 @@ namespace daltato.com.hotspot.statik
 
 
                                     // masterdata comes from the load in myMethod1. When no local
-                                    // row exists this throws, and the catch leaves the router
-                                    // change without a matching database row.
+                                    // row exists, a new one is inserted with the entered values.
+                                    if (masterdata == null)
+                                    {
+                                        masterdata = new strukusermanager(0, masteruser.ID, "", "static", edtnohp.Text, "1", "1", sstatusadmin, edtcomment.Text, "", snotif, temps);
+                                        dbman.insertuser(masterdata);
+                                    }
+                                    else
+                                    {
                                     masterdata.stipe = "static";
                                     masterdata.sadmin = sstatusadmin;
                                     masterdata.sidmikro = masteruser.ID;
@@ -454,6 +463,8 @@ namespace daltato.com.hotspot.statik
                                     masterdata.scomment = edtcomment.Text;
                                     masterdata.dharga = temps;
                                     dbman.updateuser(masterdata);
+                                    }
+                                    sukses = true;
                                 }
                                 catch (Exception ep)
                                 {
@@ -481,11 +492,16 @@ namespace daltato.com.hotspot.statik
                 }
 
             }
+            });
 
+            if (!sukses)
+            {
+                Toast.MakeText(Application, "Failed Create and Update", ToastLength.Long).Show();
+                return;
+            }
 
-            // The form is cleared and sidmikro reset after every path, including failed
-            // connections and errors that were caught. The success toast is always shown, and the
-            // next submit creates a new entry instead of editing this one.
+            // The form is cleared and sidmikro reset after a successful save, so the next submit
+            // creates a new entry instead of editing this one.
             sidmikro = null;
             edtcomment.Text = "";
             edtharga.Text = "";
