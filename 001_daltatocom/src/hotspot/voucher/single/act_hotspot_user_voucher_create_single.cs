@@ -62,6 +62,7 @@ namespace daltato.com.hotspot.voucher.single
         List<spinnerdata> itemprofile = new List<spinnerdata>();
 
         HotspotUser masterdata = null;
+        Task profileload;
         strukusermanager masteruser = null;
 
         string itprofile;
@@ -106,10 +107,10 @@ namespace daltato.com.hotspot.voucher.single
             edtcomment = (EditText)FindViewById(Resource.Id.txtcomment);
 
             // The spinners are built before the id extra is read and before any router data loads.
-            // The profile spinner opens its own router connection at this point, on the UI thread.
+            // The profile spinner opens its own router connection at this point, off the UI thread.
             createspinneradmin();
             createspinnernotif();
-            createspinnerprofile();
+            profileload = createspinnerprofile();
             createspinnertipeuser();
 
             // A null id means create mode. A non-null id is the router-side id of an existing
@@ -146,6 +147,8 @@ namespace daltato.com.hotspot.voucher.single
                 dialog.Show();
 
                 await myMethod2();
+                // The edit form picks its profile from the loaded list.
+                await profileload;
 
                 // masterdata stays null when the connection failed or no router user has this id.
                 // The optional fields are then blanked.
@@ -297,14 +300,26 @@ namespace daltato.com.hotspot.voucher.single
                 ittipe = itemtipe[spntipeuser.SelectedItemPosition].ID;
                 if (ittipe == 0) { stipe = "USERNAME=PASSWORD"; }
 
+                // The profile list is empty when the router could not be reached.
+                if (spinprofile.SelectedItemPosition < 0)
+                {
+                    Toast.MakeText(this, "No profile available", ToastLength.Long).Show();
+                    return;
+                }
+
                 // The profile is sent to the router by its name, which is the EN text of the
                 // selected item, not by its ID.
                 itprofile = itemprofile[spinprofile.SelectedItemPosition].EN;
                 sprofile = itprofile;
 
-                // Double.Parse uses the current culture and throws on non-numeric text. Only
-                // emptiness was checked above.
-                ddharga = Double.Parse(edtharga.Text);
+                // Double.TryParse uses the current culture. Non-numeric text is flagged on the
+                // price field.
+                if (!Double.TryParse(edtharga.Text, out ddharga))
+                {
+                    edtharga.RequestFocus();
+                    edtharga.SetError("Invalid number", warning);
+                    return;
+                }
 
                 showudialog();
             }
@@ -336,7 +351,12 @@ namespace daltato.com.hotspot.voucher.single
                 dialog.Cancel();
                 Toast.MakeText(this, "Success Create and Update User", ToastLength.Long).Show();
             }
-            catch (Exception ex) { string a = ex.ToString(); if (a != "") { } }
+            catch (Exception ex)
+            {
+                string a = ex.ToString(); if (a != "") { }
+                dialog.Cancel();
+                Toast.MakeText(this, "Failed Create and Update User", ToastLength.Long).Show();
+            }
         }
 
         /// <summary>
@@ -367,13 +387,23 @@ namespace daltato.com.hotspot.voucher.single
                                 connection.Open(smikropublic, smikrouname, smikropass);
                             }
                         }
+                        if (!connection.IsOpened)
+                        {
+                            throw new Exception("Connection failed");
+                        }
                         if (connection.IsOpened)
                         {
 
-                            // Edit mode reuses masterdata as loaded by myMethod2 and overwrites
-                            // name, password, profile and comment before saving it back.
+                            // Edit mode reuses masterdata as loaded by myMethod2, or loads it here
+                            // when that did not succeed, and overwrites name, password, profile
+                            // and comment before saving it back.
                             if (this.sidmikro != null)
                             {
+                                if (this.masterdata == null)
+                                {
+                                    this.masterdata = connection.LoadList<HotspotUser>()
+                                        .Where(k => k.Id == this.sidmikro).SingleOrDefault();
+                                }
                                 this.masterdata.Name = this.suser;
                                 this.masterdata.Name = this.suser;
                                 this.masterdata.Password = this.spass;
@@ -483,7 +513,7 @@ namespace daltato.com.hotspot.voucher.single
                         }
                     }              
                 }
-                catch (Exception ex) { string a = ex.ToString(); if (a != "") { } }
+                catch (Exception ex) { string a = ex.ToString(); if (a != "") { } throw; }
             });
         }
 
@@ -646,13 +676,16 @@ namespace daltato.com.hotspot.voucher.single
         }
 
         /// <summary>
-        /// Loads profile names from the router synchronously. The IDs are 0-based positions in load
-        /// order. When the connection fails or throws, the adapter is still set, with an empty
-        /// list.
+        /// Loads profile names from the router on a background thread. The IDs are 0-based
+        /// positions in load order. When the connection fails or throws, the adapter is still set,
+        /// with an empty list.
         /// </summary>
-        private void createspinnerprofile()
+        private async Task createspinnerprofile()
         {
             itemprofile = new List<spinnerdata>();
+            List<spinnerdata> loaded = new List<spinnerdata>();
+            await Task.Run(() =>
+            {
             spinnerdata item = null;
             try
             {
@@ -687,13 +720,15 @@ namespace daltato.com.hotspot.voucher.single
                             item.EN = mx.Name;
                             item.IND = item.EN;
 
-                            itemprofile.Add(item);
+                            loaded.Add(item);
                             idp = idp + 1;
                         }
                     }
                 }
             }
             catch (Exception ex) { string a = ex.ToString(); if (a != "") { } }
+            });
+            itemprofile = loaded;
             AdapterSpinner adapterspin = new AdapterSpinner(this, itemprofile);
             spinprofile.Adapter = adapterspin;
         }
