@@ -59,9 +59,9 @@ namespace daltato.com.main
             // GroupBy is lazy and keeps the order in which keys first appear, so the headers
             // follow the order of the list above.
             var grouped = taskList.GroupBy(x => x.LOB);
-            // The outer loop runs the whole grouping twice. Each pass appends a freshly built copy
-            // of every header, so the top level shows each LOB twice, here "RMS" and "RMS".
-            for (int j = 0; j < 2; j++)
+            // The outer loop runs the whole grouping once. The pass appends a freshly built copy
+            // of every header, so the top level shows each LOB once, here "RMS".
+            for (int j = 0; j < 1; j++)
             {
                 foreach (var item in grouped)
                 {
@@ -426,7 +426,7 @@ namespace daltato.com.main
             }
         }
         /// <summary>
-        /// Forcing an exact, very large height makes the nested list lay out every row instead of
+        /// An AtMost spec with a very large bound makes the nested list lay out every row instead of
         /// scrolling inside a parent row of unknown height.
         /// </summary>
         public class SecondLevelExpandableListView : ExpandableListView
@@ -439,7 +439,7 @@ namespace daltato.com.main
             {
                 // 99999 fits within the size bits of a MeasureSpec, so MakeMeasureSpec keeps it as
                 // is.
-                heightMeasureSpec = MeasureSpec.MakeMeasureSpec(99999, MeasureSpecMode.Exactly);
+                heightMeasureSpec = MeasureSpec.MakeMeasureSpec(99999, MeasureSpecMode.AtMost);
                 base.OnMeasure(widthMeasureSpec, heightMeasureSpec);
             }
         }
@@ -456,7 +456,7 @@ namespace daltato.com.main
             }
             protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
             {
-                // This level uses AtMost with 999999, unlike the second level's Exactly with
+                // This level uses AtMost with 999999, while the second level uses AtMost with
                 // 99999. Changing either one changes how the nested rows are sized.
                 heightMeasureSpec = MeasureSpec.MakeMeasureSpec(999999, MeasureSpecMode.AtMost);
                 base.OnMeasure(widthMeasureSpec, heightMeasureSpec);
