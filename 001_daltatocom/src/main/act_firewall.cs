@@ -347,12 +347,13 @@ namespace daltato.com.main
             listDataChild.Add(listDataHeader[3], null);
         }
         /// <summary>
-        /// Listener that holds the activity but does not act on any ad event. OnAdLoaded does not
-        /// show the ad, so nothing shown here ever displays it.
+        /// Listener that holds the activity. OnAdLoaded shows the interstitial the first time one
+        /// finishes loading; later loads are kept without being shown.
         /// </summary>
         private class somAdListener : AdListener
         {
             private Activity that;
+            private bool shown;
             public somAdListener(Activity t)
             {
                 that = t;
@@ -361,7 +362,11 @@ namespace daltato.com.main
             public override void OnAdLoaded()
             {
                 base.OnAdLoaded();
-
+                if (!shown)
+                {
+                    shown = true;
+                    ((act_firewall)that).sommInterstitialAd.Show();
+                }
 
             }
             public override void OnAdClosed()
