@@ -51,6 +51,7 @@ namespace daltato.com.main
         {
 
             private Activity that;
+            private bool shown;
             public somAdListener(Activity t)
             {
                 that = t;
@@ -59,6 +60,11 @@ namespace daltato.com.main
             public override void OnAdLoaded()
             {
                 base.OnAdLoaded();
+                if (!shown)
+                {
+                    shown = true;
+                    ((act_frag_index)that).sommInterstitialAd.Show();
+                }
             }
 
             public override void OnAdClosed()
