@@ -101,10 +101,10 @@ namespace daltato.com.main
 
             expListView = FindViewById<ExpandableListView>(Resource.Id.nexpandableListView);
             Listview = FindViewById<ListView>(Resource.Id.lvIdMain);
-            // This runs synchronously inside OnCreate, so the screen waits until the router
-            // answers or the connection throws. On any failure the list is bound empty rather than
+            // This runs on a background thread, so the screen does not wait for the router; the
+            // result is bound on the UI thread. On any failure the list is bound empty rather than
             // left without an adapter.
-            createinterfaceadapter();
+            System.Threading.Tasks.Task.Run(() => createinterfaceadapter());
 
             //get list
             FnGetListData();
@@ -300,8 +300,11 @@ namespace daltato.com.main
                 {
                 }
             }
-            var adapter = new AdapterInterface(this, ni);
-            Listview.Adapter = adapter;
+            RunOnUiThread(() =>
+            {
+                var adapter = new AdapterInterface(this, ni);
+                Listview.Adapter = adapter;
+            });
         }
         void FnClickEvents()
         {

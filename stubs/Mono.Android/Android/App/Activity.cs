@@ -29,6 +29,7 @@ namespace Android.App
         public virtual void SetContentView(int layoutResID) => content = LayoutInflater.Inflate(layoutResID, null);
         public View FindViewById(int id) => content?.FindViewById(id);
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
+        public void RunOnUiThread(Action action) { if (Host.IsUiThread) action(); else Host.Post(action); }
 
         public virtual void Finish()
         {
