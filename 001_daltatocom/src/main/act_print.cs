@@ -240,9 +240,9 @@ namespace daltato.com.main
                         value = value + strHeader + System.Environment.NewLine + "<body>" + appendbody + System.Environment.NewLine + "</body></html>";
 
 
-                        // LoadData is given no base URL, so the page cannot resolve relative asset
+                        // The page is given no base URL, so it cannot resolve relative asset
                         // paths.
-                        webView.LoadData(value, "text/html", "UTF-8");
+                        webView.LoadDataWithBaseURL(null, value, "text/html", "UTF-8", null);
 
                     }
                     else if (vtemplate == "Voucher 2")
@@ -277,7 +277,7 @@ namespace daltato.com.main
                         value = value + strHeader + System.Environment.NewLine + "<body>" + appendbody + System.Environment.NewLine + "</body></html>";
 
 
-                        webView.LoadData(value, "text/html", "UTF-8");
+                        webView.LoadDataWithBaseURL(null, value, "text/html", "UTF-8", null);
 
 
                     }
@@ -313,7 +313,7 @@ namespace daltato.com.main
                         value = value + strHeader + System.Environment.NewLine + "<body>" + appendbody + System.Environment.NewLine + "</body></html>";
 
 
-                        webView.LoadData(value, "text/html", "UTF-8");
+                        webView.LoadDataWithBaseURL(null, value, "text/html", "UTF-8", null);
 
                     }
 

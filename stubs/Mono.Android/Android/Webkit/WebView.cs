@@ -34,6 +34,7 @@ public class WebView : View
     }
 
     public void LoadData(string data, string mimeType, string encoding) => Show("data:" + mimeType + "," + data, data);
+    public void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) => Show(baseUrl ?? "about:blank", data);
 
     void Show(string url, string html)
     {
