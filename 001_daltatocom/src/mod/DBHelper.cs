@@ -84,18 +84,22 @@ namespace daltato.com.mod
                     {
                         if (CopySQLiteDB(streamSQLiteDB, streamWriter))
                         {
-                            // If the copy fails, a partial file may stay on disk. A later call
-                            // then sees File.Exists as true and opens that file.
+                            // If the copy fails, the partial file is removed so a later call
+                            // copies the bundled database again.
                             boSQliteDB = true;
+                        }
+                        else
+                        {
+                            File.Delete(SQLitePath);
                         }
                     }
                 }
                 // open SQLite
                 if (boSQliteDB)
                 {
-                    // The database is opened read-only here. Writes in this class open their own
+                    // The database is opened read-write here. Writes in this class open their own
                     // connection with OpenOrCreateDatabase and never go through this handle.
-                    sqldb = SQLiteDatabase.OpenDatabase(SQLitePath, null, DatabaseOpenFlags.OpenReadonly);
+                    sqldb = SQLiteDatabase.OpenDatabase(SQLitePath, null, DatabaseOpenFlags.OpenReadwrite);
                 }
 
             }
@@ -1521,6 +1525,7 @@ namespace daltato.com.mod
                 }
                 catch (SQLiteException e)
                 {
+                    sqldb_message = e.Message;
                     string es = e.ToString();
                     if (es != "")
                     { }
@@ -1533,6 +1538,7 @@ namespace daltato.com.mod
             }
             catch (SQLiteException ex)
             {
+                sqldb_message = ex.Message;
                 string ss = ex.ToString();
                 if (ss != "")
                 { }

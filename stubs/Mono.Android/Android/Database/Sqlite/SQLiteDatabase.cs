@@ -7,7 +7,7 @@ using SQLitePCL;
 namespace Android.Database.Sqlite;
 
 [Flags]
-public enum DatabaseOpenFlags { OpenReadonly = 1, CreateIfNecessary = 0x10000000 }
+public enum DatabaseOpenFlags { OpenReadwrite = 0, OpenReadonly = 1, CreateIfNecessary = 0x10000000 }
 
 public class SQLiteException : Exception
 {
