@@ -13,8 +13,8 @@ namespace daltato.com.mod
     public class Helper
     {
         /// <summary>
-        /// Shared by every Helper instance, so a failed or non-OK request returns whatever text an
-        /// earlier successful call left here, or null if none has succeeded yet.
+        /// Shared by every Helper instance and cleared at the start of each call, so a failed or
+        /// non-OK request returns null.
         /// </summary>
         private static String stream = null;        
         public Helper()
@@ -27,6 +27,7 @@ namespace daltato.com.mod
         /// </summary>
         public String GetHTTPData(String urlString)
         {
+            stream = null;
             try
             {
                 var url = new URL(urlString);
