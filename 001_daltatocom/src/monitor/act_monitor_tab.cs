@@ -486,12 +486,13 @@ namespace daltato.com.monitor
         }
 
         /// <summary>
-        /// This listener keeps the activity reference but never uses it; closing an ad does not
-        /// request another, and the next one comes on OnResume.
+        /// This listener uses the activity reference to show the first ad that loads; closing an
+        /// ad does not request another, and later loads from OnResume are not shown.
         /// </summary>
         private class somAdListener : AdListener
         {
             private Activity that;
+            private bool shown;
 
             public somAdListener(Activity t)
             {
@@ -501,6 +502,11 @@ namespace daltato.com.monitor
             public override void OnAdLoaded()
             {
                 base.OnAdLoaded();
+                if (!shown)
+                {
+                    shown = true;
+                    ((act_monitor_tab)that).sommInterstitialAd.Show();
+                }
             }
 
             public override void OnAdClosed()
