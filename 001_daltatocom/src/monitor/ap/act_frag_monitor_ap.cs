@@ -196,9 +196,11 @@ namespace daltato.com.monitor.ap
 
                 Listview.Adapter = ms;
                 ms.ItemClick += Listvadapter_ItemClick;
-                // Both the adapter's own click event and the ListView click are hooked. A tap can
-                // therefore open the editor directly and also show the edit/delete dialog. Each
-                // call to loaddata adds one more ListView handler.
+                boolsearch = false;
+                // The row's edit button opens the editor and a tap on the row shows the
+                // edit/delete dialog. The ListView handler is detached first so it stays attached
+                // once.
+                Listview.ItemClick -= Listview_ItemClick;
                 Listview.ItemClick += Listview_ItemClick;
 
 
