@@ -166,6 +166,7 @@ namespace daltato.com.monitor.modem
                 dialog.Show();
                 await myMethod1();
                 Adapterfragap listvadapter = new Adapterfragap(Activity, LFix);
+                boolsearch = false;
                 Listview.Adapter = listvadapter;
                 listvadapter.ItemClick += Listvadapter_ItemClick;
                 // Listview.ItemClick is added on every reload, so after a delete and reload one
