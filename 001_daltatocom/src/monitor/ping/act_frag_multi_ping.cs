@@ -42,7 +42,7 @@ namespace daltato.com.monitor.ping
         DBHelper DBMAN;
         /// <summary>
         /// Selects which list a clicked position indexes. Once any text change has happened it
-        /// stays true, even after the search box is cleared.
+        /// stays true until the full list is bound again, even after the search box is cleared.
         /// </summary>
         bool boolsearch;
         /// <summary>
@@ -188,6 +188,7 @@ namespace daltato.com.monitor.ping
                 // refers to the last search adapter.
                 Adapterfragping listvadapter = new Adapterfragping(Activity, LFix);
                 Listview.Adapter = listvadapter;
+                boolsearch = false;
                 listvadapter.ItemClick += Listvadapter_ItemClick;
                 // Listview.ItemClick is subscribed again on every reload, including after a
                 // delete, so one tap can open the edit dialog more than once.
