@@ -158,10 +158,12 @@ namespace daltato.com.setting
 			strukmikrotik data = new strukmikrotik (0, edtusername.Text, edtpassword.Text, edtiplocal.Text, edtippublic.Text);
 			Intent intent;
 			try {
-				// The database and the preferences are written separately. A failure in either is
-				// swallowed, and the success toast shows regardless.
+				// The database and the preferences are written separately. A database failure
+				// stops the save with an error toast; a preferences failure is swallowed.
 				DBMan.updatemikrotik (data);
 			} catch (Exception) {
+				Toast.MakeText (Activity, "Failed Create and Update", ToastLength.Long).Show ();
+				return;
 			}
 			try {
 				app.savemikrotikiplokal (edtiplocal.Text);
