@@ -267,11 +267,13 @@ namespace daltato.com.sms
 		}
 
 		/// <summary>
-		/// Stores the activity but never uses it; all the callbacks only defer to the base class.
+		/// Shows the interstitial the first time one finishes loading; later loads are kept
+		/// without being shown.
 		/// </summary>
 		private class somAdListener : AdListener
 		{
 			private Activity that;
+			private bool shown;
 
 			public somAdListener (Activity t)
 			{
@@ -281,6 +283,10 @@ namespace daltato.com.sms
 			public override void OnAdLoaded ()
 			{
 				base.OnAdLoaded ();
+				if (!shown) {
+					shown = true;
+					((act_sms_tab)that).sommInterstitialAd.Show ();
+				}
 			}
 
 			public override void OnAdClosed ()
