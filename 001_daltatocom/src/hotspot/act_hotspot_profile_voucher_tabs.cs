@@ -443,13 +443,14 @@ namespace daltato.com.hotspot
 
 
         /// <summary>
-        /// Ad callbacks only defer to the base class. Closing an ad does not trigger a reload;
-        /// OnResume handles reloading.
+        /// Shows the interstitial the first time one finishes loading. Closing an ad does not
+        /// trigger a reload; OnResume handles reloading.
         /// </summary>
         private class somAdListener : AdListener
         {
 
             private Android.App.Activity that;
+            private bool shown;
 
             public somAdListener(Android.App.Activity t)
             {
@@ -459,7 +460,11 @@ namespace daltato.com.hotspot
             public override void OnAdLoaded()
             {
                 base.OnAdLoaded();
-
+                if (!shown)
+                {
+                    shown = true;
+                    ((act_hotspot_profile_voucher_tabs)that).sommInterstitialAd.Show();
+                }
             }
 
             public override void OnAdClosed()

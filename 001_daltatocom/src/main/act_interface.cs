@@ -489,12 +489,13 @@ namespace daltato.com.main
         }
 
         /// <summary>
-        /// Holds the activity but never uses it. Load, close and failure events only fall through
-        /// to the base behaviour.
+        /// Shows the interstitial on its activity the first time one finishes loading. Close and
+        /// failure events only fall through to the base behaviour.
         /// </summary>
         private class somAdListener : AdListener
         {
             private Activity that;
+            private bool shown;
             public somAdListener(Activity t)
             {
                 this.that = t;
@@ -503,7 +504,11 @@ namespace daltato.com.main
             public override void OnAdLoaded()
             {
                 base.OnAdLoaded();
-
+                if (!shown)
+                {
+                    shown = true;
+                    ((act_interface)that).sommInterstitialAd.Show();
+                }
             }
             public override void OnAdClosed()
             {

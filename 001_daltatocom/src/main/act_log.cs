@@ -422,17 +422,22 @@ namespace daltato.com.main
 		}
 
 		/// <summary>
-		/// The listener keeps a reference to the activity that created it. The overrides add no
-		/// behaviour beyond the base class.
+		/// The listener keeps a reference to the activity that created it, and shows the
+		/// interstitial the first time one finishes loading.
 		/// </summary>
 		private class somAdListener : AdListener {
 			private Activity that;
+			private bool shown;
 			public somAdListener(Activity t) {
 				that = t;
 			}
 
 			public override void OnAdLoaded() {
 				base.OnAdLoaded();
+				if (!shown) {
+					shown = true;
+					((act_log)that).sommInterstitialAd.Show();
+				}
 			}
 
 			public override void OnAdClosed(){

@@ -964,6 +964,7 @@ namespace daltato.com.hotspot.statik
         {
 
             Android.App.Activity that;
+            bool shown;
 
             public somAdListener(Android.App.Activity t)
             {
@@ -971,11 +972,16 @@ namespace daltato.com.hotspot.statik
             }
 
             /// <summary>
-            /// The loaded ad is not shown from this listener; it only defers to the base behaviour.
+            /// Shows the interstitial the first time one finishes loading.
             /// </summary>
             public override void OnAdLoaded()
             {
                 base.OnAdLoaded();
+                if (!shown)
+                {
+                    shown = true;
+                    ((act_hotspot_user_static)that).sommInterstitialAd.Show();
+                }
             }
 
             public override void OnAdClosed()
