@@ -124,6 +124,7 @@ namespace daltato.com.hotspot.profile
                 await myMethod1();
                 txtactive.Text = iactiveall.ToString();
                 txttotal.Text = itotalall.ToString();
+                boolsearch = false;
                 Listview.Adapter = listvadapter;
                 dialog.Cancel();
             }
@@ -252,9 +253,10 @@ namespace daltato.com.hotspot.profile
 
         private void Listview_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
-            // boolsearch stays true once any search text has changed, so positions then always
-            // index NewList. After the search box is cleared, NewList holds every LFix item in the
-            // same order, so the position still picks the right profile.
+            // boolsearch stays true once any search text has changed, until the list is loaded
+            // again, so positions then index NewList. After the search box is cleared, NewList
+            // holds every LFix item in the same order, so the position still picks the right
+            // profile.
             if (boolsearch)
             {
                 iid = NewList[e.Position].sid;

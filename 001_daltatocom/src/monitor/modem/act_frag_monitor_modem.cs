@@ -171,6 +171,7 @@ namespace daltato.com.monitor.modem
                 listvadapter.ItemClick += Listvadapter_ItemClick;
                 // Listview.ItemClick is added on every reload, so after a delete and reload one
                 // tap can run showeditdeletedialog more than once.
+                Listview.ItemClick -= Listview_ItemClick;
                 Listview.ItemClick += Listview_ItemClick;
                 dialog.Cancel();
             }

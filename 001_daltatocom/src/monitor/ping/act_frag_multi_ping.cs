@@ -192,6 +192,7 @@ namespace daltato.com.monitor.ping
                 listvadapter.ItemClick += Listvadapter_ItemClick;
                 // Listview.ItemClick is subscribed again on every reload, including after a
                 // delete, so one tap can open the edit dialog more than once.
+                Listview.ItemClick -= Listview_ItemClick;
                 Listview.ItemClick += Listview_ItemClick;
                 dialog.Cancel();
             }

@@ -147,6 +147,7 @@ namespace daltato.com.hotspot.voucher.single
                 listvadapter = new AdapterVoucher(Activity, NewList);
 
                 Listview.Adapter = listvadapter;
+                Listview.ItemClick -= Listview_ItemClick;
                 Listview.ItemClick += Listview_ItemClick;
                 listvadapter.ItemClick += Listvadapter_ItemClick;
             }
@@ -180,6 +181,7 @@ namespace daltato.com.hotspot.voucher.single
                 // After a full reload the list shows LFix, so positions must be resolved against
                 // it again.
                 boolsearch = false;
+                Listview.ItemClick -= Listview_ItemClick;
                 Listview.ItemClick += Listview_ItemClick;
 
                 txtactive.Text = iactive.ToString();
@@ -471,10 +473,12 @@ namespace daltato.com.hotspot.voucher.single
 
 
         //delete
-        private void Btnproses2_Click(object sender, EventArgs e)
+        private async void Btnproses2_Click(object sender, EventArgs e)
         {
             try
             {
+                await System.Threading.Tasks.Task.Run(() =>
+                {
                 using (ITikConnection connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))
                 {
 
@@ -508,6 +512,7 @@ namespace daltato.com.hotspot.voucher.single
 
                     }
                 }
+                });
             }
             catch (Exception ex)
             {
@@ -516,9 +521,11 @@ namespace daltato.com.hotspot.voucher.single
                 {
 
                 }
+                dialogedit.Dismiss();
+                Toast.MakeText(Activity, "Delete Failed / Gagal", ToastLength.Long).Show();
+                return;
             }
-            // The dialog, the toast and the reload run whether or not the router action succeeded,
-            // so the success message is shown even after a failure.
+            // The dialog, the toast and the reload run only after the router action succeeded.
             dialogedit.Dismiss();
             Toast.MakeText(Activity, "Delete Success / Berhasil", ToastLength.Long).Show();
             this.loaddata();
@@ -526,10 +533,12 @@ namespace daltato.com.hotspot.voucher.single
 
 
         //enable
-        private void Btnproses3_Click(object sender, EventArgs e)
+        private async void Btnproses3_Click(object sender, EventArgs e)
         {
             try
             {
+                await System.Threading.Tasks.Task.Run(() =>
+                {
                 using (ITikConnection connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))
                 {
 
@@ -556,6 +565,7 @@ namespace daltato.com.hotspot.voucher.single
                         saveduser.Enable(connection);
                     }
                 }
+                });
             }
             catch (Exception ex)
             {
@@ -564,6 +574,9 @@ namespace daltato.com.hotspot.voucher.single
                 {
 
                 }
+                dialogedit.Dismiss();
+                Toast.MakeText(Activity, "Process Failed / Proses gagal", ToastLength.Long).Show();
+                return;
             }
 
             dialogedit.Dismiss();
@@ -573,10 +586,12 @@ namespace daltato.com.hotspot.voucher.single
         }
 
         //disable
-        private void Btnproses4_Click(object sender, EventArgs e)
+        private async void Btnproses4_Click(object sender, EventArgs e)
         {
             try
             {
+                await System.Threading.Tasks.Task.Run(() =>
+                {
                 using (ITikConnection connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))
                 {
 
@@ -603,6 +618,7 @@ namespace daltato.com.hotspot.voucher.single
                         saveduser.Disable(connection);
                     }
                 }
+                });
             }
             catch (Exception ex)
             {
@@ -611,6 +627,9 @@ namespace daltato.com.hotspot.voucher.single
                 {
 
                 }
+                dialogedit.Dismiss();
+                Toast.MakeText(Activity, "Process Failed / Proses gagal", ToastLength.Long).Show();
+                return;
             }
 
             dialogedit.Dismiss();
@@ -628,10 +647,12 @@ namespace daltato.com.hotspot.voucher.single
         }
 
         //payment
-        private void Btnproses6_Click(object sender, EventArgs e)
+        private async void Btnproses6_Click(object sender, EventArgs e)
         {
             try
             {
+                await System.Threading.Tasks.Task.Run(() =>
+                {
                 using (ITikConnection connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))
                 {
 
@@ -688,6 +709,7 @@ namespace daltato.com.hotspot.voucher.single
                         }
                     }
                 }
+                });
             }
             catch (Exception ex)
             {
@@ -696,6 +718,9 @@ namespace daltato.com.hotspot.voucher.single
                 {
 
                 }
+                dialogedit.Dismiss();
+                Toast.MakeText(Activity, "Payment Process Failed / Pembayaran gagal", ToastLength.Long).Show();
+                return;
             }
 
             dialogedit.Dismiss();
