@@ -365,6 +365,8 @@ namespace daltato.com.hotspot.profile
                 string erro = "";
                 erro = ex.ToString();
                 if (erro != "") { };
+                dialog.Cancel();
+                Toast.MakeText(Activity, "Delete Failed / Gagal", ToastLength.Long).Show();
             }
         }
 
@@ -413,6 +415,7 @@ namespace daltato.com.hotspot.profile
                     string erro = "";
                     erro = ex.ToString();
                     if (erro != "") { };
+                    throw;
                 }
                 listvadapter = new AdapterProfile(Activity, LFix);
             });
