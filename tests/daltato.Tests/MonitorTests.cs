@@ -39,6 +39,9 @@ namespace daltato.Tests
             Assert.Contains("toast: Delete Success / Berhasil", s);
             Assert.DoesNotContain("ap1 |", s);
             Assert.Contains("ap4 |", s);
+            // A delete from the search results shows the whole list again, and a tap then picks from it.
+            app.Run("type editText1 ap4", "item listViewuserhp 0", "click btncustomdua");
+            Assert.Contains("editsid EditText \"ap3\"", app.Run("item listViewuserhp 1", "click btncustomsatu"));
         }
 
         [Fact]

@@ -123,6 +123,7 @@ namespace daltato.Tests
             Assert.DoesNotContain("[0 1 0]", s);
             s = app.Run("start daltato.com.main.ThreeLevelExpandableListView", "group exListView 0", "group exListView 0 0 0", "group exListView 0 0 0 0 2");
             Assert.Contains("- [0 0 0] RA", s);
+            Assert.DoesNotContain("[1] RMS", s);
             Assert.Contains("+ [0 0 0 0 1] SONALIKA STATIONERY RA", s);
             Assert.Contains("- [0 0 0 0 2] SHARWAN DOODH RA", s);
             Assert.Contains("[0 0 0 0 2 1] 2183", s);

@@ -33,7 +33,9 @@ namespace daltato.Tests
             Assert.Contains("vc1003 / vc1003", app.Screen);
             var s = app.Run("click dynamicButton31", "type username budi", "click btn_update_vsused");
             Assert.Contains("txtcomment EditText \"\" hint=\"COMMENT\" error=\"Cannot empty\"", s);
-            app.Run("type txtcomment budi", "type txtharga 5000", "type txtnohp 0812", "select txtprofile 1", "click btn_update_vsused", "back");
+            s = app.Run("type txtcomment budi", "type txtharga Rp5000", "type txtnohp 0812", "select txtprofile 1", "click btn_update_vsused");
+            Assert.Contains("txtharga EditText \"Rp5000\" hint=\"PRICE\" error=\"Invalid number\"", s);
+            app.Run("type txtharga 5000", "click btn_update_vsused", "back");
             s = app.Run("click btnrefresh");
             Assert.Contains("[4] budi / budi | 1hour | budi", s);
             s = app.Run("item list_view 4", "click dbtn1", "type txtcomment budi2", "type txtnohp 0899", "click btn_update_vsused", "back", "back", "click btnrefresh");
@@ -104,7 +106,8 @@ namespace daltato.Tests
             Assert.Contains("edtcommentmikrotik EditText \"\" hint=\"COMMENT\" error=\"Cannot empty\"", s);
             app.Run("type edtcommentmikrotik tv-lobby", "type edtnohpmikrotik 0813", "type edtmacstaticmikrotik 3C:A0:67:10:00:40",
                 "type edtipaddressmikrotik 10.5.50.40", "type edtharga 50000", "select spinmatailamikrotik 9", "click btnproses_mikrotik", "back");
-            Assert.Contains("[1] 10.5.50.40 | 3C:A0:67:10:00:40 | tv-lobby |", app.Run("click imgrefresh"));
+            // A refresh shows the whole list again, so a search typed before it no longer picks the row tapped.
+            Assert.Contains("[1] 10.5.50.40 | 3C:A0:67:10:00:40 | tv-lobby |", app.Run("type etSearch zzz", "click imgrefresh"));
             s = app.Run("item lvhotspotstat 1", "click btnproses1", "type edtipaddressmikrotik 10.5.50.41", "click btnproses_mikrotik", "back", "click imgrefresh");
             Assert.Contains("[1] 10.5.50.41 | 3C:A0:67:10:00:40 | tv-lobby |", s);
             Assert.Contains("Every Date 10", s);
@@ -116,6 +119,13 @@ namespace daltato.Tests
             s = app.Run("item lvhotspotstat 1", "click btnproses2");
             Assert.DoesNotContain("tv-lobby", s);
             lock (app.Router.Menus) Assert.Single(app.Router.Menus["/ip/hotspot/ip-binding"]);
+            // A comment the router already holds still gets its local row; paying for a binding removed on the router meanwhile fails.
+            app.Run("click btnnewvoucher", "type edtcommentmikrotik printer kasir", "type edtnohpmikrotik 0814", "type edtmacstaticmikrotik 3C:A0:67:10:00:41",
+                "type edtipaddressmikrotik 10.5.50.41", "type edtharga 40000", "click btnproses_mikrotik", "back");
+            Assert.Equal("1", Db(app, "SELECT count(*) FROM usermanager WHERE comment='printer kasir'"));
+            app.Run("click imgrefresh");
+            lock (app.Router.Menus) app.Router.Menus["/ip/hotspot/ip-binding"].RemoveAll(r => r["mac-address"] == "3C:A0:67:10:00:41");
+            Assert.Contains("toast: Payment Process Failed", app.Run("item lvhotspotstat 1", "click btnproses6"));
         }
     }
 }
