@@ -1,4 +1,4 @@
-// Issue 4 jobs: home and its tabs, the drawer, log, interface, firewall, the admin check.
+// Jobs: home and its tabs, the drawer, log, interface, firewall, the admin check.
 using System.IO;
 using System.Linq;
 using Microsoft.Data.Sqlite;

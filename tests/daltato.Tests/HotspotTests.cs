@@ -1,4 +1,4 @@
-// Issue 5 jobs: the hotspot dashboard, online hosts and user profiles.
+// Jobs: the hotspot dashboard, online hosts and user profiles.
 using System;
 using System.Linq;
 using Android.App;

@@ -1,4 +1,4 @@
-// Issue 3 jobs: the jsoup binding over the JVM (the example, a fetch, the app's store check).
+// Jobs: the jsoup binding over the JVM (the example, a fetch, the app's store check).
 using System;
 using System.IO;
 using System.Net;

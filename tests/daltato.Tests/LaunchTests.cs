@@ -1,4 +1,4 @@
-// Issue 2 jobs: launch, log in, relaunch.
+// Jobs: launch, log in, relaunch.
 using System.IO;
 using System.Linq;
 using Microsoft.Data.Sqlite;

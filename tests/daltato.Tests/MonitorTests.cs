@@ -1,4 +1,4 @@
-// Issue 6 jobs: monitor access points, modems, single and multi ping through the router, weather.
+// Jobs: monitor access points, modems, single and multi ping through the router, weather.
 using System.Text.RegularExpressions;
 using Xunit;
 

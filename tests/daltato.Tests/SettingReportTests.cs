@@ -1,4 +1,4 @@
-// Issue 7 jobs: router and admin settings, report overview and print, SMS, the demo lists.
+// Jobs: router and admin settings, report overview and print, SMS, the demo lists.
 using System;
 using System.IO;
 using Android.App;

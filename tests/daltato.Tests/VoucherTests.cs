@@ -1,4 +1,4 @@
-// Issue 5 jobs: single users, voucher batches with their print preview, static IP users.
+// Jobs: single users, voucher batches with their print preview, static IP users.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
