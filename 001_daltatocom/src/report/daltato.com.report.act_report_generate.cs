@@ -26,7 +26,7 @@ namespace daltato.com.report
 
         public override global::Android.Views.View OnCreateView(global::Android.Views.LayoutInflater inflater, global::Android.Views.ViewGroup container, global::Android.OS.Bundle savedInstanceState)
         {
-            global::Android.Views.View rootView = inflater.Inflate(2130903121, container, false);
+            global::Android.Views.View rootView = inflater.Inflate(Resource.Layout.frag_report_generate, container, false);
 
             AppPreferences ap = new AppPreferences(this.Activity);
             microman = new MKMan();

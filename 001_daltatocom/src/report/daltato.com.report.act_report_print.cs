@@ -48,7 +48,7 @@ namespace daltato.com.report
             smikropublic = ap.getmikrotikippublic();
             smikroping = ap.getmikrotikping();
 
-            SetContentView(2130903117);
+            SetContentView(Resource.Layout.act_report_print);
 
             global::Android.Widget.Button btnapp = FindViewById<global::Android.Widget.Button>(Resource.Id.btn_close);
             btnapp.Click += Btn_Click;

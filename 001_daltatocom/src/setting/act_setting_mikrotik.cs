@@ -46,7 +46,7 @@ namespace daltato.com.setting
 
 		public override View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 		{
-			View view = inflater.Inflate (2130903099, container, false);
+			View view = inflater.Inflate (Resource.Layout.frag_setting_mikrotik, container, false);
 			app = new AppPreferences (Activity);
 			DBMan = new DBHelper (Activity);
 			microman = new MKMan ();
@@ -56,18 +56,18 @@ namespace daltato.com.setting
 			smikrolocal = app.getmikrotikiplokal ();
 			smikropublic = app.getmikrotikippublic ();
 			smikroping = app.getmikrotikping ();
-			txtippublic = view.FindViewById<TextView> (2131493059);
-			txtiplocal = view.FindViewById<TextView> (2131493057);
-			txtusername = view.FindViewById<TextView> (2131493061);
-			txtpassword = view.FindViewById<TextView> (2131493063);
-			edtippublic = view.FindViewById<EditText> (2131493060);
-			edtiplocal = view.FindViewById<EditText> (2131493058);
-			edtusername = view.FindViewById<EditText> (2131493062);
-			edtpassword = view.FindViewById<EditText> (2131493064);
+			txtippublic = view.FindViewById<TextView> (Resource.Id.txtippublic);
+			txtiplocal = view.FindViewById<TextView> (Resource.Id.txtiplocal);
+			txtusername = view.FindViewById<TextView> (Resource.Id.txtusername);
+			txtpassword = view.FindViewById<TextView> (Resource.Id.txtpassword);
+			edtippublic = view.FindViewById<EditText> (Resource.Id.edtippublic);
+			edtiplocal = view.FindViewById<EditText> (Resource.Id.edtiplocal);
+			edtusername = view.FindViewById<EditText> (Resource.Id.edtusername);
+			edtpassword = view.FindViewById<EditText> (Resource.Id.edtpassword);
 			// Username and password stay hidden until EDIT is pressed.
 			edtusername.Visibility = ViewStates.Gone;
 			edtpassword.Visibility = ViewStates.Gone;
-			btnproses = view.FindViewById<Button> (2131493017);
+			btnproses = view.FindViewById<Button> (Resource.Id.btnproses);
 			btnproses.Click += Btnproses_Click;
 			if (sbhs == "id") {
 				txtippublic.Text = "IP PUBLIC";
@@ -127,7 +127,7 @@ namespace daltato.com.setting
 				Toast.MakeText (Activity, "Please click button update after change the data", ToastLength.Long).Show ();
 				return;
 			}
-			Drawable errorIcon = Resources.GetDrawable (2130837623);
+			Drawable errorIcon = Resources.GetDrawable (Resource.Drawable.ic_error_red);
 			// Checks run in field order and stop at the first empty field, which gets focus and an
 			// error icon.
 			if (TextUtils.IsEmpty (edtiplocal.Text)) {

@@ -43,22 +43,22 @@ namespace daltato.com.sms
 		protected override void OnCreate (Bundle bundle)
 		{
 			base.OnCreate (bundle);
-			SetContentView (2130903133);
+			SetContentView (Resource.Layout.act_sms_tab);
 			AppPreferences prefs = new AppPreferences (this);
 			sbhs = prefs.getbahasa ();
 			dialog = new Dialog (this);
-			pager = FindViewById<ViewPager> (2131493197);
-			drawerLayout = FindViewById<DrawerLayout> (2131493019);
-			Android.Support.V7.Widget.Toolbar toolbar = FindViewById<Android.Support.V7.Widget.Toolbar> (2131493020);
+			pager = FindViewById<ViewPager> (Resource.Id.viewpager);
+			drawerLayout = FindViewById<DrawerLayout> (Resource.Id.drawer_layout);
+			Android.Support.V7.Widget.Toolbar toolbar = FindViewById<Android.Support.V7.Widget.Toolbar> (Resource.Id.toolbar);
 			SetSupportActionBar (toolbar);
 			SupportActionBar.SetDisplayHomeAsUpEnabled (true);
 			SupportActionBar.SetHomeButtonEnabled (true);
 			SupportActionBar.Title = "daltaTo - Home";
-			TextView toolbarTitle = FindViewById<TextView> (2131493021);
+			TextView toolbarTitle = FindViewById<TextView> (Resource.Id.tvtitle);
 			toolbarTitle.Text = "daltaTo - Home";
-			NavigationView navigationView = FindViewById<NavigationView> (2131493031);
-			TextView headerTitle = FindViewById<TextView> (2131493012);
-			TextView headerSubtitle = FindViewById<TextView> (2131493013);
+			NavigationView navigationView = FindViewById<NavigationView> (Resource.Id.nav_view);
+			TextView headerTitle = FindViewById<TextView> (Resource.Id.textnamemain);
+			TextView headerSubtitle = FindViewById<TextView> (Resource.Id.textlogmain);
 			headerTitle.Text = SupportActionBar.Title;
 			if (sbhs == "id") {
 				headerSubtitle.Text = "Halaman Home";
@@ -68,23 +68,23 @@ namespace daltato.com.sms
 			// The action bar title is hidden because the toolbar's own TextView already shows the
 			// same text.
 			SupportActionBar.SetDisplayShowTitleEnabled (false);
-			ImageView btnRefresh = FindViewById<ImageView> (2131493022);
+			ImageView btnRefresh = FindViewById<ImageView> (Resource.Id.btnrefresh);
 			btnRefresh.Click += Btnrefresh_Click;
 			// The refresh button is wired up but hidden, and its handler does nothing.
 			btnRefresh.Visibility = ViewStates.Gone;
 			// This must run before the adapter is built, because the adapter takes the header list
 			// and the child map.
 			FnGetListData ();
-			expListView = FindViewById<ExpandableListView> (2131493032);
+			expListView = FindViewById<ExpandableListView> (Resource.Id.elvmenu);
 			listAdapter = new ExpandableListAdapter (this, listDataHeader, listDataChild);
 			expListView.SetAdapter (listAdapter);
 			FnClickEvents ();
 			// The drawer toggle relies on the toolbar already being the support action bar.
 			// SyncState makes the icon match the drawer's current open or closed state.
-			ActionBarDrawerToggle drawerToggle = new ActionBarDrawerToggle (this, drawerLayout, toolbar, 2131230791, 2131230792);
+			ActionBarDrawerToggle drawerToggle = new ActionBarDrawerToggle (this, drawerLayout, toolbar, Resource.String.drawer_open, Resource.String.drawer_close);
 			drawerLayout.SetDrawerListener (drawerToggle);
 			drawerToggle.SyncState ();
-			tabLayout = FindViewById<TabLayout> (2131493196);
+			tabLayout = FindViewById<TabLayout> (Resource.Id.tablayout);
 			// The pager needs its adapter before SetupWithViewPager so the tabs pick up the
 			// fragment titles.
 			setupViewPager (pager);
@@ -117,7 +117,7 @@ namespace daltato.com.sms
 			}
 			if (showAd) {
 				sommInterstitialAd = new InterstitialAd (this);
-				sommInterstitialAd.AdUnitId = GetString (2131230793);
+				sommInterstitialAd.AdUnitId = GetString (Resource.String.sms_interstitial_ad_unit);
 				sommInterstitialAd.AdListener = new somAdListener (this);
 				somRequestNewInterstitial ();
 			}
