@@ -1,6 +1,6 @@
 #!/bin/sh
 # Regenerates Resources/Resource.designer.cs from Resources/ with Debian's aapt (run after adding a layout, id, string or drawable).
-# Usage: sh 001_daltatocom/Resources/gen-resource.sh. After editing database.sql, rebuild drawable/database from Resources/:
+# Usage: sh daltatocom/Resources/gen-resource.sh. After editing database.sql, rebuild drawable/database from Resources/:
 #   rm -f drawable/database && python3 -c "import sqlite3;sqlite3.connect('drawable/database').executescript(open('database.sql').read())"
 set -e
 cd "$(dirname "$0")/.."

@@ -1,5 +1,5 @@
 // Parses an HTML file with jsoup and prints the text of each element that a CSS query selects, one a line.
-// Usage: dotnet run --project 002_OrgJsoup/example -- FILE.html "CSS query"
+// Usage: dotnet run --project OrgJsoup/example -- FILE.html "CSS query"
 using System;
 using System.IO;
 using Org.Jsoup.Nodes;
