@@ -21,7 +21,7 @@ namespace daltato.com.hotspot
     [Activity(ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
     public class act_hotspot_overall : Android.Support.V4.App.Fragment
     {
-        List<HotspotHost> newdisctinonline = new List<HotspotHost>();
+        List<HotspotHost> newdistinctonline = new List<HotspotHost>();
         List<HotspotHost> listonlineuser = new List<HotspotHost>();
         List<HotspotActive> nlistonline = new List<HotspotActive>();
         List<HotspotIPBinding> nlistbindinguser = new List<HotspotIPBinding>();
@@ -261,8 +261,8 @@ namespace daltato.com.hotspot
                             lsvuser = listuser.Where(pp => pp.sidvoucher != "").GroupBy(pp => pp.sidvoucher).ToList();
                             foreach (IGrouping<string, strukusermanager> uservoucher in lsvuser)
                             {
-                                var kprofile = uservoucher.Key;
-                                string astatus = "";
+                                var kvoucher = uservoucher.Key;
+                                string atanggal = "";
                                 string amount = "";
                                 foreach (strukusermanager dservervoucher in uservoucher)
                                 {
@@ -278,7 +278,7 @@ namespace daltato.com.hotspot
                                         HotspotUser IServer = IUsers.Where(pp => pp.Id == dservervoucher.sidmikro).SingleOrDefault();
                                         if (IServer != null)
                                         {
-                                            astatus = DateTime.Parse(dservervoucher.stanggal).ToString("dd-MM-yyyy HH:mm:ss");
+                                            atanggal = DateTime.Parse(dservervoucher.stanggal).ToString("dd-MM-yyyy HH:mm:ss");
                                             // Uptime other than "0s" means the voucher has been
                                             // used at least once, so it counts as paid.
                                             if (IServer.Uptime != "0s")

@@ -123,13 +123,13 @@ namespace daltato.com.hotspot
 
             // Set only when enough time has passed since the stored timestamp, or when no
             // timestamp exists. Only then is the interstitial created and loaded.
-            bool _hmdcs = false;
+            bool bshowiklan = false;
             try
             {
                 // An empty value means no ad has been allowed yet, so the ad is allowed right
                 // away. In that case no timestamp is written, so the next launch also allows it.
-                String _getcurrent_datadsbs = appPrefs.getDynamicKey("iklan");
-                if (_getcurrent_datadsbs != "")
+                String slastiklan = appPrefs.getDynamicKey("iklan");
+                if (slastiklan != "")
                 {
                     Random randommin = new Random();
                     // Random.Next has an exclusive upper bound, so Next(1, 2) always returns 1 and
@@ -139,7 +139,7 @@ namespace daltato.com.hotspot
                     // The stored text comes from DateTime.Now.ToString() and is parsed with the
                     // current culture. A culture change between the save and the parse can throw
                     // here; the catch below then leaves the ad off.
-                    DateTime stimelogin = DateTime.Parse(_getcurrent_datadsbs);
+                    DateTime stimelogin = DateTime.Parse(slastiklan);
                     DateTime stimeint = stimelogin.AddMinutes(valrandom);
                     DateTime stimenow = DateTime.Now;
 
@@ -148,12 +148,12 @@ namespace daltato.com.hotspot
                         // The timestamp is updated only when the ad is allowed. That keeps each
                         // one-minute window measured from the last shown launch.
                         appPrefs.saveDynamicKey("iklan", DateTime.Now.ToString());
-                        _hmdcs = true;
+                        bshowiklan = true;
                     }
                 }
                 else
                 {
-                    _hmdcs = true;
+                    bshowiklan = true;
                 }
             }
             catch (Exception ex)
@@ -166,7 +166,7 @@ namespace daltato.com.hotspot
 
             // When this is false, sommInterstitialAd stays null. OnResume depends on its try/catch
             // for that case.
-            if (_hmdcs)
+            if (bshowiklan)
             {
 
                 sommInterstitialAd = new InterstitialAd(this);
@@ -243,8 +243,8 @@ namespace daltato.com.hotspot
 
                 // The child count for the tapped group. Only groups with a child list get here,
                 // since Home and Report have none.
-                int parentGrp = listAdapter.GetChildrenCount(e.GroupPosition);
-                if (parentGrp != -1)
+                int childCount = listAdapter.GetChildrenCount(e.GroupPosition);
+                if (childCount != -1)
                 {
                     string selectedItem = ((string)listAdapter.GetChild(e.GroupPosition, e.ChildPosition));
                     // These strings must match the entries added in FnGetListData exactly, or the
@@ -319,9 +319,9 @@ namespace daltato.com.hotspot
             {
                 // previousGroup starts at -1. CollapseGroup(-1) is a call on an invalid position,
                 // which is why the comparison is kept.
-                int parentGrp = listAdapter.GetChildrenCount(e.GroupPosition);
+                int childCount = listAdapter.GetChildrenCount(e.GroupPosition);
 
-                if (parentGrp != -1)
+                if (childCount != -1)
                 {
                     // Only one group stays expanded at a time: the previously opened group is
                     // collapsed when a different one opens.

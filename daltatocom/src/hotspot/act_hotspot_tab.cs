@@ -113,13 +113,13 @@ namespace daltato.com.hotspot
 
             // True only when no ad timestamp is stored, or when the stored one is more than a
             // minute old.
-            bool _hmdcs = false;
+            bool bshowiklan = false;
             try
             {
-                String _getcurrent_datadsbs = appPrefs.getDynamicKey("iklan");
+                String slastiklan = appPrefs.getDynamicKey("iklan");
                 // With an empty value the ad is allowed without saving a timestamp, so it is
                 // allowed again on the next launch as well.
-                if (_getcurrent_datadsbs != "")
+                if (slastiklan != "")
                 {
                     Random randommin = new Random();
                     // The upper bound is exclusive, so this is always 1. For example, a stored
@@ -127,7 +127,7 @@ namespace daltato.com.hotspot
                     int valrandom = randommin.Next(1, 2);
                     // Parses with the current culture, matching ToString below. If parsing fails,
                     // the catch leaves the ad disabled.
-                    DateTime stimelogin = DateTime.Parse(_getcurrent_datadsbs);
+                    DateTime stimelogin = DateTime.Parse(slastiklan);
                     DateTime stimeint = stimelogin.AddMinutes(valrandom);
                     DateTime stimenow = DateTime.Now;
 
@@ -136,12 +136,12 @@ namespace daltato.com.hotspot
                         // The new time is saved only when the ad is allowed, so the next window
                         // starts from this launch.
                         appPrefs.saveDynamicKey("iklan", DateTime.Now.ToString());
-                        _hmdcs = true;
+                        bshowiklan = true;
                     }
                 }
                 else
                 {
-                    _hmdcs = true;
+                    bshowiklan = true;
                 }
             }
             catch (Exception ex)
@@ -154,7 +154,7 @@ namespace daltato.com.hotspot
 
             // When this is false, sommInterstitialAd remains null, and the try/catch in OnResume
             // absorbs the resulting exception.
-            if (_hmdcs)
+            if (bshowiklan)
             {
 
                 sommInterstitialAd = new InterstitialAd(this);
@@ -240,8 +240,8 @@ namespace daltato.com.hotspot
             {
 
                 // Child taps only come from groups with a child list, namely ip and Tools.
-                int parentGrp = listAdapter.GetChildrenCount(e.GroupPosition);
-                if (parentGrp != -1)
+                int childCount = listAdapter.GetChildrenCount(e.GroupPosition);
+                if (childCount != -1)
                 {
                     string selectedItem = ((string)listAdapter.GetChild(e.GroupPosition, e.ChildPosition));
                     // The labels compared here must match the FnGetListData entries exactly. An
@@ -313,9 +313,9 @@ namespace daltato.com.hotspot
             expListView.GroupExpand += delegate (object sender, ExpandableListView.GroupExpandEventArgs e)
             {
                 // previousGroup is -1 before the first expansion.
-                int parentGrp = listAdapter.GetChildrenCount(e.GroupPosition);
+                int childCount = listAdapter.GetChildrenCount(e.GroupPosition);
 
-                if (parentGrp != -1)
+                if (childCount != -1)
                 {
                     // Collapses the last opened group so only one stays expanded.
                     if (e.GroupPosition != previousGroup)

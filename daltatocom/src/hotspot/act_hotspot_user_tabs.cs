@@ -131,8 +131,8 @@ namespace daltato.com.hotspot
         {
             expListView.ChildClick += (sender, e) =>
             {
-                int groupCount = listAdapter.GetChildrenCount(e.GroupPosition);
-                if (groupCount != -1)
+                int childCount = listAdapter.GetChildrenCount(e.GroupPosition);
+                if (childCount != -1)
                 {
                     // You have get the data for expanded listview here..
                     var resourcename = (string)listAdapter.GetChild(e.GroupPosition, e.ChildPosition);
@@ -193,8 +193,8 @@ namespace daltato.com.hotspot
             };
             expListView.GroupExpand += (sender, e) =>
             {
-                int groupCount = listAdapter.GetChildrenCount(e.GroupPosition);
-                if (groupCount != -1)
+                int childCount = listAdapter.GetChildrenCount(e.GroupPosition);
+                if (childCount != -1)
                 {
                     // Only one group stays open at a time: opening a different group collapses the
                     // one opened last. On the first expand previousGroup is -1.
@@ -206,9 +206,9 @@ namespace daltato.com.hotspot
                 var resourcename = (string)listAdapter.GetGroup(e.GroupPosition);
                 if (resourcename == "Home")
                 {
-                    var togglehome = new Intent(this, typeof(daltato.com.main.act_frag_index));
-                    togglehome.SetFlags(ActivityFlags.SingleTop | ActivityFlags.ClearTop);
-                    StartActivity(togglehome);
+                    var intenthome = new Intent(this, typeof(daltato.com.main.act_frag_index));
+                    intenthome.SetFlags(ActivityFlags.SingleTop | ActivityFlags.ClearTop);
+                    StartActivity(intenthome);
                 } else if (resourcename == "Report")
                 {
                     var intentreport = new Intent(this, typeof(daltato.com.report.act_report_tab));
@@ -235,12 +235,12 @@ namespace daltato.com.hotspot
             listDataHeader.Add("ip");
             // Child labels here must match the strings compared in the ChildClick handler exactly,
             // or a tap on them does nothing.
-            List<string> enterprise = new List<string>();
-            enterprise.Add("Firewall");
-            enterprise.Add("Hotspot");
-            enterprise.Add("Hotspot Profile & Voucher");            
-            enterprise.Add("Hotspot Static IP");
-            enterprise.Add("Interface");
+            List<string> ip = new List<string>();
+            ip.Add("Firewall");
+            ip.Add("Hotspot");
+            ip.Add("Hotspot Profile & Voucher");            
+            ip.Add("Hotspot Static IP");
+            ip.Add("Interface");
             listDataHeader.Add("Tools");
             List<string> tools = new List<string>();
             tools.Add("Log");
@@ -250,7 +250,7 @@ namespace daltato.com.hotspot
             listDataHeader.Add("Report");
             // Adding child data            
             listDataChild.Add(listDataHeader[0], null); // Header, Child data
-            listDataChild.Add(listDataHeader[1], enterprise);
+            listDataChild.Add(listDataHeader[1], ip);
             listDataChild.Add(listDataHeader[2], tools);
             listDataChild.Add(listDataHeader[3], null);
         }

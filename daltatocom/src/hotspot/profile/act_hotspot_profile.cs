@@ -56,19 +56,19 @@ namespace daltato.com.hotspot.profile
             btnbuat.Click += Btn_Click;
             txtactive = rootView.FindViewById<TextView>(Resource.Id.txtactive);
             txttotal = rootView.FindViewById<TextView>(Resource.Id.txttotal);
-            EditText eto = rootView.FindViewById<EditText>(Resource.Id.etSearch);
+            EditText etsearch = rootView.FindViewById<EditText>(Resource.Id.etSearch);
             // The same language setting picks the button and search hint text.
             if (sbhs == "id")
             {
                 btnbuat.Text = "BUAT PROFILE";
-                eto.Hint = "CARI PROFILE";
+                etsearch.Hint = "CARI PROFILE";
             }
             else
             {
                 btnbuat.Text = "CREATE PROFILE";
-                eto.Hint = "FIND PROFILE";
+                etsearch.Hint = "FIND PROFILE";
             }
-            eto.TextChanged += EtSearch_TextChanged;
+            etsearch.TextChanged += EtSearch_TextChanged;
 
             Listview = rootView.FindViewById<ListView>(Resource.Id.listview);
             Listview.ItemClick += Listview_ItemClick;
@@ -178,24 +178,24 @@ namespace daltato.com.hotspot.profile
                             foreach (HotspotUserProfile interf in lper)
                             {
                                 struc_profile ifx;
-                                string smaxbyt = "";
-                                string srouty = "";
+                                string supload = "";
+                                string sdownload = "";
                                 int itot = 0;
                                 int iact = 0;
                                 if (interf.RateLimit != "")
                                 {
-                                    // RateLimit is split on '/'. For "2M/4M", smaxbyt gets "2M"
-                                    // and srouty gets "4M", and struc_profile receives them in the
-                                    // order srouty, smaxbyt. A value without '/' leaves srouty
+                                    // RateLimit is split on '/'. For "2M/4M", supload gets "2M"
+                                    // and sdownload gets "4M", and struc_profile receives them in the
+                                    // order sdownload, supload. A value without '/' leaves sdownload
                                     // empty.
                                     string[] ar = interf.RateLimit.Split('/');
-                                    smaxbyt = ar[0];
-                                    srouty = ar.Length > 1 ? ar[1] : "";
+                                    supload = ar[0];
+                                    sdownload = ar.Length > 1 ? ar[1] : "";
                                 }
                                 else if(interf.IncomingPacketMark != "" && interf.OutgoingPacketMark != "")
                                 {
-                                    smaxbyt = "Simple / Queue tree";
-                                    srouty = "Simple / Queue tree";
+                                    supload = "Simple / Queue tree";
+                                    sdownload = "Simple / Queue tree";
                                 }
                                 try {
 
@@ -222,7 +222,7 @@ namespace daltato.com.hotspot.profile
                                     erro = ex.ToString();
                                     if (erro != "") { };
                                 }
-                                ifx = new struc_profile(interf.Id, interf.Name, interf.SharedUsers, iact.ToString(), itot.ToString(), srouty, smaxbyt);
+                                ifx = new struc_profile(interf.Id, interf.Name, interf.SharedUsers, iact.ToString(), itot.ToString(), sdownload, supload);
                                 LFix.Add(ifx);
                                 // The header totals are sums over all profiles. txtactive and
                                 // txttotal show them once the load finishes.

@@ -509,7 +509,7 @@ namespace daltato.com.hotspot.statik
                             List<HotspotHost> lstHotspotHosts = microman.loadIPHotspotHosts(_connection);
                             List<strukusermanager> lstmikrospot = dbman.getlistuser();
 
-                            long totaldowload = 0;
+                            long totaldownload = 0;
                             long totalupload = 0;
 
                             foreach (HotspotIPBinding interf in lstHotspotIPBindings)
@@ -533,7 +533,7 @@ namespace daltato.com.hotspot.statik
                                         // Bytesout is summed as download and Bytesin as upload, so
                                         // the totals are named from the client's side rather than
                                         // the router's.
-                                        totaldowload += long.Parse(host.Bytesout);
+                                        totaldownload += long.Parse(host.Bytesout);
                                         totalupload += long.Parse(host.Bytesin);
 
                                         // With several active hosts per binding, the last one wins
@@ -582,7 +582,7 @@ namespace daltato.com.hotspot.statik
 
                             // Totals are formatted only when the connection opened; otherwise
                             // stotaldl and stotalul keep their values from the previous load.
-                            stotaldl = microman.FormatBytes(totaldowload);
+                            stotaldl = microman.FormatBytes(totaldownload);
                             stotalul = microman.FormatBytes(totalupload);
 
                         }

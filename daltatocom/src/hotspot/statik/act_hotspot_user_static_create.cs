@@ -156,17 +156,17 @@ namespace daltato.com.hotspot.statik
                 // Fails when no stored row exists (masterdata is null) or the stored role matches
                 // no item; the catch then leaves the comment, phone and price fields as already
                 // set and the spinners unselected.
-                spinnerdata resultnotif = itemadmin.Where(pp => pp.IND == masterdata.sadmin).Single();
+                spinnerdata resultadmin = itemadmin.Where(pp => pp.IND == masterdata.sadmin).Single();
                 // Single throws when the stored due day is outside 1 to 29, for example 30 or 31,
                 // because createspinnernotif never adds those values.
-                spinnerdata resultadmin = itemnotif.Where(pp => pp.IND == masterdata.stanggalmati).Single();
+                spinnerdata resultnotif = itemnotif.Where(pp => pp.IND == masterdata.stanggalmati).Single();
                 // The role list is built with ID equal to its position (0 ADMIN, 1 USER), so the
                 // ID can be passed to SetSelection directly.
-                spinadmin.SetSelection(resultnotif.ID);
+                spinadmin.SetSelection(resultadmin.ID);
                 // The day list starts at 1 while spinner positions start at 0, so the position
                 // comes from IndexOf rather than from the item's ID; for day 5, ID is 5 but the
                 // position is 4.
-                spinmati.SetSelection(itemnotif.IndexOf(resultadmin));
+                spinmati.SetSelection(itemnotif.IndexOf(resultnotif));
                 }
                 catch (Exception eem)
                 {
@@ -310,7 +310,7 @@ namespace daltato.com.hotspot.statik
             snotif = indextanggalmati.ToString();
             // Double.Parse throws on text that is not a number. This happens before any try block,
             // so bad price input stops the click handler.
-            Double temps = Double.Parse(edtharga.Text);
+            Double ddharga = Double.Parse(edtharga.Text);
             bool sukses = false;
 
             await Task.Run(() =>
@@ -342,17 +342,17 @@ namespace daltato.com.hotspot.statik
 
                         if (con.IsOpened)
                         {
-                            HotspotIPBinding updaet = new HotspotIPBinding();
-                            updaet.Comment = edtcomment.Text;
+                            HotspotIPBinding newbinding = new HotspotIPBinding();
+                            newbinding.Comment = edtcomment.Text;
                             // Both address and Toaddress take the same IP, so the bypass binds the
                             // MAC to a single address.
-                            updaet.address = edtipaddress.Text;
-                            updaet.Toaddress = edtipaddress.Text;
-                            updaet.Macaddress = edtmacaddress.Text;
-                            updaet.Server = "all";
-                            updaet.Type = "bypassed";
+                            newbinding.address = edtipaddress.Text;
+                            newbinding.Toaddress = edtipaddress.Text;
+                            newbinding.Macaddress = edtmacaddress.Text;
+                            newbinding.Server = "all";
+                            newbinding.Type = "bypassed";
 
-                            con.Save(updaet);
+                            con.Save(newbinding);
 
                             // The new binding is found again by its comment text so the
                             // router-assigned ID can be stored locally. If two bindings share this
@@ -365,7 +365,7 @@ namespace daltato.com.hotspot.statik
                                     // The fixed values "static", "1", "1" and the empty strings
                                     // are stored as given for every new row; the ID 0 is passed
                                     // for a new record.
-                                    strukusermanager masterdata = new strukusermanager(0, master.ID, "", "static", edtnohp.Text, "1", "1", sstatusadmin, edtcomment.Text, "", snotif, temps);
+                                    strukusermanager masterdata = new strukusermanager(0, master.ID, "", "static", edtnohp.Text, "1", "1", sstatusadmin, edtcomment.Text, "", snotif, ddharga);
                                     dbman.insertuser(masterdata);
                                     sukses = true;
 
@@ -450,7 +450,7 @@ namespace daltato.com.hotspot.statik
                                     // row exists, a new one is inserted with the entered values.
                                     if (masterdata == null)
                                     {
-                                        masterdata = new strukusermanager(0, masteruser.ID, "", "static", edtnohp.Text, "1", "1", sstatusadmin, edtcomment.Text, "", snotif, temps);
+                                        masterdata = new strukusermanager(0, masteruser.ID, "", "static", edtnohp.Text, "1", "1", sstatusadmin, edtcomment.Text, "", snotif, ddharga);
                                         dbman.insertuser(masterdata);
                                     }
                                     else
@@ -461,7 +461,7 @@ namespace daltato.com.hotspot.statik
                                     masterdata.shp = edtnohp.Text;
                                     masterdata.stanggalmati = snotif;
                                     masterdata.scomment = edtcomment.Text;
-                                    masterdata.dharga = temps;
+                                    masterdata.dharga = ddharga;
                                     dbman.updateuser(masterdata);
                                     }
                                     sukses = true;

@@ -121,9 +121,9 @@ namespace daltato.com.hotspot.voucher.multi
 
 				igroup = e.GroupPosition;
 
-				int idcount = listAdapter.GetChildrenCount(e.GroupPosition);
+				int childCount = listAdapter.GetChildrenCount(e.GroupPosition);
 
-				if (idcount != -1)
+				if (childCount != -1)
 				{
 					String teselemen = (String)listAdapter.GetChild(e.GroupPosition, e.ChildPosition);
 				}
@@ -245,8 +245,8 @@ namespace daltato.com.hotspot.voucher.multi
 				// by that id, which also becomes the group key used for search, delete and print.
 				var luservoch = luser.Where(pp => pp.sidvoucher != "").GroupBy(pp => pp.sidvoucher).ToList();
 
-				double x = 0;
-				double z = 0;
+				double dterjual = 0;
+				double donline = 0;
 
 				// PROCCESS ITEM
 				 foreach(var ii in luservoch) {
@@ -256,25 +256,25 @@ namespace daltato.com.hotspot.voucher.multi
 					var strpinv = "";
 					var sharga = "";
 					var subtpinv = 0.0d;
-					x = 0;
-					z = 0;
+					dterjual = 0;
+					donline = 0;
 
 					lstdet = new List<DetailsVoucher>();
 
 
-					 foreach(var lff in ii) {
+					 foreach(var duser in ii) {
 
-						sharga = lff.dharga+"";
-						String sbybbb = "";
+						sharga = duser.dharga+"";
+						String sterpakai = "";
 
 							// A device row flagged as paid counts as sold straight away and skips
 							// the uptime and active-session checks below.
-							if(lff.sbayar == "1"){
-							x = x + 1;
+							if(duser.sbayar == "1"){
+							dterjual = dterjual + 1;
 							if(sbhs == "id"){
-									 sbybbb = " terpakai";
+									 sterpakai = " terpakai";
 									} else {
-					                  sbybbb = " used";
+					                  sterpakai = " used";
 					                }
 							 }
 
@@ -282,13 +282,13 @@ namespace daltato.com.hotspot.voucher.multi
 						 // A failed or skipped router login leaves both router lists empty, so h
 						 // stays null and the batch shows with empty date and limit, counted from
 						 // device data alone.
-						 var h = lIpHotspotUser.Where(pp => pp.Id == lff.sidmikro).SingleOrDefault();
+						 var h = lIpHotspotUser.Where(pp => pp.Id == duser.sidmikro).SingleOrDefault();
 
 						String str2 = "";
 
 						if(h != null) {
 
-									DateTime date1a = DateTime.Parse(lff.stanggal);
+									DateTime date1a = DateTime.Parse(duser.stanggal);
 									strpinv = date1a.ToString("dd-MM-yyyy HH:mm:ss");
 									strjm = h.LimitUptime;
 								
@@ -300,15 +300,15 @@ namespace daltato.com.hotspot.voucher.multi
 
 								str2 = "Username= "+strname+", Password= "+strpass;
 
-								if(sbybbb != "") {
-										str2 = str2 +" "+ sbybbb;
+								if(sterpakai != "") {
+										str2 = str2 +" "+ sterpakai;
 								} else
 								{
 									// A router user with uptime other than "0s" has been used at
 									// least once, so it counts as sold even if the device row is
 									// not flagged paid.
 									if(h.Uptime != "0s"){
-										x = x + 1;
+										dterjual = dterjual + 1;
 										if(sbhs == "id"){
 											str2 = str2 + " terpakai";
 										} else {
@@ -322,7 +322,7 @@ namespace daltato.com.hotspot.voucher.multi
 
 						// This runs when the device row is not flagged paid; a user with uptime was
 						// already counted as sold above, so being online doesn't count it again.
-						if(sbybbb == ""){
+						if(sterpakai == ""){
 
 								// hotspotactive check
 								try {
@@ -332,9 +332,9 @@ namespace daltato.com.hotspot.voucher.multi
 									var hg = lIpHotspotActive.Where(pp => pp.User == h.Name).SingleOrDefault();
 									if (hg != null)
 									{
-										z = z + 1;
+										donline = donline + 1;
 										if(h.Uptime == "0s"){
-										x = x + 1;
+										dterjual = dterjual + 1;
 										if(sbhs == "id"){
 											str2 = str2 + " terpakai";
 										} else {
@@ -378,10 +378,10 @@ namespace daltato.com.hotspot.voucher.multi
 						var detpinv1 = 0;
 				        detpinv1 = lstdet.Count;
 				        // sharga holds the price of the last row in the batch; with price 5000 and
-				        // x = 3 the sold total is 15000. A non-numeric price throws and aborts the
+				        // dterjual = 3 the sold total is 15000. A non-numeric price throws and aborts the
 				        // whole list build.
-				        subtpinv = double.Parse(sharga) * x;
-						var totpinv1 = detpinv1 - x;
+				        subtpinv = double.Parse(sharga) * dterjual;
+						var totpinv1 = detpinv1 - dterjual;
 
 					if(sbhs == "id"){
 						strvoch = strvoch + "TOTAL VOUCHER : "+ detpinv1 + ", HARGA : "+ sharga +", TOTAL TERJUAL : "+ subtpinv;
@@ -390,9 +390,9 @@ namespace daltato.com.hotspot.voucher.multi
 						}
 						strvoch = strvoch + Environment.NewLine;
 					if(sbhs == "id"){
-						strvoch = strvoch + "TERJUAL : "+ x +", BELUM TERJUAL : " +totpinv1 + " , TOTAL ONLINE : " + z;
+						strvoch = strvoch + "TERJUAL : "+ dterjual +", BELUM TERJUAL : " +totpinv1 + " , TOTAL ONLINE : " + donline;
 					} else {
-						strvoch = strvoch + "PAID : "+ x +", UNPAID : " +totpinv1+ " , TOTAL ONLINE : " + z;
+						strvoch = strvoch + "PAID : "+ dterjual +", UNPAID : " +totpinv1+ " , TOTAL ONLINE : " + donline;
 					}
 						strvoch = strvoch + Environment.NewLine;
 
@@ -419,11 +419,11 @@ namespace daltato.com.hotspot.voucher.multi
 
 				NewList = new List<MasterVoucher>();
 
-				foreach (MasterVoucher lll in listDataHeader)
+				foreach (MasterVoucher mvoucher in listDataHeader)
 				{
-					if (lll.getKey().ToLower().Contains(e.Text.ToString().ToLower()))
+					if (mvoucher.getKey().ToLower().Contains(e.Text.ToString().ToLower()))
 					{
-						NewList.Add(lll);
+						NewList.Add(mvoucher);
 					}
 				}
 
@@ -578,8 +578,8 @@ namespace daltato.com.hotspot.voucher.multi
 		private void Btnproses1_Click(object sender, EventArgs e)
 		{
 			List < strukusermanager > luser = dbman.getlistuser();
-			var mmmmm = listAdapter.GetGroupData(igroup);
-			var llll = luser.Where(pp => pp.sidvoucher == mmmmm.getKey()).ToList();
+			var mvoucher = listAdapter.GetGroupData(igroup);
+			var luserbatch = luser.Where(pp => pp.sidvoucher == mvoucher.getKey()).ToList();
 
 			try
 			{
@@ -600,14 +600,14 @@ namespace daltato.com.hotspot.voucher.multi
 					 if (conn.IsOpened)
 					{
 						List<tik4net.Objects.Ip.Hotspot.HotspotUser> lHot = microman.loadIPHotspotUsers(conn);
-							foreach(var lfff in llll) {
+							foreach(var duser in luserbatch) {
 										// remove database
-									dbman.deleteuserbyid(lfff.sid);
+									dbman.deleteuserbyid(duser.sid);
 
 									// remove server
 									try
 									{
-										var gg = lHot.Where(k => k.Id == lfff.sidmikro).SingleOrDefault();
+										var gg = lHot.Where(k => k.Id == duser.sidmikro).SingleOrDefault();
 										if (gg != null)
 										{
 											gg.Remove(conn);
@@ -642,14 +642,14 @@ namespace daltato.com.hotspot.voucher.multi
 			try{
 			dialogedit.Dismiss();
 
-			var mmmmm = listAdapter.GetGroupData(igroup);
+			var mvoucher = listAdapter.GetGroupData(igroup);
 
 
 			Intent iAbout = new Intent(this.Activity, typeof(daltato.com.main.act_print));
 			Bundle bndl = new Bundle();
 			// The batch key is passed to the print screen, which does its own lookup of the
 			// vouchers.
-			bndl.PutString("print", mmmmm.getKey());
+			bndl.PutString("print", mvoucher.getKey());
 			iAbout.PutExtras(bndl);
 			StartActivity(iAbout);
 

@@ -522,50 +522,50 @@ namespace daltato.com.hotspot.voucher.single
         /// Maps an index to a RouterOS uptime string. For example, 1 gives "00:30:00" and 7 gives
         /// "1d 00:00:00". The value 0, and any value outside 0 to 10, gives an empty string.
         /// </summary>
-        string getuptime(int skkb)
+        string getuptime(int ioption)
         {
             string suptime = "";
-            if (skkb == 0)
+            if (ioption == 0)
             {
                 suptime = "";
             }
-            else if (skkb == 1)
+            else if (ioption == 1)
             {
                 suptime = "00:30:00";
             }
-            else if (skkb == 2)
+            else if (ioption == 2)
             {
                 suptime = "01:00:00";
             }
-            else if (skkb == 3)
+            else if (ioption == 3)
             {
                 suptime = "02:00:00";
             }
-            else if (skkb == 4)
+            else if (ioption == 4)
             {
                 suptime = "03:00:00";
             }
-            else if (skkb == 5)
+            else if (ioption == 5)
             {
                 suptime = "04:00:00";
             }
-            else if (skkb == 6)
+            else if (ioption == 6)
             {
                 suptime = "05:00:00";
             }
-            else if (skkb == 7)
+            else if (ioption == 7)
             {
                 suptime = "1d 00:00:00";
             }
-            else if (skkb == 8)
+            else if (ioption == 8)
             {
                 suptime = "3d 00:00:00";
             }
-            else if (skkb == 9)
+            else if (ioption == 9)
             {
                 suptime = "7d 00:00:00";
             }
-            else if (skkb == 10)
+            else if (ioption == 10)
             {
                 suptime = "30d 00:00:00";
             }
@@ -712,8 +712,8 @@ namespace daltato.com.hotspot.voucher.single
                     {
                         // The order of the loaded profiles determines each profile's spinner
                         // position. Position 0 is the profile restored after a successful create.
-                        var masterdata_info = microman.loadIPHotspotUsersProfiles(connection);
-                        foreach (var mx in masterdata_info)
+                        var listprofile = microman.loadIPHotspotUsersProfiles(connection);
+                        foreach (var mx in listprofile)
                         {
                             item = new spinnerdata();
                             item.ID = idp;

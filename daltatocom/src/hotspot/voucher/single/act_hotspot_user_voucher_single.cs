@@ -257,8 +257,8 @@ namespace daltato.com.hotspot.voucher.single
                                     // carrying it. For example, two users with comment "A" and
                                     // three active entries with "A" add 3 to each row and 6 to
                                     // iactive.
-                                    var count = from p in LHA where p.Comment == item.Comment select p;
-                                    foreach(var item2 in count)
+                                    var activesessions = from p in LHA where p.Comment == item.Comment select p;
+                                    foreach(var item2 in activesessions)
                                     {
                                         active += 1;
                                     }
@@ -414,21 +414,21 @@ namespace daltato.com.hotspot.voucher.single
 
                 // Buttons dbtn1 to dbtn7 map in order to edit, delete, enable, disable, two
                 // premium-only actions and payment; see the click handlers below.
-                var btpro = dialogedit.FindViewById<Button>(Resource.Id.dbtn1) as Button;
-                var btnon = dialogedit.FindViewById<Button>(Resource.Id.dbtn2) as Button;
-                var btactive = dialogedit.FindViewById<Button>(Resource.Id.dbtn3) as Button;
-                var btdis = dialogedit.FindViewById<Button>(Resource.Id.dbtn4) as Button;
-                var btbp = dialogedit.FindViewById<Button>(Resource.Id.dbtn5) as Button;
-                var btpsuc = dialogedit.FindViewById<Button>(Resource.Id.dbtn6) as Button;
-                var bttrans = dialogedit.FindViewById<Button>(Resource.Id.dbtn7) as Button;
+                var btedit = dialogedit.FindViewById<Button>(Resource.Id.dbtn1);
+                var btdelete = dialogedit.FindViewById<Button>(Resource.Id.dbtn2);
+                var btactive = dialogedit.FindViewById<Button>(Resource.Id.dbtn3);
+                var btdis = dialogedit.FindViewById<Button>(Resource.Id.dbtn4);
+                var btbp = dialogedit.FindViewById<Button>(Resource.Id.dbtn5);
+                var btpayment = dialogedit.FindViewById<Button>(Resource.Id.dbtn6);
+                var bttrans = dialogedit.FindViewById<Button>(Resource.Id.dbtn7);
                 
-                btpro.Click += Btnproses1_Click;
-                btnon.Click += Btnproses2_Click;
+                btedit.Click += Btnproses1_Click;
+                btdelete.Click += Btnproses2_Click;
                 btactive.Click += Btnproses3_Click;
                 btdis.Click += Btnproses4_Click;
 
                 btbp.Click += Btnproses5_Click;
-                btpsuc.Click += Btnproses6_Click;
+                btpayment.Click += Btnproses6_Click;
                 bttrans.Click += Btnproses7_Click;
                 
                 if (!dialogedit.IsShowing)
