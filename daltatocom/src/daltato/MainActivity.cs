@@ -341,8 +341,8 @@ namespace daltato
                 StartActivity(act_default);
                 return;
             }
-            String connementr = mik.siplokal;
-            String connematk = mik.sippublik;
+            String conniplokal = mik.siplokal;
+            String connippublik = mik.sippublik;
             String connusername = mik.susername;
             String connpassword = mik.spassword;
             bool opensukses = false, opensukses1 = false;
@@ -353,10 +353,10 @@ namespace daltato
                 // to the catch, leaving the flag false.
                 using (ITikConnection connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))
                 {
-                    connection.Open(connementr, connusername, connpassword);
+                    connection.Open(conniplokal, connusername, connpassword);
                     if (!connection.IsOpened)
                     {
-                        connection.Open(connementr, connusername, connpassword);
+                        connection.Open(conniplokal, connusername, connpassword);
                     }
                     if (connection.IsOpened)
                     {
@@ -380,10 +380,10 @@ namespace daltato
                 {
                     using (ITikConnection connection = ConnectionFactory.CreateConnection(TikConnectionType.Api))
                     {
-                        connection.Open(connematk, connusername, connpassword);
+                        connection.Open(connippublik, connusername, connpassword);
                         if (!connection.IsOpened)
                         {
-                            connection.Open(connematk, connusername, connpassword);
+                            connection.Open(connippublik, connusername, connpassword);
                         }
                         if (connection.IsOpened)
                         {

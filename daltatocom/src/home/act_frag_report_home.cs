@@ -66,7 +66,7 @@ namespace daltato.com.home
             smikropublic = appPref.getmikrotikippublic();
             smikroping = appPref.getmikrotikping();
 
-            Listview = (ListView)rootView.FindViewById<ListView>(Resource.Id.listView);           
+            Listview = rootView.FindViewById<ListView>(Resource.Id.listView);           
             EditText etSearch = (EditText)rootView.FindViewById(Resource.Id.search);
             if (sbhs == "id")
             {
@@ -156,9 +156,9 @@ namespace daltato.com.home
                     // list.
                     LFix = new List<struc_log>();
 
-                    List<struklaporan> uslij, us, umanual;
-                    uslij = new List<struklaporan>();
-                    us = new List<struklaporan>();
+                    List<struklaporan> uvoucher, ustatic, umanual;
+                    uvoucher = new List<struklaporan>();
+                    ustatic = new List<struklaporan>();
                     umanual = new List<struklaporan>();
 
                     List<struklaporan> lm = dbman.getlistlaporan();
@@ -191,7 +191,7 @@ namespace daltato.com.home
                             // single.
                             if (dt.sidvoucher != "")
                             {
-                                uslij.Add(dt);
+                                uvoucher.Add(dt);
                             }
                             else
                             {
@@ -199,7 +199,7 @@ namespace daltato.com.home
                                 // including an empty one, counts as a single sale.
                                 if (dt.stipe == "static")
                                 {
-                                    us.Add(dt);
+                                    ustatic.Add(dt);
                                 }
                                 else
                                 {
@@ -213,7 +213,7 @@ namespace daltato.com.home
                     // Each price level becomes one list row. Vouchers come first, then static,
                     // then single, and within each kind the groups keep the order in which their
                     // price first appeared.
-                    var queriesr = uslij.ToList().GroupBy(p => p.sharga);
+                    var queriesr = uvoucher.ToList().GroupBy(p => p.sharga);
                     foreach (var item in queriesr)
                     {
                         string header = "";
@@ -236,18 +236,18 @@ namespace daltato.com.home
                         // The total is the group's price times its count. For example, price 5000
                         // with 3 sold gives 15000. Each item's own price is not summed, so it only
                         // holds because the grouping is by price.
-                        double dds = item.Key * ir;
+                        double dtotal = item.Key * ir;
                         if (sbhs == "id")
                         {
                             header = header + "HARGA : " + item.Key + " TERJUAL : " + ir;
                             header += System.Environment.NewLine;
-                            header = header + "TOTAL : " + dds.ToString();
+                            header = header + "TOTAL : " + dtotal.ToString();
                         }
                         else
                         {
                             header = header + "PRICE : " + item.Key + " SOLD : " + ir;
                             header += System.Environment.NewLine;
-                            header = header + "TOTAL : " + dds.ToString();
+                            header = header + "TOTAL : " + dtotal.ToString();
                         }
 
            
@@ -257,7 +257,7 @@ namespace daltato.com.home
                         LFix.Add(dt);
                     }
 
-                    var queriess = us.ToList().GroupBy(p => p.sharga);
+                    var queriess = ustatic.ToList().GroupBy(p => p.sharga);
                     foreach (var item in queriess)
                     {
                         string header = "";
@@ -276,18 +276,18 @@ namespace daltato.com.home
                         {
                             ir++;
                         }
-                        double dds = item.Key * ir;
+                        double dtotal = item.Key * ir;
                         if (sbhs == "id")
                         {
                             header = header + "HARGA : " + item.Key + " TERJUAL : " + ir;
                             header += System.Environment.NewLine;
-                            header = header + "TOTAL : " + dds.ToString();
+                            header = header + "TOTAL : " + dtotal.ToString();
                         }
                         else
                         {
                             header = header + "PRICE : " + item.Key + " SOLD : " + ir;
                             header += System.Environment.NewLine;
-                            header = header + "TOTAL : " + dds.ToString();
+                            header = header + "TOTAL : " + dtotal.ToString();
                         }
 
                         struc_log dt = new struc_log("", header, "", "");
@@ -313,18 +313,18 @@ namespace daltato.com.home
                         {
                             ir++;
                         }
-                        double dds = item.Key * ir;
+                        double dtotal = item.Key * ir;
                         if (sbhs == "id")
                         {
                             header = header + "HARGA : " + item.Key + " TERJUAL : " + ir;
                             header += System.Environment.NewLine;
-                            header = header + "TOTAL : " + dds.ToString();
+                            header = header + "TOTAL : " + dtotal.ToString();
                         }
                         else
                         {
                             header = header + "PRICE : " + item.Key + " SOLD : " + ir;
                             header += System.Environment.NewLine;
-                            header = header + "TOTAL : " + dds.ToString();
+                            header = header + "TOTAL : " + dtotal.ToString();
                         }
 
 

@@ -70,16 +70,16 @@ namespace daltato.com.main
                     var subItem = new List<TaskSecondLevel>();
                     groupModel.LstSecondLevel = subItem;
 
-                    var innNew = item.GroupBy(x => x.CollectionType);
-                    foreach (var val in innNew)
+                    var collectionGroups = item.GroupBy(x => x.CollectionType);
+                    foreach (var val in collectionGroups)
                     {
                         TaskSecondLevel subgroupModel = new TaskSecondLevel();
                         subgroupModel.SecondLevelText = val.Key;
                         List<TaskThirdLevel> subItems = new List<TaskThirdLevel>();
                         subgroupModel.LstThirdLevel = subItems;
 
-                        var newGroup2 = val.GroupBy(x => x.StoreName);
-                        foreach (var value2 in newGroup2)
+                        var storeGroups = val.GroupBy(x => x.StoreName);
+                        foreach (var value2 in storeGroups)
                         {
                             TaskThirdLevel subLastModel = new TaskThirdLevel();
                             subLastModel.ThirdLevelText = value2.Key;

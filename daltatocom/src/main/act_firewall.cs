@@ -104,18 +104,18 @@ namespace daltato.com.main
             // The ad is loaded only when no time is stored under "iklan" or the stored time plus
             // the wait has passed. An unparsable stored value throws, the catch swallows it, and
             // no ad is loaded.
-            bool isTimetoRefresh = false;
+            bool _adallowed = false;
             try
             {
-                string myShare = appp.getDynamicKey("iklan");
-                if (myShare != "")
+                string _lastadtime = appp.getDynamicKey("iklan");
+                if (_lastadtime != "")
                 {
                     // Recalculate the menit
                     Random r = new Random();
                     // The upper bound of Random.Next is exclusive, so menit is always 1 and the
                     // wait is one minute.
                     int menit = r.Next(1, 2);
-                    DateTime now1 = DateTime.Parse(myShare);
+                    DateTime now1 = DateTime.Parse(_lastadtime);
                     DateTime now2 = now1.AddMinutes(menit);
 
                     DateTime now3 = DateTime.Now;
@@ -126,7 +126,7 @@ namespace daltato.com.main
                         // is stored, so every visit loads an ad until a later branch writes the
                         // key.
                         appp.saveDynamicKey("iklan", DateTime.Now.ToString());
-                        isTimetoRefresh = true;
+                        _adallowed = true;
 
                     }
                     // End of Recalculate The menit
@@ -134,7 +134,7 @@ namespace daltato.com.main
                 else
                 {
                     // Eksekusi Logika Langsung iklan disini
-                    isTimetoRefresh = true;
+                    _adallowed = true;
                 }
             }
             catch (Exception ex)
@@ -146,7 +146,7 @@ namespace daltato.com.main
                 }
             }
 
-            if (isTimetoRefresh)
+            if (_adallowed)
             {
                 //prepare the interstitial ad
                 sommInterstitialAd = new InterstitialAd(this);
@@ -213,8 +213,8 @@ namespace daltato.com.main
             {
                 // A header with null children makes the count throw or return a value the shown
                 // code does not reveal, so -1 may never match here.
-                int parentCount = listAdapter.GetChildrenCount(e.GroupPosition);
-                if (parentCount != -1)
+                int childCount = listAdapter.GetChildrenCount(e.GroupPosition);
+                if (childCount != -1)
                 {
                     var item = (string)listAdapter.GetChild(e.GroupPosition, e.ChildPosition);
                     if (item == "Interface")
@@ -282,8 +282,8 @@ namespace daltato.com.main
             // Listview Group expanded listener
             expListView.GroupExpand += (sender, e) =>
             {
-                int parentCount = listAdapter.GetChildrenCount(e.GroupPosition);
-                if (parentCount != -1)
+                int childCount = listAdapter.GetChildrenCount(e.GroupPosition);
+                if (childCount != -1)
                 {
                     // On the first expand previousGroup is -1; CollapseGroup then returns false
                     // and does nothing.
@@ -327,23 +327,23 @@ namespace daltato.com.main
             // Adding header and child data
             listDataHeader.Add("Home");
             listDataHeader.Add("ip");
-            var top250 = new List<string>();
-            top250.Add("Firewall");
-            top250.Add("Hotspot");
-            top250.Add("Hotspot Profile & Voucher");
-            top250.Add("Hotspot Static IP");
-            top250.Add("Interface");
+            var ipItems = new List<string>();
+            ipItems.Add("Firewall");
+            ipItems.Add("Hotspot");
+            ipItems.Add("Hotspot Profile & Voucher");
+            ipItems.Add("Hotspot Static IP");
+            ipItems.Add("Interface");
             listDataHeader.Add("Tools");
-            var nowShowing = new List<string>();
-            nowShowing.Add("Log");
-            nowShowing.Add("Monitor");
-            nowShowing.Add("Setting");
-            nowShowing.Add("SMS Gateway");
+            var toolItems = new List<string>();
+            toolItems.Add("Log");
+            toolItems.Add("Monitor");
+            toolItems.Add("Setting");
+            toolItems.Add("SMS Gateway");
             listDataHeader.Add("Report");
             // Adding child data
             listDataChild.Add(listDataHeader[0], null);// Header, Child data
-            listDataChild.Add(listDataHeader[1], top250);
-            listDataChild.Add(listDataHeader[2], nowShowing);
+            listDataChild.Add(listDataHeader[1], ipItems);
+            listDataChild.Add(listDataHeader[2], toolItems);
             listDataChild.Add(listDataHeader[3], null);
         }
         /// <summary>

@@ -113,7 +113,7 @@ namespace daltato.com.main
             TextView txttitle = FindViewById<TextView>(Resource.Id.toolbar_title);
             txttitle.Text = "daltaTo - Home";
 
-            NavigationView navegation = FindViewById<NavigationView>(Resource.Id.nav_view);
+            NavigationView navigation = FindViewById<NavigationView>(Resource.Id.nav_view);
 
             TextView txt1 = FindViewById<TextView>(Resource.Id.txt_title_page);
             TextView txt2 = FindViewById<TextView>(Resource.Id.txt_page_desc);
@@ -152,8 +152,8 @@ namespace daltato.com.main
 
             
 
-            ImageView btnrefesh = FindViewById<ImageView>(Resource.Id.btn_refresh);
-            btnrefesh.Click += Btnrefresh_Click;
+            ImageView btnrefresh = FindViewById<ImageView>(Resource.Id.btn_refresh);
+            btnrefresh.Click += Btnrefresh_Click;
 
             Android.Support.V7.App.ActionBarDrawerToggle toggle = new Android.Support.V7.App.ActionBarDrawerToggle(this, drawerLayout, toolbar, Resource.String.app_about_menu, Resource.String.app_name);
             drawerLayout.SetDrawerListener(toggle);
@@ -245,8 +245,8 @@ namespace daltato.com.main
 
             try
             {
-                bool isAdShowing = sommInterstitialAd.IsLoaded;
-                if (!isAdShowing)
+                bool isAdLoaded = sommInterstitialAd.IsLoaded;
+                if (!isAdLoaded)
                 {
                     somRequestNewInterstitial();
                 }
@@ -281,17 +281,17 @@ namespace daltato.com.main
 
         bool isLocationEnabled(Context context)
         {
-            bool locationMode = false;
+            bool locationEnabled = false;
 
-            int locationProviders = 0;
+            int locationMode = 0;
 
             if ((int)Build.VERSION.SdkInt >= 19)
             {
                 try
                 {
 
-                    locationProviders = Android.Provider.Settings.Secure.GetInt(context.ContentResolver, Android.Provider.Settings.Secure.LocationMode);
-                    locationMode = true;
+                    locationMode = Android.Provider.Settings.Secure.GetInt(context.ContentResolver, Android.Provider.Settings.Secure.LocationMode);
+                    locationEnabled = true;
                 }
                 catch (Exception ex)
                 {
@@ -299,9 +299,9 @@ namespace daltato.com.main
                     bool iserror = error != "";
                 }
 
-                if (locationProviders == 0)
+                if (locationMode == 0)
                 {
-                    locationMode = false;
+                    locationEnabled = false;
                 }
 
             }
@@ -310,15 +310,15 @@ namespace daltato.com.main
                 string locationProvidersAllowed = Android.Provider.Settings.Secure.GetString(context.ContentResolver, Android.Provider.Settings.Secure.LocationProvidersAllowed);
                 if (locationProvidersAllowed.Contains("gps"))
                 {
-                    locationMode = true;
+                    locationEnabled = true;
                 }
                 else
                 {
-                    locationMode = false;
+                    locationEnabled = false;
                 }
             }
 
-            return locationMode;
+            return locationEnabled;
         }
 
         private void setupViewPager1(ViewPager viewPager)

@@ -77,8 +77,8 @@ namespace daltato.com.main
             SupportActionBar.SetHomeButtonEnabled(true);
             SupportActionBar.Title = "daltaTo - Interface";
 
-            TextView txtsearch = FindViewById<TextView>(Resource.Id.toolbar_id_title);
-            txtsearch.Text = "daltaTo - Interface";
+            TextView txttitle = FindViewById<TextView>(Resource.Id.toolbar_id_title);
+            txttitle.Text = "daltaTo - Interface";
 
             Android.Support.Design.Widget.NavigationView navigationView = FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.navigation_view);
 
@@ -143,11 +143,11 @@ namespace daltato.com.main
                 string st = ap.getDynamicKey("iklan");
                 if (st != "")
                 {
-                    Random genrator = new Random();
+                    Random generator = new Random();
                     // Random.Next excludes its upper bound, so Next(1, 2) always returns 1 and the
                     // gap is one minute. With "iklan" stored at 10:00:00, opening the screen at
                     // 10:00:50 shows no ad. Opening it at 10:01:10 shows one and stores 10:01:10.
-                    int r = genrator.Next(1, 2);
+                    int r = generator.Next(1, 2);
 
                     // The value was written with DateTime.Now.ToString(), so it parses only under
                     // the same culture. A parse failure lands in the catch and no ad is shown.
@@ -195,7 +195,7 @@ namespace daltato.com.main
         /// </summary>
         protected void somRequestNewInterstitial()
         {
-            AdRequest amobAdRequest = new AdRequest.Builder()
+            AdRequest admobAdRequest = new AdRequest.Builder()
                 .AddKeyword("mikrotik")
                 .AddKeyword("wifi")
                 .AddKeyword("hotspot")
@@ -204,7 +204,7 @@ namespace daltato.com.main
                 .AddKeyword("user")
                 .Build();
 
-            sommInterstitialAd.LoadAd(amobAdRequest);
+            sommInterstitialAd.LoadAd(admobAdRequest);
         }
         protected override void OnPause()
         {
@@ -313,8 +313,8 @@ namespace daltato.com.main
             {
                 // Menu routing works by matching the exact child text. These strings must stay
                 // identical to those added in FnGetListData.
-                int itemType = listAdapter.GetChildrenCount(e.GroupPosition);
-                if (itemType != -1)
+                int childCount = listAdapter.GetChildrenCount(e.GroupPosition);
+                if (childCount != -1)
                 {
                     string ssub = (string)listAdapter.GetChild(e.GroupPosition, e.ChildPosition);
                     //ini interface
@@ -408,8 +408,8 @@ namespace daltato.com.main
             // CollapseGroup(-1) is called.
             expListView.GroupExpand += (s, e) =>
             {
-                int itemType = listAdapter.GetChildrenCount(e.GroupPosition);
-                if (itemType != -1)
+                int childCount = listAdapter.GetChildrenCount(e.GroupPosition);
+                if (childCount != -1)
                 {
                     if (e.GroupPosition != previousGroup)
                     {

@@ -93,17 +93,17 @@ namespace daltato.com.main
 			rlsearch.Visibility = ViewStates.Gone;
 			SupportActionBar.SetDisplayShowTitleEnabled(false);
 
-			EditText trnslet = FindViewById <EditText> (Resource.Id.editTextsearch);
-			trnslet.TextChanged += EtSearch_TextChanged;
+			EditText edsearch = FindViewById <EditText> (Resource.Id.editTextsearch);
+			edsearch.TextChanged += EtSearch_TextChanged;
 			if (this.sbhs == "id") {
-				trnslet.Hint = "CARI";
+				edsearch.Hint = "CARI";
 			} else {
-				trnslet.Hint = "FIND";
+				edsearch.Hint = "FIND";
 			}
 
 			expListView = FindViewById <ExpandableListView> (Resource.Id.expandableListView1);
 			Listview = FindViewById<ListView> (Resource.Id.lv);
-			createinterfaceadapter ();
+			createlogadapter ();
 			FnGetListData();
 			listAdapter = new ExpandableListAdapter (this,listDataHeader,listDataChild);
 			expListView.SetAdapter (listAdapter);
@@ -194,7 +194,7 @@ namespace daltato.com.main
 
 		private void Btnrefresh_Click (object sender, EventArgs e)
 		{
-			createinterfaceadapter();
+			createlogadapter();
 		}
 
 		private void EtSearch_TextChanged(object sender, Android.Text.TextChangedEventArgs e)
@@ -222,7 +222,7 @@ namespace daltato.com.main
 			}
 		}
 
-		private void createinterfaceadapter(){
+		private void createlogadapter(){
 			showudialog ();
 		}
 

@@ -71,20 +71,20 @@ namespace daltato.com.main
         private void createspinnerbahasa() {
             itemsbahasa = new List<string>() { "English" , "Indonesia" };
 
-            var adapterspinnerdapur = new ArrayAdapter<string>(this, Resource.Layout.support_simple_spinner_dropdown_item, itemsbahasa);
-            spnbhs.Adapter = adapterspinnerdapur;
+            var adapterspinnerbahasa = new ArrayAdapter<string>(this, Resource.Layout.support_simple_spinner_dropdown_item, itemsbahasa);
+            spnbhs.Adapter = adapterspinnerbahasa;
         }
 
         private void Btnproses_Click(object sender, EventArgs e)
         {
-            var teredt = Resources.GetDrawable(Resource.Drawable.ic_error_red);
+            var errorIcon = Resources.GetDrawable(Resource.Drawable.ic_error_red);
             var angkaedt = Resources.GetDrawable(Resource.Drawable.ic_error_angka);
 
             if (TextUtils.IsEmpty(edtiplocal.Text))
             {
                 edtiplocal.RequestFocus();
                 edtiplocal.Focusable = true;
-                edtiplocal.SetError("Cannot empty", teredt);
+                edtiplocal.SetError("Cannot empty", errorIcon);
                 return;
             }
 
@@ -92,7 +92,7 @@ namespace daltato.com.main
             {
                 edtippublic.RequestFocus();
                 edtippublic.Focusable = true;
-                edtippublic.SetError("Cannot empty", teredt);
+                edtippublic.SetError("Cannot empty", errorIcon);
                 return;
             }
 
@@ -100,7 +100,7 @@ namespace daltato.com.main
             {
                 edtusername.RequestFocus();
                 edtusername.Focusable = true;
-                edtusername.SetError("Cannot empty", teredt);
+                edtusername.SetError("Cannot empty", errorIcon);
                 return;
             }
 
@@ -108,7 +108,7 @@ namespace daltato.com.main
             {
                 edtpassword.RequestFocus();
                 edtpassword.Focusable = true;
-                edtpassword.SetError("Cannot empty", teredt);
+                edtpassword.SetError("Cannot empty", errorIcon);
                 return;
             }
 
@@ -144,8 +144,8 @@ namespace daltato.com.main
                 {
                     if (koneklokal)
                     {
-                        string sttynran = itemsbahasa[spnbhs.SelectedItemPosition];
-                        if (sttynran == "English") {
+                        string sbahasa = itemsbahasa[spnbhs.SelectedItemPosition];
+                        if (sbahasa == "English") {
                             db.updatebahasa("en");
                             app.savebahasa("en");
                         }
@@ -170,8 +170,8 @@ namespace daltato.com.main
                     }
                     else if (konekpub)
                     {
-                        string sttynran = itemsbahasa[spnbhs.SelectedItemPosition];
-                        if (sttynran == "English")
+                        string sbahasa = itemsbahasa[spnbhs.SelectedItemPosition];
+                        if (sbahasa == "English")
                         {
                             db.updatebahasa("en");
                             app.savebahasa("en");

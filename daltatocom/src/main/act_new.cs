@@ -31,8 +31,8 @@ namespace daltato.com.main
 
             expandableListView = (ExpandableListView)FindViewById(Resource.Id.expandable_list_view);
 
-            var dotaLst = LoadHardCodedData();
-            var parentExpandableAdapter = new TaskListParentAdapter(this, dotaLst);
+            var dataLst = LoadHardCodedData();
+            var parentExpandableAdapter = new TaskListParentAdapter(this, dataLst);
 
             expandableListView.SetAdapter(parentExpandableAdapter);
 
@@ -287,9 +287,9 @@ namespace daltato.com.main
                 // Like the top level, this builds a new nested list on every call and ignores
                 // convertView.
                 var thirdLevelList = new ThirdLevelExpandableListView(context);
-                var stringTemp = lstSubItems[groupPosition].LstThirdLevel;
+                var thirdLevelItems = lstSubItems[groupPosition].LstThirdLevel;
 
-                thirdLevelList.SetAdapter(new TaskListThirdLevelAdapter(context, stringTemp));
+                thirdLevelList.SetAdapter(new TaskListThirdLevelAdapter(context, thirdLevelItems));
 
                 return thirdLevelList;
             }

@@ -89,19 +89,19 @@ namespace daltato.com.main
             {
                 // The "vouchertemp" extra only chooses a static preview page. Any other value, or
                 // no extra at all, leaves the WebView blank.
-                string templeav = Intent.GetStringExtra("vouchertemp");
-                if (templeav != null)
+                string vouchertemp = Intent.GetStringExtra("vouchertemp");
+                if (vouchertemp != null)
                 {
 
-                    if (templeav == "Voucher 1")
+                    if (vouchertemp == "Voucher 1")
                     {
                         webView.LoadUrl("file:///android_asset/printvoucher1.html");
                     }
-                    else if (templeav == "Voucher 2")
+                    else if (vouchertemp == "Voucher 2")
                     {
                         webView.LoadUrl("file:///android_asset/printvoucher2.html");
                     }
-                    else if (templeav == "Voucher 3")
+                    else if (vouchertemp == "Voucher 3")
                     {
                         webView.LoadUrl("file:///android_asset/printvoucher3.html");
                     }

@@ -88,48 +88,48 @@ namespace daltato.com.sms
                 oto1.Text = "PESAN KETIKA INTERNET NORMAL DAN DI KIRIMKAN KE USER";
                 // {0} is replaced by swifi, e.g. a name "NetA" gives "NetA koneksi internet lancar
                 // jaya".
-                string miko = "{0} koneksi internet lancar jaya";
-                string canyon = string.Format(miko, dataadmin[0].swifi);
-                oto2.Text = canyon;
+                string spesanformat = "{0} koneksi internet lancar jaya";
+                string spesan = string.Format(spesanformat, dataadmin[0].swifi);
+                oto2.Text = spesan;
 
 
                 oto3.Text = "PESAN KETIKA INTERNET DOWN DAN DI KIRIMKAN KE USER";
-                string miko3 = "maaf {0} sedang mengalami gangguan internet sekarang , nanti akan di infokan kembali ketika sudah tidak ada gangguan";
-                string canyon3 = string.Format(miko3, dataadmin[0].swifi);
-                oto4.Text = canyon3;
+                string spesanformat3 = "maaf {0} sedang mengalami gangguan internet sekarang , nanti akan di infokan kembali ketika sudah tidak ada gangguan";
+                string spesan3 = string.Format(spesanformat3, dataadmin[0].swifi);
+                oto4.Text = spesan3;
 
                 oto5.Text = "PESAN KETIKA USER BELUM MEMBAYAR DAN DI KIRIMKAN KE USER";
-                string miko5 = "hai akun wifi anda saat ini di matikan, karena belum membayar, silahkan lakukan pembayaran terlebih dahulu terima kasih {0}";
-                string canyon5 = string.Format(miko5, dataadmin[0].swifi);
-                oto6.Text = canyon5;
+                string spesanformat5 = "hai akun wifi anda saat ini di matikan, karena belum membayar, silahkan lakukan pembayaran terlebih dahulu terima kasih {0}";
+                string spesan5 = string.Format(spesanformat5, dataadmin[0].swifi);
+                oto6.Text = spesan5;
 
                 oto7.Text = "PESAN KETIKA MAINTENANCE DAN DI KIRIMKAN KE USER";
-                string miko7 = "maaf {0} sedang ada perbaikan , jadi untuk sementara waktu apabila koneksi internet gangguan , kami mohon maaf dan nanti akan di infokan ketika maintenance sudah selesai";
-                string canyon7 = string.Format(miko7, dataadmin[0].swifi);
-                oto8.Text = canyon7;
+                string spesanformat7 = "maaf {0} sedang ada perbaikan , jadi untuk sementara waktu apabila koneksi internet gangguan , kami mohon maaf dan nanti akan di infokan ketika maintenance sudah selesai";
+                string spesan7 = string.Format(spesanformat7, dataadmin[0].swifi);
+                oto8.Text = spesan7;
             }
             else
             {
                 oto1.Text = "INTERNET UP AND SENT TO USER";
-                string miko = "{0} internet connection normal";
-                string canyon = string.Format(miko, dataadmin[0].swifi);
-                oto2.Text = canyon;
+                string spesanformat = "{0} internet connection normal";
+                string spesan = string.Format(spesanformat, dataadmin[0].swifi);
+                oto2.Text = spesan;
 
                 oto3.Text = "INTERNET DOWN MESAGE AND SENT TO USER";
-                string miko2 = "sorry {0} is having internet problems now, later it will be updated again when there is no interference";
-                string canyon2 = string.Format(miko2, dataadmin[0].swifi);
-                oto4.Text = canyon2;
+                string spesanformat2 = "sorry {0} is having internet problems now, later it will be updated again when there is no interference";
+                string spesan2 = string.Format(spesanformat2, dataadmin[0].swifi);
+                oto4.Text = spesan2;
 
                 oto5.Text = "EXPIRE MESSAGE AND SENT TO USER";
-                string miko3 = "hi, your wifi account is currently turned off, because you haven't paid, please make a payment first thank you {0}";
-                string canyon3 = string.Format(miko3, dataadmin[0].swifi);
-                oto6.Text = canyon3;
+                string spesanformat3 = "hi, your wifi account is currently turned off, because you haven't paid, please make a payment first thank you {0}";
+                string spesan3 = string.Format(spesanformat3, dataadmin[0].swifi);
+                oto6.Text = spesan3;
 
 
                 oto7.Text = "MAINTENANCE MESSAGE AND SENT TO USER";
-                string miko4 = "sory {0} are maintenance now , for a while there will be internet problem, we will update when the maintenance are finish";
-                string canyon4 = string.Format(miko4, dataadmin[0].swifi);
-                oto8.Text = canyon4;
+                string spesanformat4 = "sory {0} are maintenance now , for a while there will be internet problem, we will update when the maintenance are finish";
+                string spesan4 = string.Format(spesanformat4, dataadmin[0].swifi);
+                oto8.Text = spesan4;
 
             }
             return view;
