@@ -104,9 +104,9 @@ namespace daltato.com.mod
         /**
 		 * SAVE START TIMER
 		 * */
-        public void saveTimerStat(bool isFirstTime)
+        public void saveTimerStat(bool isTimerStat)
         {
-            mPrefsEditor.PutBoolean(IS_TIMER_EXE, isFirstTime);
+            mPrefsEditor.PutBoolean(IS_TIMER_EXE, isTimerStat);
             mPrefsEditor.Commit();
         }
         /**

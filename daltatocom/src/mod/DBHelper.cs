@@ -226,26 +226,26 @@ namespace daltato.com.mod
                     }
                 }
                 long iCount = DatabaseUtils.QueryNumEntries(sqldb, STable);
-                string squery_select = "";
+                string squery_insert = "";
                 if (STable == "kurir")
                 {
-                    squery_select = "INSERT INTO kurir VALUES ";
+                    squery_insert = "INSERT INTO kurir VALUES ";
                 }
                 else if (STable == "asalinternasional")
                 {
-                    squery_select = "INSERT INTO asalinternasional VALUES ";
+                    squery_insert = "INSERT INTO asalinternasional VALUES ";
                 }
                 else if (STable == "kotadomestik")
                 {
-                    squery_select = "INSERT INTO kotadomestik VALUES ";
+                    squery_insert = "INSERT INTO kotadomestik VALUES ";
                 }
                 else if (STable == "tujuaninternasional")
                 {
-                    squery_select = "INSERT INTO tujuaninternasional VALUES ";
+                    squery_insert = "INSERT INTO tujuaninternasional VALUES ";
                 }
                 else if (STable == "subwilayahkotadomestik")
                 {
-                    squery_select = "INSERT INTO subwilayahkotadomestik VALUES ";
+                    squery_insert = "INSERT INTO subwilayahkotadomestik VALUES ";
                 }
                 // Rows are added only while the table is empty, so a table that already holds even
                 // one row is left as it is.
@@ -262,17 +262,17 @@ namespace daltato.com.mod
                         if (word.Contains(','))
                         {
                             string xword = word;
-                            squery_select = squery_select + "(" + xword + "),";
+                            squery_insert = squery_insert + "(" + xword + "),";
                             string inum = i1.ToString();
                             if (inum.Contains("0"))
                             {
                                 // The trailing comma is cut off before executing. If the text does
                                 // not end in a comma, s1 stays empty.
-                                char clast = squery_select[squery_select.Length - 1];
+                                char clast = squery_insert[squery_insert.Length - 1];
                                 string s1 = "";
                                 if (clast == ',')
                                 {
-                                    s1 = squery_select.Substring(0, squery_select.Length - 1);
+                                    s1 = squery_insert.Substring(0, squery_insert.Length - 1);
                                 }
                                 try
                                 {
@@ -288,26 +288,26 @@ namespace daltato.com.mod
                                 }
                                 // The INSERT prefix is rebuilt after each flush so the next row
                                 // starts a new statement. A table name not in this list leaves
-                                // squery_select as the previous full statement text.
+                                // squery_insert as the previous full statement text.
                                 if (STable == "kurir")
                                 {
-                                    squery_select = "INSERT INTO kurir VALUES ";
+                                    squery_insert = "INSERT INTO kurir VALUES ";
                                 }
                                 else if (STable == "asalinternasional")
                                 {
-                                    squery_select = "INSERT INTO asalinternasional VALUES ";
+                                    squery_insert = "INSERT INTO asalinternasional VALUES ";
                                 }
                                 else if (STable == "kotadomestik")
                                 {
-                                    squery_select = "INSERT INTO kotadomestik VALUES ";
+                                    squery_insert = "INSERT INTO kotadomestik VALUES ";
                                 }
                                 else if (STable == "tujuaninternasional")
                                 {
-                                    squery_select = "INSERT INTO tujuaninternasional VALUES ";
+                                    squery_insert = "INSERT INTO tujuaninternasional VALUES ";
                                 }
                                 else if (STable == "subwilayahkotadomestik")
                                 {
-                                    squery_select = "INSERT INTO subwilayahkotadomestik VALUES ";
+                                    squery_insert = "INSERT INTO subwilayahkotadomestik VALUES ";
                                 }
                             }
                         }
@@ -315,18 +315,18 @@ namespace daltato.com.mod
                     // Final flush for any rows left after the loop. Because every row has already
                     // been flushed, this normally runs on just the prefix, which does not end in a
                     // comma, so s1 is empty.
-                    if (squery_select != "")
+                    if (squery_insert != "")
                     {
-                        char clast = squery_select[squery_select.Length - 1];
+                        char clast = squery_insert[squery_insert.Length - 1];
                         string s1 = "";
                         if (clast == ',')
                         {
-                            s1 = squery_select.Substring(0, squery_select.Length - 1);
+                            s1 = squery_insert.Substring(0, squery_insert.Length - 1);
                         }
                         try
                         {
                             sqldb.ExecSQL(s1);
-                            squery_select = "";
+                            squery_insert = "";
                         }
                         catch (SQLiteException e)
                         {
@@ -892,8 +892,8 @@ namespace daltato.com.mod
                     string snama = csr.GetString(1);
                     string sip = csr.GetString(2);
                     string smonitor = csr.GetString(3);
-                    string srenadah = csr.GetString(4);
-                    strukture.db.strukping other = new strukture.db.strukping(id, snama, sip,  smonitor, srenadah, "");
+                    string srendah = csr.GetString(4);
+                    strukture.db.strukping other = new strukture.db.strukping(id, snama, sip,  smonitor, srendah, "");
                     dt.Add(other);
                 }
                 csr.Close();
@@ -949,8 +949,8 @@ namespace daltato.com.mod
                     string snama = csr.GetString(1);
                     string sip = csr.GetString(2);
                     string smonitor = csr.GetString(3);
-                    string srenadah = csr.GetString(4);
-                    dt = new strukture.db.strukping(id, snama, sip, smonitor, srenadah, "");
+                    string srendah = csr.GetString(4);
+                    dt = new strukture.db.strukping(id, snama, sip, smonitor, srendah, "");
                 }
                 csr.Close();
 
@@ -1250,12 +1250,12 @@ namespace daltato.com.mod
                     }
                     else
                     {
-                        Int64 dbl;
+                        Int64 inomor;
                         // Int64.Parse throws FormatException if the last 5 characters are not
                         // digits, and that exception is not caught here either.
-                        dbl = Int64.Parse(ss);
-                        dbl = dbl + 1;
-                        su = "iVouc-" + DateTime.Now.Year + "-" + s1 + "-" + s2 + "-" + string.Format("{0:000000}", Convert.ToInt32(dbl));
+                        inomor = Int64.Parse(ss);
+                        inomor = inomor + 1;
+                        su = "iVouc-" + DateTime.Now.Year + "-" + s1 + "-" + s2 + "-" + string.Format("{0:000000}", Convert.ToInt32(inomor));
                     }
                 }
             }
@@ -1442,13 +1442,13 @@ namespace daltato.com.mod
             executequery(squery, data.snama, data.smerk, data.sip, data.suser, data.spass, data.sport, data.smonitor, data.sid);
         }
 
-        public void deletemodem(strukture.db.strukap sid)
+        public void deletemodem(strukture.db.strukap data)
         {
             // query
             string squery = "DELETE FROM modem WHERE ID=?;";
 
             // execute
-            executequery(squery, sid != null ? (object)sid.sid : null);
+            executequery(squery, data != null ? (object)data.sid : null);
         }
 
         public void insertping(strukture.db.strukping data)

@@ -16,7 +16,7 @@ namespace daltato.com.mod
         /// Shared by every Helper instance and cleared at the start of each call, so a failed or
         /// non-OK request returns null.
         /// </summary>
-        private static String stream = null;        
+        private static String sresponse = null;        
         public Helper()
         {
         }
@@ -27,7 +27,7 @@ namespace daltato.com.mod
         /// </summary>
         public String GetHTTPData(String urlString)
         {
-            stream = null;
+            sresponse = null;
             try
             {
                 var url = new URL(urlString);
@@ -42,7 +42,7 @@ namespace daltato.com.mod
                         {
                             total.Append(line);
                         }
-                        stream = total.ToString();
+                        sresponse = total.ToString();
                         // Only reached on HTTP 200; other status codes leave the connection to the
                         // using block.
                         connection.Disconnect();
@@ -51,7 +51,7 @@ namespace daltato.com.mod
             catch (Exception)
             {
             }
-            return stream;
+            return sresponse;
         }
     }
 }

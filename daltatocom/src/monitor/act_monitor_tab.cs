@@ -137,7 +137,7 @@ namespace daltato.com.monitor
 
 
             //cek iklan
-            bool tsiklan = false;
+            bool adallowed = false;
             try
             {
                 string jamiklan = bs.getDynamicKey("iklan");
@@ -155,7 +155,7 @@ namespace daltato.com.monitor
                     int randjumlahmenit = rand.Next(1, 2);
                     // Parse uses the current culture, and the stored value was written with
                     // DateTime.Now.ToString(), so both must use the same culture; if parsing
-                    // fails, the catch leaves tsiklan false and no ad is created.
+                    // fails, the catch leaves adallowed false and no ad is created.
                     DateTime ddtjam = System.DateTime.Parse(jamiklan);
                     DateTime ddtjamick = ddtjam.AddMinutes(randjumlahmenit);
 
@@ -168,7 +168,7 @@ namespace daltato.com.monitor
                     {
                         //save jam iklan baru
                         bs.saveDynamicKey("iklan", System.DateTime.Now.ToString());
-                        tsiklan = true;
+                        adallowed = true;
 
                     }
                 }
@@ -177,7 +177,7 @@ namespace daltato.com.monitor
                     // With no stored time (empty value), the ad is shown at once; the key is not
                     // written here, so the next open starts the timed check only after some later
                     // save.
-                    tsiklan = true;
+                    adallowed = true;
 
                 }
             }
@@ -193,7 +193,7 @@ namespace daltato.com.monitor
              
             // sommInterstitialAd stays null unless this branch runs; OnResume relies on its catch
             // to get past that null.
-            if (tsiklan == true)
+            if (adallowed == true)
             {
                 sommInterstitialAd = new InterstitialAd(this);
                 sommInterstitialAd.AdUnitId = GetString(Resource.String.interstitial_App_somInterstitialAd);

@@ -67,8 +67,8 @@ namespace daltato.com.report
 			smikropublic = preference.getmikrotikippublic ();
 			smikroping = preference.getmikrotikping ();
 
-			Listview = (ListView)view.FindViewById<ListView>(Resource.Id.listView1);
-			EditText txtinput = (EditText)view.FindViewById<EditText>(Resource.Id.txt_finduser);
+			Listview = view.FindViewById<ListView>(Resource.Id.listView1);
+			EditText txtinput = view.FindViewById<EditText>(Resource.Id.txt_finduser);
 			if (sbhs == "id") {
 				txtinput.Hint = "CARI";
 			} else {
@@ -206,21 +206,21 @@ namespace daltato.com.report
 
 							sf += Environment.NewLine;
 
-							int aa = 0;
+							int iterjual = 0;
 							foreach (var v1 in v) {
-								aa++;
+								iterjual++;
 							}
 							// Revenue is price times count, e.g. 3 sales at 5000 give TOTAL 15000.
-							double dbl = v.Key * aa;
+							double dtotal = v.Key * iterjual;
 
 							if (sbhs == "id") {
-								sf+="HARGA : "+v.Key+" TERJUAL : "+aa;
+								sf+="HARGA : "+v.Key+" TERJUAL : "+iterjual;
 								sf += Environment.NewLine;
-								sf+="TOTAL : "+dbl;
+								sf+="TOTAL : "+dtotal;
 							} else {
-								sf+="PRICE : "+v.Key+" SOLD : "+aa;
+								sf+="PRICE : "+v.Key+" SOLD : "+iterjual;
 								sf += Environment.NewLine;
-								sf+="TOTAL : "+dbl;
+								sf+="TOTAL : "+dtotal;
 							}
 
 							// Only the message text carries the summary, and the search filter
@@ -240,20 +240,20 @@ namespace daltato.com.report
 
 							sf += Environment.NewLine;
 
-							int aa = 0;
+							int iterjual = 0;
 							foreach (var v1 in v) {
-								aa++;
+								iterjual++;
 							}
-							double dbl = v.Key * aa;
+							double dtotal = v.Key * iterjual;
 
 							if (sbhs == "id") {
-								sf+="HARGA : "+v.Key+" TERJUAL : "+aa;
+								sf+="HARGA : "+v.Key+" TERJUAL : "+iterjual;
 								sf += Environment.NewLine;
-								sf+="TOTAL : "+dbl;
+								sf+="TOTAL : "+dtotal;
 							} else {
-								sf+="PRICE : "+v.Key+" SOLD : "+aa;
+								sf+="PRICE : "+v.Key+" SOLD : "+iterjual;
 								sf += Environment.NewLine;
-								sf+="TOTAL : "+dbl;
+								sf+="TOTAL : "+dtotal;
 							}
 
 							struc_log sc = new struc_log ("", sf, "","");
@@ -271,20 +271,20 @@ namespace daltato.com.report
 
 							sf += Environment.NewLine;
 
-							int aa = 0;
+							int iterjual = 0;
 							foreach (var v1 in v) {
-								aa++;
+								iterjual++;
 							}
-							double dbl = v.Key * aa;
+							double dtotal = v.Key * iterjual;
 
 							if (sbhs == "id") {
-								sf+="HARGA : "+v.Key+" TERJUAL : "+aa;
+								sf+="HARGA : "+v.Key+" TERJUAL : "+iterjual;
 								sf += Environment.NewLine;
-								sf+="TOTAL : "+dbl;
+								sf+="TOTAL : "+dtotal;
 							} else {
-								sf+="PRICE : "+v.Key+" SOLD : "+aa;
+								sf+="PRICE : "+v.Key+" SOLD : "+iterjual;
 								sf += Environment.NewLine;
-								sf+="TOTAL : "+dbl;
+								sf+="TOTAL : "+dtotal;
 							}
 
 							struc_log sc = new struc_log ("", sf, "","");

@@ -127,9 +127,9 @@ namespace daltato.com.report
         {
             // Looks up by ID, which equals the list position here, so position and ID stay
             // interchangeable.
-            int sitem = itemmode[e.Position].ID;
+            int imode = itemmode[e.Position].ID;
 
-            if (sitem == 2)
+            if (imode == 2)
             {
                 spnstart.Enabled = true ;
                 spnstop.Enabled = true;
@@ -194,9 +194,9 @@ namespace daltato.com.report
             // Zero-based month index, so smonth[imonth] is the current month; January gives 0.
             int imonth = DateTime.Now.Month-1;
             // Previous month, wrapping: in January (0) this gives (0+11)%12 = 11, DESEMBER.
-            int isprint1 = (imonth + 11) % 12;
+            int imonthback1 = (imonth + 11) % 12;
             // Two months back, wrapping: in February (1) this gives (1+10)%12 = 11, DESEMBER.
-            int isprint2 = (imonth + 10) % 12;
+            int imonthback2 = (imonth + 10) % 12;
 
             itemstart = new List<spinnerdata>();
 
@@ -205,14 +205,14 @@ namespace daltato.com.report
             //Started
             sobj = new spinnerdata();
             sobj.ID = 0;
-            sobj.EN = smonth[isprint2].ToString();
-            sobj.IND = smonth[isprint2].ToString();
+            sobj.EN = smonth[imonthback2].ToString();
+            sobj.IND = smonth[imonthback2].ToString();
             itemstart.Add(sobj);
 
             sobj = new spinnerdata();
             sobj.ID = 1;
-            sobj.EN = smonth[isprint1].ToString();
-            sobj.IND = smonth[isprint1].ToString();
+            sobj.EN = smonth[imonthback1].ToString();
+            sobj.IND = smonth[imonthback1].ToString();
             itemstart.Add(sobj);
 
             sobj = new spinnerdata();

@@ -167,26 +167,26 @@ namespace daltato.com.report
                     }
 
                     string shg = "";
-                    string ssalah = "";
+                    string skuantitas = "";
 
                     // "id" gets the Indonesian headings and every other value the English ones.
                     if (sbhs == "id")
                     {
                         shg = "HARGA";
-                        ssalah = "KUANTITAS";
+                        skuantitas = "KUANTITAS";
                     }
                     else
                     {
                         shg = "PRICE";
-                        ssalah = "QUANTITY";
+                        skuantitas = "QUANTITY";
                     }
 
                     List<struklaporan> slap =dbhelper.getlistlaporan();
                     List<strukrpt> srpt = new List<strukrpt>();
 
                     List<struklaporan> svlaps = new List<struklaporan>();
-                    List<struklaporan> ver = new List<struklaporan>();
-                    List<struklaporan> vrs = new List<struklaporan>();
+                    List<struklaporan> svstatic = new List<struklaporan>();
+                    List<struklaporan> svsingle = new List<struklaporan>();
 
                     foreach (struklaporan sitem in slap)
                     {
@@ -208,12 +208,12 @@ namespace daltato.com.report
                                 if (sitem.stipe == "static")
                                 {
                                     //static
-                                    ver.Add(sitem);
+                                    svstatic.Add(sitem);
                                 }
                                 else
                                 {
                                     //single
-                                    vrs.Add(sitem);
+                                    svsingle.Add(sitem);
                                 }
                             }
                         }
@@ -221,8 +221,8 @@ namespace daltato.com.report
 
                     // Only the chosen kind's rows are printed; ALL prints every kind.
                     if (Words[3] != "ALL" && Words[3] != "VOUCHER") { svlaps.Clear(); }
-                    if (Words[3] != "ALL" && Words[3] != "STATIC") { ver.Clear(); }
-                    if (Words[3] != "ALL" && Words[3] != "SINGLE") { vrs.Clear(); }
+                    if (Words[3] != "ALL" && Words[3] != "STATIC") { svstatic.Clear(); }
+                    if (Words[3] != "ALL" && Words[3] != "SINGLE") { svsingle.Clear(); }
 
                     // Each group restarts numbering at 1, so sid values repeat across voucher,
                     // static and single rows.
@@ -233,16 +233,16 @@ namespace daltato.com.report
                     // total 15000.
                     var svlaps1 = svlaps.GroupBy(pp => pp.sharga).ToList();
 
-                    foreach (var vales in svlaps1) {
-                        string sidlev = "voucher "+vales.Key;
-                        string snamalev = "voucher " + vales.Key;
+                    foreach (var vvoucher in svlaps1) {
+                        string sidlev = "voucher "+vvoucher.Key;
+                        string snamalev = "voucher " + vvoucher.Key;
                         double sharga = 0;
                         double squantity = 0;
                         double stotal = 0;
-                        sharga = vales.Key;
+                        sharga = vvoucher.Key;
 
-                        // Counts the group's members, the same as vales.Count().
-                        foreach (struklaporan sval in vales)
+                        // Counts the group's members, the same as vvoucher.Count().
+                        foreach (struklaporan sval in vvoucher)
                         {
                             squantity++;
                         }
@@ -256,9 +256,9 @@ namespace daltato.com.report
 
                     ix = 1;
 
-                  var ver2 = ver.GroupBy(pp => pp.sharga).ToList();
+                  var svstatic1 = svstatic.GroupBy(pp => pp.sharga).ToList();
 
-                    foreach (var vestatic in ver2)
+                    foreach (var vestatic in svstatic1)
                     {
                         string sidlev = "static " + vestatic.Key;
                         string snamalev = "static " + vestatic.Key;
@@ -280,9 +280,9 @@ namespace daltato.com.report
 
                     ix = 1;
 
-                    var vrs2 = vrs.GroupBy(pp => pp.sharga).ToList();
+                    var svsingle1 = svsingle.GroupBy(pp => pp.sharga).ToList();
 
-                    foreach (var vsingle in vrs2)
+                    foreach (var vsingle in svsingle1)
                     {
                         string sidlev = "single " + vsingle.Key;
                         string snamalev = "single " + vsingle.Key;
@@ -324,7 +324,7 @@ namespace daltato.com.report
                     // The body asset must use placeholders {0} through {4} in this order: period,
                     // price label, quantity label, rows, grand total. Any other literal braces
                     // make Format throw.
-                    string sbodys = string.Format(sbody, speriode, shg , ssalah, sinner , sttl.ToString());
+                    string sbodys = string.Format(sbody, speriode, shg , skuantitas, sinner , sttl.ToString());
                    
 
                     sdatax = shead;

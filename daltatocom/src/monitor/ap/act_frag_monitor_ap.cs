@@ -268,15 +268,15 @@ namespace daltato.com.monitor.ap
                                             // becomes 12. The values are averaged and rounded to 2
                                             // places, e.g. 12, 14, 13 gives "13 ms".
                                             var PingResult = ToolPing.Execute(_connection, pp.sip, 6);
-                                            List<int> dgjfh = new List<int>();
+                                            List<int> lrtt = new List<int>();
                                             foreach (var item in PingResult)
                                             {
                                                 string sres = item.AvgRtt.Replace("ms", "");
-                                                dgjfh.Add(int.Parse(sres));
+                                                lrtt.Add(int.Parse(sres));
                                             }
 
-                                            double satet = System.Math.Round(dgjfh.Average(), 2);
-                                            pp.sping = satet.ToString() + " ms";
+                                            double davgrtt = System.Math.Round(lrtt.Average(), 2);
+                                            pp.sping = davgrtt.ToString() + " ms";
                                         }
 
                                         catch (System.Exception ex)

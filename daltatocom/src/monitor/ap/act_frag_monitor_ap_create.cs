@@ -374,19 +374,19 @@ namespace daltato.com.monitor.ap
             Tabela.Add("TPLINK");
 
             List<string> listitem = Tabela;
-            var cdd = listitem.Count;
+            var icount = listitem.Count;
             // This also empties itemmonitor; createspinnermonitor fills it again afterwards, so
             // the two spinner methods must keep their current order.
             itemmonitor = new List<daltato.com.strukture.spinnerdata>();
             int q;
-            daltato.com.strukture.spinnerdata wpmua = null;
-            for (q = 0; q < cdd; q++)
+            daltato.com.strukture.spinnerdata itms = null;
+            for (q = 0; q < icount; q++)
             {
-                wpmua = new daltato.com.strukture.spinnerdata();
-                wpmua.ID = q;
-                wpmua.EN = listitem[q].ToString();
-                wpmua.IND = wpmua.EN;
-                itemmerk.Add(wpmua);
+                itms = new daltato.com.strukture.spinnerdata();
+                itms.ID = q;
+                itms.EN = listitem[q].ToString();
+                itms.IND = itms.EN;
+                itemmerk.Add(itms);
 
             }
 
@@ -406,17 +406,17 @@ namespace daltato.com.monitor.ap
             Tabela.Add("NO");
 
             List<string> listitem = Tabela;
-            var cdd = listitem.Count;
+            var icount = listitem.Count;
             itemmonitor = new List<daltato.com.strukture.spinnerdata>();
             int q;
-            daltato.com.strukture.spinnerdata wpmua = null;
-            for (q = 0; q < cdd; q++)
+            daltato.com.strukture.spinnerdata itms = null;
+            for (q = 0; q < icount; q++)
             {
-                wpmua = new daltato.com.strukture.spinnerdata();
-                wpmua.ID = q;
-                wpmua.EN = listitem[q].ToString();
-                wpmua.IND = wpmua.EN;
-                itemmonitor.Add(wpmua);
+                itms = new daltato.com.strukture.spinnerdata();
+                itms.ID = q;
+                itms.EN = listitem[q].ToString();
+                itms.IND = itms.EN;
+                itemmonitor.Add(itms);
 
             }
 

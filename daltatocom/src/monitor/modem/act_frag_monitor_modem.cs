@@ -126,17 +126,17 @@ namespace daltato.com.monitor.modem
             {
                 Bundle b = new Bundle();
                 Intent n = new Intent(Activity, typeof(act_frag_monitor_modem_create));
-                int str = 0;
+                int isid = 0;
                 if (boolsearch)
                 {
-                    str = NewList[e].sid;
+                    isid = NewList[e].sid;
                 }
                 else
                 {
-                    str = LFix[e].sid;
+                    isid = LFix[e].sid;
                 }
 
-                b.PutString("id", str.ToString());
+                b.PutString("id", isid.ToString());
                 n.PutExtras(b);
                 StartActivity(n);
             }
@@ -237,8 +237,8 @@ namespace daltato.com.monitor.modem
                                             }
                                             // Mean of the parsed values rounded to two places,
                                             // e.g. 10, 12 and 15 give 12.33, shown as "12.33 ms".
-                                            double stestping = Math.Round(ltpg.Average(), 2);
-                                            data.sping = stestping.ToString()+" ms";
+                                            double davgrtt = Math.Round(ltpg.Average(), 2);
+                                            data.sping = davgrtt.ToString()+" ms";
                                         }
 
                                         catch (Exception exx)

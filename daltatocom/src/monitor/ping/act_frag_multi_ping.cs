@@ -275,8 +275,8 @@ namespace daltato.com.monitor.ping
                                             // Averages the running AvgRtt values, for example 10,
                                             // 12 and 14 give 12. An empty reply list makes Average
                                             // throw, which also marks the entry as down.
-                                            var gh = Math.Round(data1.Average(), 2);
-                                            item.sping = gh.ToString() + " ms";
+                                            var davgrtt = Math.Round(data1.Average(), 2);
+                                            item.sping = davgrtt.ToString() + " ms";
 
                                         }
                                         catch (Exception gh)

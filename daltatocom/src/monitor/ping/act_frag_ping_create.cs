@@ -279,12 +279,12 @@ namespace daltato.com.monitor.ping
 
             // The update uses the edited id (0 when creating) and a fixed "ok" field, so the
             // spinner choice is not saved.
-            strukping mpppoemanis = new strukping(int.TryParse(itext, out int eid) ? eid : 0, edtname.Text, edtip.Text,"ok",edtminimum.Text,"");
+            strukping dataping = new strukping(int.TryParse(itext, out int eid) ? eid : 0, edtname.Text, edtip.Text,"ok",edtminimum.Text,"");
             if (itext == "err")
             {
                 try
                 {
-                    DBMan.insertping(mpppoemanis);
+                    DBMan.insertping(dataping);
                 }
                 catch (Exception kk)
                 {
@@ -299,7 +299,7 @@ namespace daltato.com.monitor.ping
             {
                 try
                 {
-                    DBMan.insertping(mpppoemanis);
+                    DBMan.insertping(dataping);
                 }
                 catch (Exception kk)
                 {
@@ -314,7 +314,7 @@ namespace daltato.com.monitor.ping
             {
                 try
                 {
-                    DBMan.updateping(mpppoemanis);
+                    DBMan.updateping(dataping);
                 }
                 catch (Exception kk)
                 {
@@ -340,24 +340,24 @@ namespace daltato.com.monitor.ping
         List<spinnerdata> itemmonitor = new List<spinnerdata>();
         private void createspinnermonitor()
         {
-            List<string> language = new List<string>
+            List<string> listmonitor = new List<string>
             {
                 "YES",
                 "NO"
             };
 
 
-            int totalcountlang = language.Count;
+            int totalcountmonitor = listmonitor.Count;
             // Each item's ID is its list index, and EN and IND hold the same text; the edit lookup
             // compares EN with the stored value, so those must match.
             itemmonitor = new List<spinnerdata>();
             spinnerdata data = null;
-            for (int i = 0; i < totalcountlang; i++)
+            for (int i = 0; i < totalcountmonitor; i++)
             {
                 data = new spinnerdata();
                 data.ID = i;
-                data.EN = language[i] + "";
-                data.IND = language[i] + "";
+                data.EN = listmonitor[i] + "";
+                data.IND = listmonitor[i] + "";
                 itemmonitor.Add(data);
 
             }
