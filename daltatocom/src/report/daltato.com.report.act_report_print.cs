@@ -87,7 +87,7 @@ namespace daltato.com.report
                     sdatax += "</body>";
                     sdatax += "</html>";
 
-                    webView.LoadData(sdatax, "text/html", "UTF-8");
+                    webView.LoadDataWithBaseURL(null, sdatax, "text/html", "UTF-8", null);
                 }
             }
             catch (Exception ex)
@@ -334,9 +334,9 @@ namespace daltato.com.report
                     sdatax += "</body>";
                     sdatax += "</html>";
 
-                    // LoadData takes the HTML as a string, so the assets' relative links have no
-                    // base URL to resolve against.
-                    webView.LoadData(sdatax, "text/html", "UTF-8");
+                    // The HTML is given as a string with no base URL, so the assets' relative links
+                    // have nothing to resolve against.
+                    webView.LoadDataWithBaseURL(null, sdatax, "text/html", "UTF-8", null);
 
                 }
             }

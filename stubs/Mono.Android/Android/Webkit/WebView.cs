@@ -33,7 +33,6 @@ public class WebView : View
         else Show(url, file == null ? null : File.ReadAllText(file));
     }
 
-    public void LoadData(string data, string mimeType, string encoding) => Show("data:" + mimeType + "," + data, data);
     public void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) => Show(baseUrl ?? "about:blank", data);
 
     void Show(string url, string html)
