@@ -34,6 +34,8 @@ namespace tik4net.Objects.Ip.Firewall
     [TikEntity("/ip/firewall/mangle")] public class FirewallMangle { }
     [TikEntity("/ip/firewall/connection")] public class FirewallConnection { }
     [TikEntity("/ip/firewall/address-list")] public class FirewallAddressList { }
+    [TikEntity("/ip/firewall/service-port")] public class FirewallServicePort { }
+    [TikEntity("/ip/firewall/layer7-protocol")] public class FirewallLayer7Protocol { }
 }
 
 namespace tik4net.Objects.Ip.Hotspot

@@ -89,14 +89,19 @@ namespace daltato.Tests
             s = app.Run("type ettxtsearch PRINTER");
             Assert.Contains("printer kasir", s);
             Assert.DoesNotContain("voucher2", s);
+            app.Router.Stop();
+            Assert.Contains("toast: Failed, check the router connection", app.Run("click btnrefresh"));
         }
 
         [Fact]
         public void ProfilesAreListedCreatedEditedAndDeleted()
         {
             using var app = new TestApp();
+            // Users and sessions without a comment count by user name: tamu1 is online, tamu2 is not.
+            foreach (var u in new[] { "tamu1", "tamu2" }) app.Router.Run(new[] { "/ip/hotspot/user/add", "=name=" + u, "=profile=default" }, "admin");
+            app.Router.Run(new[] { "/ip/hotspot/active/add", "=server=hotspot1", "=user=tamu1", "=address=10.5.50.13" }, "admin");
             var s = Profiles(app);
-            Assert.Contains("[0] default | Shared 1 | Online 1 / 1", s);
+            Assert.Contains("[0] default | Shared 1 | Online 2 / 3", s);
             Assert.Contains("[1] 1hour | Shared 1 | Online 1 / 3 | DL 2M / UL 1M", s);
             app.Run("click btnbuat", "type edt_profile_name 2hour", "type edt_profile_ratelimit 2M/4M", "click btn_profile_save");
             s = app.Run("click btnrefresh");

@@ -121,6 +121,8 @@ namespace daltato.Tests
             Assert.Contains("- [0 0 0] Host 0", s);
             Assert.Contains("+ [0 0 0 0 0] Hast 0", s);
             Assert.DoesNotContain("[0 1 0]", s);
+            // A third-level row without leaves has no children.
+            Assert.Equal(0, new daltato.com.main.act_new.TaskListThirdLevelAdapter(null, new() { new daltato.com.strukture.TaskThirdLevel() }).GetChildrenCount(0));
             s = app.Run("start daltato.com.main.ThreeLevelExpandableListView", "group exListView 0", "group exListView 0 0 0", "group exListView 0 0 0 0 2");
             Assert.Contains("- [0 0 0] RA", s);
             Assert.DoesNotContain("[1] RMS", s);

@@ -96,6 +96,10 @@ namespace daltato.Tests
             app.Run("group elvmenu 1", "child elvmenu 1 1", "click btneditdeletehotspot", "click btnproses6");
             Voucher(app);
             Assert.Contains("PAID : 1, UNPAID : 2 , TOTAL ONLINE : 0", app.Run("tab voucher_tabs 1", "click btnrefresh"));
+            // After several loads a tap still folds the batch once; a delete the router can't take says so.
+            Assert.Contains("+ [0] iVouc", app.Run("click btnrefresh", "click btnrefresh", "group expandableListView1 0"));
+            app.Router.Stop();
+            Assert.Contains("toast: Delete Failed / Gagal", app.Run("click btnMessage1a"));
         }
 
         [Fact]
@@ -126,6 +130,8 @@ namespace daltato.Tests
             app.Run("click imgrefresh");
             lock (app.Router.Menus) app.Router.Menus["/ip/hotspot/ip-binding"].RemoveAll(r => r["mac-address"] == "3C:A0:67:10:00:41");
             Assert.Contains("toast: Payment Process Failed", app.Run("item lvhotspotstat 1", "click btnproses6"));
+            app.Router.Stop();
+            Assert.Contains("toast: Failed, check the router connection", app.Run("item lvhotspotstat 1", "click btnproses1"));
         }
     }
 }

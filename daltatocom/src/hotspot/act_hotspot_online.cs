@@ -429,6 +429,7 @@ namespace daltato.com.hotspot
                     if (x != "")
                     {
                     }
+                    Activity.RunOnUiThread(() => Toast.MakeText(Activity, "Failed, check the router connection / Gagal, periksa koneksi router", ToastLength.Long).Show());
                 }
                 listvadapter = new AdapterOnline(Activity, LFix);
             });

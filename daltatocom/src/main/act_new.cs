@@ -370,7 +370,7 @@ namespace daltato.com.main
             }
 
             /// <summary>
-            /// With the demo data, LstLastLevel is never set, so this throws and returns -1.
+            /// With the demo data, LstLastLevel is never set, so this throws and returns 0.
             /// </summary>
             public override int GetChildrenCount(int groupPosition)
             {
@@ -388,7 +388,7 @@ namespace daltato.com.main
                     }
                 }
 
-                return -1;
+                return 0;
             }
 
             public override View GetChildView(int groupPosition, int childPosition, bool isLastChild, View convertView, ViewGroup parent)

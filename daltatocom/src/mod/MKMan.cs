@@ -242,9 +242,9 @@ namespace daltato.com.mod
             var ipfmangle = connection.LoadList<tik4net.Objects.Ip.Firewall.FirewallMangle>();
             return ipfmangle.ToList();
         }
-        public List<tik4net.Objects.Ip.Firewall.FirewallFilter> loadIPFirewallServicePorts(ITikConnection connection)
+        public List<tik4net.Objects.Ip.Firewall.FirewallServicePort> loadIPFirewallServicePorts(ITikConnection connection)
         {
-            var ipfsrvip = connection.LoadList<tik4net.Objects.Ip.Firewall.FirewallFilter>();
+            var ipfsrvip = connection.LoadList<tik4net.Objects.Ip.Firewall.FirewallServicePort>();
             return ipfsrvip.ToList();
         }
         public List<tik4net.Objects.Ip.Firewall.FirewallConnection> loadIPFirewallConnections(ITikConnection connection)
@@ -257,9 +257,9 @@ namespace daltato.com.mod
             var addrl = connection.LoadList<tik4net.Objects.Ip.Firewall.FirewallAddressList>();
             return addrl.ToList();
         }
-        public List<tik4net.Objects.Ip.Firewall.FirewallAddressList> loadIPFirewallLayer7Protocols(ITikConnection connection)
+        public List<tik4net.Objects.Ip.Firewall.FirewallLayer7Protocol> loadIPFirewallLayer7Protocols(ITikConnection connection)
         {
-            var ipflyr7p = connection.LoadList<tik4net.Objects.Ip.Firewall.FirewallAddressList>();
+            var ipflyr7p = connection.LoadList<tik4net.Objects.Ip.Firewall.FirewallLayer7Protocol>();
             return ipflyr7p.ToList();
         }
         public List<HotspotServer> loadIPHotspotServers(ITikConnection connection)

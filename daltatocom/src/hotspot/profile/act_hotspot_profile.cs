@@ -205,11 +205,11 @@ namespace daltato.com.hotspot.profile
                                     foreach (HotspotUser intuser in ldata)
                                     {
                                         itot++;
-                                        // An active entry is counted for a user when its Comment
-                                        // equals that user's Comment. Each matching entry adds
+                                        // An active entry is counted for a user when its User
+                                        // equals that user's Name. Each matching entry adds
                                         // one, so a profile's active count can exceed its user
                                         // count.
-                                        List<HotspotActive> lact2 = lact.Where(pp => pp.Comment == intuser.Comment).ToList();
+                                        List<HotspotActive> lact2 = lact.Where(pp => pp.User == intuser.Name).ToList();
                                         foreach (HotspotActive item in lact2)
                                         {
                                             iact++;

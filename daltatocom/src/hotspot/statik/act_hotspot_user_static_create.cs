@@ -247,6 +247,7 @@ namespace daltato.com.hotspot.statik
                     {
 
                     }
+                    RunOnUiThread(() => Toast.MakeText(this, "Failed, check the router connection / Gagal, periksa koneksi router", ToastLength.Long).Show());
                 }
 
 

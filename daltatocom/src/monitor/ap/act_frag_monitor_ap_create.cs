@@ -310,8 +310,7 @@ namespace daltato.com.monitor.ap
                (edtusername).Text, (edtpassword).Text, (edtport).Text, sell2,"");
 
 
-            // Database errors are swallowed, so the success toast below is shown even when the
-            // insert or update failed.
+            // A database error that reaches these catches ends the click with the failure toast.
             if (itext == "err")
             {
                 
@@ -323,6 +322,8 @@ namespace daltato.com.monitor.ap
                 {
                     string stest = ex.ToString();
                     if (stest != "") { }
+                    Widget.Toast.MakeText(Application, "Failed Create and Update", Widget.ToastLength.Short).Show();
+                    return;
                 }
             }
             else if (TextUtils.IsEmpty(itext))
@@ -335,6 +336,8 @@ namespace daltato.com.monitor.ap
                 {
                     string stest = ex.ToString();
                     if (stest != "") { }
+                    Widget.Toast.MakeText(Application, "Failed Create and Update", Widget.ToastLength.Short).Show();
+                    return;
                 }
                 
             }
@@ -348,6 +351,8 @@ namespace daltato.com.monitor.ap
                 {
                     string stest = ex.ToString();
                     if (stest != "") { }
+                    Widget.Toast.MakeText(Application, "Failed Create and Update", Widget.ToastLength.Short).Show();
+                    return;
                 }
             }
 

@@ -248,6 +248,8 @@ namespace daltato.com.monitor.modem
                 catch (Exception ex)
                 {
                     string sex = ex.ToString();
+                    Toast.MakeText(Application, "Failed Create and Update", ToastLength.Long).Show();
+                    return;
                 }
             }
             else
@@ -258,6 +260,8 @@ namespace daltato.com.monitor.modem
                     catch (Exception ex)
                     {
                         string sex = ex.ToString();
+                        Toast.MakeText(Application, "Failed Create and Update", ToastLength.Long).Show();
+                        return;
                     }
                 }
                 else
@@ -266,11 +270,12 @@ namespace daltato.com.monitor.modem
                     catch (Exception ex)
                     {
                         string sex = ex.ToString();
+                        Toast.MakeText(Application, "Failed Create and Update", ToastLength.Long).Show();
+                        return;
                     }
                 }
             }
-            // Only name and IP are cleared afterwards, and the toast appears even when the
-            // database call threw.
+            // Only name and IP are cleared afterwards, once the database call did not throw.
             edtname.Text = "";
             edtip.Text = "";
             Toast.MakeText(Application, "Success Create and Update", ToastLength.Long).Show();

@@ -156,7 +156,8 @@ namespace daltato.com.monitor.ping
                             {
                                 // Sends 6 echo requests. AvgRtt values are integer-parsed after
                                 // removing "ms", and their mean is rounded to 2 places, for
-                                // example 10 and 11 give 10.5.
+                                // example 10 and 11 give 10.5. A reply without a plain AvgRtt,
+                                // such as a timeout before any answer, is left out.
                                 var cmd = ToolPing.Execute(connection, txtip.Text, 6);
 
                                 var data1 = new List<int>();
@@ -164,11 +165,11 @@ namespace daltato.com.monitor.ping
                                 {
                                     var ab = y.AvgRtt.Replace("ms", "");
 
-                                    data1.Add(int.Parse(ab));
+                                    if (int.TryParse(ab, out int irtt)) data1.Add(irtt);
                                 }
 
-                                // Set only on success. Any parse failure or an empty reply list
-                                // throws before this line.
+                                // Set only on success. An empty list, when no reply had an
+                                // AvgRtt, throws before this line.
                                 ave = Math.Round(data1.Average(), 2);
                             }
                             catch (Exception gh)

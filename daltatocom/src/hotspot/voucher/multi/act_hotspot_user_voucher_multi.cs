@@ -167,8 +167,8 @@ namespace daltato.com.hotspot.voucher.multi
 					}
 
 
-				// Each reload adds this handler again, so after several reloads one group tap runs
-				// it several times and opens the dialog repeatedly.
+				// The handler is taken off before it is added, so reloads leave it attached once.
+				expListView.GroupClick -= new EventHandler<GroupClickEventArgs>(ExpListView_GroupClick);
 				expListView.GroupClick += new EventHandler<GroupClickEventArgs>(ExpListView_GroupClick);
 
 				FnClickEvents();
@@ -183,6 +183,7 @@ namespace daltato.com.hotspot.voucher.multi
 			{
 				String anjg = ex.ToString();
 				if(anjg != ""){ }
+				dialog.Cancel();
 			}
 		}
 
@@ -447,7 +448,8 @@ namespace daltato.com.hotspot.voucher.multi
 					 	}
 					}
 
-				// Every keystroke adds another group-click handler on top of the earlier ones.
+				// Taken off first, so keystrokes leave one group-click handler.
+				expListView.GroupClick -= new EventHandler<GroupClickEventArgs>(ExpListView_GroupClick);
 				expListView.GroupClick += new EventHandler<GroupClickEventArgs>(ExpListView_GroupClick);
 
 
@@ -628,9 +630,11 @@ namespace daltato.com.hotspot.voucher.multi
 			{
 				String ss = ex.ToString();
 				if(ss != ""){ }
+				dialogedit.Dismiss();
+				Toast.MakeText(this.Activity, "Delete Failed / Gagal" , ToastLength.Long).Show();
+				return;
 			}
 
-			// The success toast and reload run even when the router could not be reached.
 			dialogedit.Dismiss();
 
 			Toast.MakeText(this.Activity, "Delete Success / Berhasil" , ToastLength.Long).Show();
